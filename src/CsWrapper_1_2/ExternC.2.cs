@@ -1,0 +1,259 @@
+#pragma warning disable 0169,1591,1572,1587
+
+namespace CsWrapper_1_2
+{
+	internal sealed partial class ExternC
+	{
+		/// <summary>
+		/// Every member of this class part is a static auto-property that holds a delegate. Each
+		/// one starts as null and stays null until some code assigns it, so calling an entry before
+		/// it is bound throws a NullReferenceException. Because the properties are static, one
+		/// assignment serves every caller in the application domain, and a later assignment
+		/// replaces the entry for all of them. Reading or writing one delegate reference is atomic
+		/// in .NET. However, nothing here orders an assignment against calls made on other threads,
+		/// so binding should finish before the first call.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32TemplateForegroundSum_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32TemplateForegroundSum_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The entries come in Get and Set pairs named after the same field. Each property's
+		/// delegate type is its own name plus a Delegate suffix, so a rename has to change both
+		/// names together. Get entries end in Float32_VoidPtr and Set entries end in
+		/// _VoidPtr_Float32. Delegate types in C# are nominal, so assigning a getter delegate to a
+		/// setter property, or the reverse, does not compile even if the signatures look alike.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SampleForegroundSum_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SampleForegroundSum_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SampleForegroundSum_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SampleForegroundSum_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// This tolerance pair has its own delegates, separate from the template and sample sum
+		/// entries around it. Binding the sum entries leaves these two null, and each one must be
+		/// assigned on its own.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundSumTolerance_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundSumTolerance_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundSumTolerance_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundSumTolerance_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The background sums repeat the foreground layout: template, sample, then tolerance. Code
+		/// that treats the two layouts alike should keep them in the same order.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32TemplateBackgroundSum_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32TemplateBackgroundSum_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32TemplateBackgroundSum_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32TemplateBackgroundSum_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SampleBackgroundSum_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SampleBackgroundSum_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SampleBackgroundSum_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SampleBackgroundSum_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundSumTolerance_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundSumTolerance_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundSumTolerance_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundSumTolerance_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// This single correlation value is separate from the CorrelationAverage and
+		/// CorrelationDeviation entries further down. All three use different delegates, and
+		/// binding one never binds the others.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32Correlation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32Correlation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32Correlation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32Correlation_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32CorrelationTolerance_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32CorrelationTolerance_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32CorrelationTolerance_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32CorrelationTolerance_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The shift, shear, skew and scale statistics all follow one order: Average, Deviation,
+		/// Min, Max, with Get before Set in each pair. Keeping this order makes a gap or a swapped
+		/// pair easy to spot. Nothing in this class links Min, Max and Average to each other, so
+		/// writing one of them leaves the others as they were.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXMin_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXMin_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXMin_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXMin_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXMax_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftXMax_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXMax_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftXMax_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The Y shift group mirrors the X group above. Updating both axes takes separate calls
+		/// through separate delegates, and nothing here makes the pair change as one step.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYMin_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYMin_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYMin_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYMin_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYMax_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShiftYMax_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYMax_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShiftYMax_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// Shear has a single set of four entries with no X or Y split, unlike shift and scale.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearMin_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearMin_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearMin_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearMin_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearMax_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ShearMax_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearMax_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ShearMax_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// Skew follows the same single-axis, four-entry layout as shear.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewMin_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewMin_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewMin_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewMin_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewMax_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32SkewMax_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewMax_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32SkewMax_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The scale groups return to separate X and Y entries, each with Average, Deviation, Min
+		/// and Max, in the same order as the shift groups.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXMin_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXMin_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXMin_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXMin_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXMax_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleXMax_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXMax_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleXMax_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The Y scale group mirrors the X scale group. As with shift, the two axes are written
+		/// through independent calls.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYMin_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYMin_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYMin_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYMin_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYMax_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ScaleYMax_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYMax_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ScaleYMax_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The area statistics have only Average and Deviation entries, with no Min or Max. Code
+		/// that walks the four-entry pattern of the groups above must not expect those two here.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundAreaAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundAreaAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundAreaAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundAreaAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundAreaDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundAreaDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundAreaDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundAreaDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The background area pair mirrors the foreground area pair, again with Average and
+		/// Deviation only.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundAreaAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundAreaAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundAreaAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundAreaAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundAreaDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundAreaDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundAreaDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundAreaDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// ForegroundSumAverage and ForegroundSumDeviation are different entries from
+		/// TemplateForegroundSum and SampleForegroundSum near the top. Binding or writing one set
+		/// does not touch the other.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundSumAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundSumAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundSumAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundSumAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundSumDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32ForegroundSumDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundSumDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32ForegroundSumDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The background sum average and deviation mirror the foreground pair just above and are
+		/// just as independent of the template and sample background sums.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundSumAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundSumAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundSumAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundSumAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundSumDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32BackgroundSumDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundSumDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32BackgroundSumDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// CorrelationAverage and CorrelationDeviation are separate from the single Correlation and
+		/// CorrelationTolerance entries earlier in the class.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32CorrelationAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32CorrelationAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32CorrelationAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32CorrelationAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32CorrelationDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32CorrelationDeviation_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32CorrelationDeviation_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32CorrelationDeviation_Internal__VoidPtr_Float32 { get; set; }
+
+		/// <summary>
+		/// The location score statistics use the same Average and Deviation naming as the other
+		/// groups. Each value crosses as a float passed by value, so a setter cannot change the
+		/// caller's variable.
+		/// </summary>
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32LocationScoreAverage_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32LocationScoreAverage_Internal_Float32_VoidPtr { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32LocationScoreAverage_Internal__VoidPtr_Float32_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Set_m_f32LocationScoreAverage_Internal__VoidPtr_Float32 { get; set; }
+
+		internal static Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32LocationScoreDeviation_Internal_Float32_VoidPtr_Delegate Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVText_Get_m_f32LocationScoreDeviation_Internal_Float32_VoidPtr { get; set; }
+	}
+}

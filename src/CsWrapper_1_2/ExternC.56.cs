@@ -1,0 +1,6 @@
+namespace CsWrapper_1_2
+{
+    sealed partial class ExternC
+    {
+    }
+}

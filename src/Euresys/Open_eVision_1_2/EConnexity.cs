@@ -1,0 +1,16 @@
+namespace Euresys.Open_eVision_1_2
+{
+using int32_t = System.Int32;
+using uint32_t = System.UInt32;
+
+/// <summary>
+/// Connexity4 is 0, so it is the default value.
+/// </summary>
+public enum EConnexity
+{
+   Connexity4   = 0,
+   Connexity8   = 1,
+   reserved0    = unchecked((int32_t)0x7fffffff)
+}
+
+}
