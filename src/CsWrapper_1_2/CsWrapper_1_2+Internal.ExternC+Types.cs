@@ -1,7 +1,5 @@
 namespace CsWrapper_1_2
 {
-    namespace Internals
-    {
         using CsWrapper_1_2.Internals;
         using System;
         using System.Runtime.InteropServices;
@@ -303,5 +301,4 @@ namespace CsWrapper_1_2
             internal delegate IntPtr Euresys_Open_eVision_EMatrixCode_DrawErrors__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX);
             internal delegate IntPtr Euresys_Open_eVision_EMatrixCode_DrawErrors__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Delegate(IntPtr this_, IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY);
         }
-    }
 }

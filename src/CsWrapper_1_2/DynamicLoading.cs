@@ -43,6 +43,18 @@ namespace CsWrapper_1_2
                 return null;
             }
         }
+        /// <summary>
+        /// Binds every delegate property of ExternC to the native export of the same name. An
+        /// export that is missing leaves its property null.
+        /// </summary>
+        internal static void Initialize()
+        {
+            foreach (System.Reflection.PropertyInfo entry in typeof(ExternC).GetProperties(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public))
+            {
+                if (typeof(Delegate).IsAssignableFrom(entry.PropertyType) && entry.CanWrite)
+                    entry.SetValue(null, GetDelegateFromFunctionName(entry.Name, entry.PropertyType), null);
+            }
+        }
         internal static void LoadLibrary() {
             // Already loaded: the registry and mutex steps are skipped.
             if (library_ != System.IntPtr.Zero) {

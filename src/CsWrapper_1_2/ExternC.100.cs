@@ -10,7 +10,7 @@ namespace CsWrapper_1_2 {
     /// through an out parameter. That is why getters put returnValue_ first and the object handle
     /// second.
     /// </summary>
-    sealed partial internal class ExternC
+    internal sealed partial class ExternC
     {
         /// <summary>
         /// Getter pattern: ptr is the native object handle and the property value arrives in

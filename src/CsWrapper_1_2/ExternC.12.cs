@@ -1,4 +1,3 @@
-using Eta;
 
 namespace CsWrapper_1_2
 {

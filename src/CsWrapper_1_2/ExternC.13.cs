@@ -1,5 +1,4 @@
 using System;
-using ImageWindow_Net;
 using System.Drawing.Imaging;
 
 using Image8U_CPtr = System.IntPtr;

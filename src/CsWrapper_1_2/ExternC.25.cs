@@ -1,6 +1,3 @@
-using EUSJapan = Euresys.Japan;
-using EUS = Euresys.Japan.Open_eVision_1_2;
-using EUSUtils = Euresys.Japan.Open_eVision_1_2.Utils;
 
 namespace CsWrapper_1_2
 {

@@ -1,5 +1,4 @@
 namespace CsWrapper_1_2 {
-        using Euresys.Open_eVision;
             internal sealed partial class ExternC
     {
         /// <summary>

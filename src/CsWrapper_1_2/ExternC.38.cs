@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.CodeAnalysis;
-using Open_eVision_1_2;
 using ExternC = CsWrapper_1_2.ExternC;
 namespace CsWrapper_1_2
 {

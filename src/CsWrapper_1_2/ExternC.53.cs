@@ -1,7 +1,5 @@
 using System.Security;
 using Euresys.Open_eVision_1_2;
-using Euresys.Open_eVision_1_2.Primitives;
-using Euresys.Open_eVision_1_2.ImageProcessing.ShapeDrawing;
 
 namespace CsWrapper_1_2
 {

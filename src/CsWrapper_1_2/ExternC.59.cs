@@ -492,18 +492,21 @@ namespace CsWrapper_1_2
       /// euresys::open_evision::DimensionalValue::DimensionalValue
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue__Delegate(out IntPtr this_);
+      internal static Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue__Delegate Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue_ { get; set; }
 
 
       ///
       /// euresys::open_evision::DimensionalValue::DimensionalValue
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue__Float32_Euresys_Open_eVision_EMeasurementUnitPtr_Delegate(out IntPtr this_, float f32Value, IntPtr pUnit);
+      internal static Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue__Float32_Euresys_Open_eVision_EMeasurementUnitPtr_Delegate Euresys_Open_eVision_DimensionalValue_CTor_DimensionalValue__Float32_Euresys_Open_eVision_EMeasurementUnitPtr { get; set; }
 
 
       ///
       /// euresys::open_evision::DimensionalValue::~DimensionalValue
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_DTor_Euresys_Open_eVision_DimensionalValue_Delegate(IntPtr this_);
+      internal static Euresys_Open_eVision_DimensionalValue_DTor_Euresys_Open_eVision_DimensionalValue_Delegate Euresys_Open_eVision_DimensionalValue_DTor_Euresys_Open_eVision_DimensionalValue { get; set; }
 
 
       ///
@@ -522,24 +525,28 @@ namespace CsWrapper_1_2
       /// euresys::open_evision::DimensionalValue::GetUnit
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_GetUnit_Euresys_Open_eVision_EMeasurementUnitPtr_Delegate(IntPtr this_, out IntPtr returnValue_);
+      internal static Euresys_Open_eVision_DimensionalValue_GetUnit_Euresys_Open_eVision_EMeasurementUnitPtr_Delegate Euresys_Open_eVision_DimensionalValue_GetUnit_Euresys_Open_eVision_EMeasurementUnitPtr { get; set; }
 
 
       ///
       /// euresys::open_evision::DimensionalValue::GetValue
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_GetValue_Float32_Const_Delegate(IntPtr this_, out float returnValue_);
+      internal static Euresys_Open_eVision_DimensionalValue_GetValue_Float32_Const_Delegate Euresys_Open_eVision_DimensionalValue_GetValue_Float32_Const { get; set; }
 
 
       ///
       /// euresys::open_evision::DimensionalValue::GetValue
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_GetValue_Float32_Euresys_Open_eVision_EMeasurementUnitPtr_Delegate(IntPtr this_, out float returnValue_, IntPtr pUnit);
+      internal static Euresys_Open_eVision_DimensionalValue_GetValue_Float32_Euresys_Open_eVision_EMeasurementUnitPtr_Delegate Euresys_Open_eVision_DimensionalValue_GetValue_Float32_Euresys_Open_eVision_EMeasurementUnitPtr { get; set; }
 
 
       ///
       /// euresys::open_evision::DimensionalValue::Load
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(IntPtr this_, IntPtr serializer);
+      internal static Euresys_Open_eVision_DimensionalValue_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_DimensionalValue_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
 
 
       ///

@@ -2,7 +2,6 @@ namespace CsWrapper_1_2
 {
 	using System.Runtime.CompilerServices;
 	using Euresys.Open_eVision_1_2;
-	using Euresys.Open_eVision_1_2.Helpers;
 	using Euresys.Open_eVision_1_2.Segmenters;
 	internal sealed partial class ExternC
 	{

@@ -18,6 +18,7 @@ internal sealed partial class ExternC
     internal delegate nint Euresys_Open_eVision_DimensionalValue_Save__Euresys_Open_eVision_ESerializerPtr_Delegate(
         nint this_,
         nint serializer);
+    internal static Euresys_Open_eVision_DimensionalValue_Save__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_DimensionalValue_Save__Euresys_Open_eVision_ESerializerPtr { get; set; }
 
     /// <summary>
     /// Links a native object to its managed wrapper. The callback delegate is handed to native
@@ -37,6 +38,7 @@ internal sealed partial class ExternC
     internal delegate nint Euresys_Open_eVision_DimensionalValue_SetUnit__Euresys_Open_eVision_EMeasurementUnitPtr_Delegate(
         nint this_,
         nint pUnit);
+    internal static Euresys_Open_eVision_DimensionalValue_SetUnit__Euresys_Open_eVision_EMeasurementUnitPtr_Delegate Euresys_Open_eVision_DimensionalValue_SetUnit__Euresys_Open_eVision_EMeasurementUnitPtr { get; set; }
 
     /// <summary>
     /// This overload passes only the value. The overload below also passes a unit pointer in the
@@ -45,6 +47,7 @@ internal sealed partial class ExternC
     internal delegate nint Euresys_Open_eVision_DimensionalValue_SetValue__Float32_Delegate(
         nint this_,
         float f32Value);
+    internal static Euresys_Open_eVision_DimensionalValue_SetValue__Float32_Delegate Euresys_Open_eVision_DimensionalValue_SetValue__Float32 { get; set; }
 
     /// <summary>
     /// Sets value and unit in one native call, so the two are not observed half-updated between
@@ -54,6 +57,7 @@ internal sealed partial class ExternC
         nint this_,
         float f32Value,
         nint pUnit);
+    internal static Euresys_Open_eVision_DimensionalValue_SetValue__Float32_Euresys_Open_eVision_EMeasurementUnitPtr_Delegate Euresys_Open_eVision_DimensionalValue_SetValue__Float32_Euresys_Open_eVision_EMeasurementUnitPtr { get; set; }
 
     /// <summary>
     /// The path element is passed by value, so the vector receives a copy of the struct. Changing
@@ -558,26 +562,32 @@ internal sealed partial class ExternC
     internal delegate nint Euresys_Open_eVision_EBW32Vector_AddElement__Euresys_Open_eVision_EBW32_Delegate(
         nint this_,
         Euresys.Open_eVision_1_2.EBW32 element);
+    internal static Euresys_Open_eVision_EBW32Vector_AddElement__Euresys_Open_eVision_EBW32_Delegate Euresys_Open_eVision_EBW32Vector_AddElement__Euresys_Open_eVision_EBW32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Delegate(
         out nint this_);
+    internal static Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Delegate Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector_ { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Euresys_Open_eVision_EBW32VectorConstRef_Delegate(
         out nint this_,
         nint other);
+    internal static Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Euresys_Open_eVision_EBW32VectorConstRef_Delegate Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__Euresys_Open_eVision_EBW32VectorConstRef { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__UnsignedInteger32_Delegate(
         out nint this_,
         Int32 maxNumberOfElements);
+    internal static Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__UnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_CTor_EBW32Vector__UnsignedInteger32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_DTor_Euresys_Open_eVision_EBW32Vector_Delegate(
         nint this_);
+    internal static Euresys_Open_eVision_EBW32Vector_DTor_Euresys_Open_eVision_EBW32Vector_Delegate Euresys_Open_eVision_EBW32Vector_DTor_Euresys_Open_eVision_EBW32Vector { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Delegate(
         nint this_,
         nint graphicContext,
         float width,
         float height);
+    internal static Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -585,6 +595,7 @@ internal sealed partial class ExternC
         float width,
         float height,
         float originX);
+    internal static Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -593,6 +604,7 @@ internal sealed partial class ExternC
         float height,
         float originX,
         float originY);
+    internal static Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Delegate(
         nint this_,
@@ -600,6 +612,7 @@ internal sealed partial class ExternC
         ref Euresys.Open_eVision_1_2.ERGBColor color,
         float width,
         float height);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -608,6 +621,7 @@ internal sealed partial class ExternC
         float width,
         float height,
         float originX);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -617,12 +631,14 @@ internal sealed partial class ExternC
         float height,
         float originX,
         float originY);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Delegate(
         nint this_,
         nint graphicContext,
         float width,
         float height);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -630,6 +646,7 @@ internal sealed partial class ExternC
         float width,
         float height,
         float originX);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -638,12 +655,14 @@ internal sealed partial class ExternC
         float height,
         float originX,
         float originY);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Delegate(
         nint this_,
         nint graphicContext,
         float width,
         float height);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -651,6 +670,7 @@ internal sealed partial class ExternC
         float width,
         float height,
         float originX);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Delegate(
         nint this_,
@@ -659,6 +679,7 @@ internal sealed partial class ExternC
         float height,
         float originX,
         float originY);
+    internal static Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Delegate Euresys_Open_eVision_EBW32Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32 { get; set; }
 
     internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EBW32Vector_GetConcreteTypeName_Delegate(
         nint internalObject);
@@ -667,6 +688,7 @@ internal sealed partial class ExternC
         nint this_,
         out Euresys.Open_eVision_1_2.EBW32 returnValue_,
         Int32 index);
+    internal static Euresys_Open_eVision_EBW32Vector_GetElement_Euresys_Open_eVision_EBW32_SignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_GetElement_Euresys_Open_eVision_EBW32_SignedInteger32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_GetExternalObject_Delegate(
         nint internalObject,
@@ -675,21 +697,25 @@ internal sealed partial class ExternC
     internal delegate nint Euresys_Open_eVision_EBW32Vector_GetRawDataPtr_VoidPtr_Const_Delegate(
         nint this_,
         out nint returnValue_);
+    internal static Euresys_Open_eVision_EBW32Vector_GetRawDataPtr_VoidPtr_Const_Delegate Euresys_Open_eVision_EBW32Vector_GetRawDataPtr_VoidPtr_Const { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW32_UnsignedInteger32_Delegate(
         nint this_,
         out Euresys.Open_eVision_1_2.EBW32 returnValue_,
         Int32 index);
+    internal static Euresys_Open_eVision_EBW32Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW32_UnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW32_UnsignedInteger32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_IndexOperator_Setter__UnsignedInteger32_Euresys_Open_eVision_EBW32_Delegate(
         nint this_,
         Int32 index,
         Euresys.Open_eVision_1_2.EBW32 value);
+    internal static Euresys_Open_eVision_EBW32Vector_IndexOperator_Setter__UnsignedInteger32_Euresys_Open_eVision_EBW32_Delegate Euresys_Open_eVision_EBW32Vector_IndexOperator_Setter__UnsignedInteger32_Euresys_Open_eVision_EBW32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_SetElement__SignedInteger32_Euresys_Open_eVision_EBW32_Delegate(
         nint this_,
         Int32 index,
         Euresys.Open_eVision_1_2.EBW32 value);
+    internal static Euresys_Open_eVision_EBW32Vector_SetElement__SignedInteger32_Euresys_Open_eVision_EBW32_Delegate Euresys_Open_eVision_EBW32Vector_SetElement__SignedInteger32_Euresys_Open_eVision_EBW32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_SetExternalObject_Delegate(
         nint internalObject,
@@ -699,30 +725,36 @@ internal sealed partial class ExternC
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_SetYRange__Delegate(
         nint this_);
+    internal static Euresys_Open_eVision_EBW32Vector_SetYRange__Delegate Euresys_Open_eVision_EBW32Vector_SetYRange_ { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_SetYRange__SignedInteger32_Delegate(
         nint this_,
         Int32 n32YMin);
+    internal static Euresys_Open_eVision_EBW32Vector_SetYRange__SignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_SetYRange__SignedInteger32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_SetYRange__SignedInteger32_UnsignedInteger32_Delegate(
         nint this_,
         Int32 n32YMin,
         Int32 un32YMax);
+    internal static Euresys_Open_eVision_EBW32Vector_SetYRange__SignedInteger32_UnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_SetYRange__SignedInteger32_UnsignedInteger32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_Delegate(
         nint this_,
         out Single returnValue_);
+    internal static Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_Delegate Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_Delegate(
         nint this_,
         out Single returnValue_,
         Int32 from);
+    internal static Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32 { get; set; }
 
     internal delegate nint Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32_Delegate(
         nint this_,
         out Single returnValue_,
         Int32 from,
         Int32 to);
+    internal static Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32 { get; set; }
 
     /// <summary>
     /// As with the 1-bit constructor, a native unsigned 32-bit value travels as Int32. Values at or

@@ -10,7 +10,7 @@ namespace CsWrapper_1_2 {
     /// argument list of one drawing overload, so argument order, count and types must match the
     /// native entry point one for one or the call stack is misread.
     /// </summary>
-    internal sealed class ExternC {
+    internal sealed partial class ExternC {
 
         /// <summary>
         /// The native name records UnsignedInteger32 for elementIndex, but it is declared Int32

@@ -380,7 +380,7 @@ namespace CsWrapper_1_2
 		/// This returns the type tag as a value, unlike the other members, which return an IntPtr
 		/// and use out parameters.
 		/// </summary>
-		internal delegate global::CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EColorLookup_GetConcreteTypeName_Delegate
+		internal delegate global::CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EColorLookup_GetConcreteTypeName_Delegate
 		(
 			global::System.IntPtr internalObject
 		);
@@ -514,7 +514,7 @@ namespace CsWrapper_1_2
 		(
 			global::System.IntPtr This_
 		);
-		internal delegate global::CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EColorVector_GetConcreteTypeName_Delegate
+		internal delegate global::CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EColorVector_GetConcreteTypeName_Delegate
 		(
 			global::System.IntPtr internalObject
 		);
@@ -604,7 +604,7 @@ namespace CsWrapper_1_2
 			int width,
 			int height
 		);
-		internal delegate global::CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EDrawAdapter_GetConcreteTypeName_Delegate
+		internal delegate global::CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EDrawAdapter_GetConcreteTypeName_Delegate
 		(
 			global::System.IntPtr internalObject
 		);
@@ -647,7 +647,7 @@ namespace CsWrapper_1_2
 		(
 			global::System.IntPtr This_
 		);
-		internal delegate global::CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EException_GetConcreteTypeName_Delegate
+		internal delegate global::CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EException_GetConcreteTypeName_Delegate
 		(
 			global::System.IntPtr internalObject
 		);
@@ -693,7 +693,7 @@ namespace CsWrapper_1_2
 		(
 			global::System.IntPtr This_
 		);
-		internal delegate global::CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EFilePointerSerializer_GetConcreteTypeName_Delegate
+		internal delegate global::CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EFilePointerSerializer_GetConcreteTypeName_Delegate
 		(
 			global::System.IntPtr internalObject
 		);
@@ -731,7 +731,7 @@ namespace CsWrapper_1_2
 		(
 			global::System.IntPtr This_
 		);
-		internal delegate global::CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EFileSerializer_GetConcreteTypeName_Delegate
+		internal delegate global::CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EFileSerializer_GetConcreteTypeName_Delegate
 		(
 			global::System.IntPtr internalObject
 		);
@@ -937,7 +937,7 @@ namespace CsWrapper_1_2
 			global::System.IntPtr This_,
 			out global::System.IntPtr returnValue_
 		);
-		internal delegate global::CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EFoundPattern_GetConcreteTypeName_Delegate
+		internal delegate global::CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EFoundPattern_GetConcreteTypeName_Delegate
 		(
 			global::System.IntPtr internalObject
 		);

@@ -8,7 +8,7 @@ namespace CsWrapper_1_2
     /// convention, so the signatures must match the native exports exactly; a wrong parameter count
     /// or width corrupts the stack instead of failing cleanly.
     /// </summary>
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         #region Euresys_Open_eVision_EHitAndMissKernel methods
         /// <summary>
@@ -353,21 +353,25 @@ namespace CsWrapper_1_2
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_CTor_EImageC16__Delegate(
             out IntPtr this_);
+        internal static Euresys_Open_eVision_EImageC16_CTor_EImageC16__Delegate Euresys_Open_eVision_EImageC16_CTor_EImageC16_ { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_CTor_EImageC16__Euresys_Open_eVision_EImageC16ConstRef_Delegate(
             out IntPtr this_,
                IntPtr other);
+        internal static Euresys_Open_eVision_EImageC16_CTor_EImageC16__Euresys_Open_eVision_EImageC16ConstRef_Delegate Euresys_Open_eVision_EImageC16_CTor_EImageC16__Euresys_Open_eVision_EImageC16ConstRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_CTor_EImageC16__SignedInteger32_SignedInteger32_Delegate(
             out IntPtr this_,
             System.Int32 width,
             System.Int32 height);
+        internal static Euresys_Open_eVision_EImageC16_CTor_EImageC16__SignedInteger32_SignedInteger32_Delegate Euresys_Open_eVision_EImageC16_CTor_EImageC16__SignedInteger32_SignedInteger32 { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_DTor_Euresys_Open_eVision_EImageC16_Delegate(
             IntPtr this_);
+        internal static Euresys_Open_eVision_EImageC16_DTor_Euresys_Open_eVision_EImageC16_Delegate Euresys_Open_eVision_EImageC16_DTor_Euresys_Open_eVision_EImageC16 { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EImageC16_GetConcreteTypeName_Delegate(
@@ -377,6 +381,7 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_GetExternalObject_Delegate(
                IntPtr internalObject,
             out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EImageC16_GetExternalObject_Delegate Euresys_Open_eVision_EImageC16_GetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_SetExternalObject_Delegate(
@@ -391,21 +396,25 @@ namespace CsWrapper_1_2
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__Delegate(
             out IntPtr this_);
+        internal static Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__Delegate Euresys_Open_eVision_EImageC24A_CTor_EImageC24A_ { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__Euresys_Open_eVision_EImageC24AConstRef_Delegate(
             out IntPtr this_,
                IntPtr other);
+        internal static Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__Euresys_Open_eVision_EImageC24AConstRef_Delegate Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__Euresys_Open_eVision_EImageC24AConstRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__SignedInteger32_SignedInteger32_Delegate(
             out IntPtr this_,
             System.Int32 width,
             System.Int32 height);
+        internal static Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__SignedInteger32_SignedInteger32_Delegate Euresys_Open_eVision_EImageC24A_CTor_EImageC24A__SignedInteger32_SignedInteger32 { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_DTor_Euresys_Open_eVision_EImageC24A_Delegate(
             IntPtr this_);
+        internal static Euresys_Open_eVision_EImageC24A_DTor_Euresys_Open_eVision_EImageC24A_Delegate Euresys_Open_eVision_EImageC24A_DTor_Euresys_Open_eVision_EImageC24A { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EImageC24A_GetConcreteTypeName_Delegate(
@@ -415,6 +424,7 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_GetExternalObject_Delegate(
                IntPtr internalObject,
             out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EImageC24A_GetExternalObject_Delegate Euresys_Open_eVision_EImageC24A_GetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_SetExternalObject_Delegate(
@@ -429,21 +439,25 @@ namespace CsWrapper_1_2
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_CTor_EImageC24__Delegate(
             out IntPtr this_);
+        internal static Euresys_Open_eVision_EImageC24_CTor_EImageC24__Delegate Euresys_Open_eVision_EImageC24_CTor_EImageC24_ { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_CTor_EImageC24__Euresys_Open_eVision_EImageC24ConstRef_Delegate(
             out IntPtr this_,
                IntPtr other);
+        internal static Euresys_Open_eVision_EImageC24_CTor_EImageC24__Euresys_Open_eVision_EImageC24ConstRef_Delegate Euresys_Open_eVision_EImageC24_CTor_EImageC24__Euresys_Open_eVision_EImageC24ConstRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_CTor_EImageC24__SignedInteger32_SignedInteger32_Delegate(
             out IntPtr this_,
             System.Int32 width,
             System.Int32 height);
+        internal static Euresys_Open_eVision_EImageC24_CTor_EImageC24__SignedInteger32_SignedInteger32_Delegate Euresys_Open_eVision_EImageC24_CTor_EImageC24__SignedInteger32_SignedInteger32 { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_DTor_Euresys_Open_eVision_EImageC24_Delegate(
             IntPtr this_);
+        internal static Euresys_Open_eVision_EImageC24_DTor_Euresys_Open_eVision_EImageC24_Delegate Euresys_Open_eVision_EImageC24_DTor_Euresys_Open_eVision_EImageC24 { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EImageC24_GetConcreteTypeName_Delegate(
@@ -453,6 +467,7 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_GetExternalObject_Delegate(
                IntPtr internalObject,
             out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EImageC24_GetExternalObject_Delegate Euresys_Open_eVision_EImageC24_GetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_SetExternalObject_Delegate(
@@ -467,6 +482,7 @@ namespace CsWrapper_1_2
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder__Delegate(
             out IntPtr this_);
+        internal static Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder__Delegate Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder_ { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_CTor_EImageEncoder__Euresys_Open_eVision_EImageEncoderConstRef_Delegate(
@@ -476,6 +492,7 @@ namespace CsWrapper_1_2
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_DTor_Euresys_Open_eVision_EImageEncoder_Delegate(
             IntPtr this_);
+        internal static Euresys_Open_eVision_EImageEncoder_DTor_Euresys_Open_eVision_EImageEncoder_Delegate Euresys_Open_eVision_EImageEncoder_DTor_Euresys_Open_eVision_EImageEncoder { get; set; }
 
         /// <summary>
         /// Each source format has two Encode overloads: one without a mask, and one that adds an
@@ -487,6 +504,7 @@ namespace CsWrapper_1_2
                IntPtr this_,
                IntPtr sourceImage,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate(
@@ -494,12 +512,14 @@ namespace CsWrapper_1_2
                IntPtr sourceImage,
                IntPtr inputMask,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW16ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate(
                IntPtr this_,
                IntPtr sourceImage,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate(
@@ -507,12 +527,14 @@ namespace CsWrapper_1_2
                IntPtr sourceImage,
                IntPtr inputMask,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW1ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate(
                IntPtr this_,
                IntPtr sourceImage,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate(
@@ -520,12 +542,14 @@ namespace CsWrapper_1_2
                IntPtr sourceImage,
                IntPtr inputMask,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate(
                IntPtr this_,
                IntPtr sourceImage,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate(
@@ -533,6 +557,7 @@ namespace CsWrapper_1_2
                IntPtr sourceImage,
                IntPtr inputMask,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_Encode__Euresys_Open_eVision_EROIC24ConstRef_Euresys_Open_eVision_EROIBW8ConstRef_Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         /// <summary>
         /// Takes only the coded image, with no source image. Check the native behaviour before
@@ -542,6 +567,7 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_FlushContinuousMode__Euresys_Open_eVision_ECodedImage2Ref_Delegate(
                IntPtr this_,
                IntPtr codedImage);
+        internal static Euresys_Open_eVision_EImageEncoder_FlushContinuousMode__Euresys_Open_eVision_ECodedImage2Ref_Delegate Euresys_Open_eVision_EImageEncoder_FlushContinuousMode__Euresys_Open_eVision_ECodedImage2Ref { get; set; }
 
         /// <summary>
         /// Every segmenter getter hands back a native reference as an IntPtr. Nothing in this
@@ -551,16 +577,19 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetBinaryImageSegmenter_Euresys_Open_eVision_Segmenters_EBinaryImageSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetBinaryImageSegmenter_Euresys_Open_eVision_Segmenters_EBinaryImageSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetBinaryImageSegmenter_Euresys_Open_eVision_Segmenters_EBinaryImageSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetColorRangeThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetColorRangeThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetColorRangeThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetColorSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorSingleThresholdSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetColorSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorSingleThresholdSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetColorSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EColorSingleThresholdSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EImageEncoder_GetConcreteTypeName_Delegate(
@@ -575,6 +604,7 @@ namespace CsWrapper_1_2
                IntPtr this_,
                [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             out bool returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetContinuousModeEnabled_Boolean_Const_Delegate Euresys_Open_eVision_EImageEncoder_GetContinuousModeEnabled_Boolean_Const { get; set; }
 
         /// <summary>
         /// The maximum height is unsigned natively but typed Int32 here. Heights above
@@ -584,11 +614,13 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetContinuousModeMaxHeight_UnsignedInteger32_Const_Delegate(
                IntPtr this_,
             out System.Int32 returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetContinuousModeMaxHeight_UnsignedInteger32_Const_Delegate Euresys_Open_eVision_EImageEncoder_GetContinuousModeMaxHeight_UnsignedInteger32_Const { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetEncodingConnexity_Euresys_Open_eVision_EEncodingConnexity_Const_Delegate(
                IntPtr this_,
             out global::Euresys.Open_eVision_1_2.EEncodingConnexity returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetEncodingConnexity_Euresys_Open_eVision_EEncodingConnexity_Const_Delegate Euresys_Open_eVision_EImageEncoder_GetEncodingConnexity_Euresys_Open_eVision_EEncodingConnexity_Const { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetExternalObject_Delegate(
@@ -599,35 +631,42 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleSingleThresholdSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleSingleThresholdSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleSingleThresholdSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetImageRangeSegmenter_Euresys_Open_eVision_Segmenters_EImageRangeSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetImageRangeSegmenter_Euresys_Open_eVision_Segmenters_EImageRangeSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetImageRangeSegmenter_Euresys_Open_eVision_Segmenters_EImageRangeSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetLabeledImageSegmenter_Euresys_Open_eVision_Segmenters_ELabeledImageSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetLabeledImageSegmenter_Euresys_Open_eVision_Segmenters_ELabeledImageSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetLabeledImageSegmenter_Euresys_Open_eVision_Segmenters_ELabeledImageSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetReferenceImageSegmenter_Euresys_Open_eVision_Segmenters_EReferenceImageSegmenterRef_Delegate(
                IntPtr this_,
             out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetReferenceImageSegmenter_Euresys_Open_eVision_Segmenters_EReferenceImageSegmenterRef_Delegate Euresys_Open_eVision_EImageEncoder_GetReferenceImageSegmenter_Euresys_Open_eVision_Segmenters_EReferenceImageSegmenterRef { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetSegmentationMethod_Euresys_Open_eVision_ESegmentationMethod_Const_Delegate(
                IntPtr this_,
             out global::Euresys.Open_eVision_1_2.ESegmentationMethod returnValue_);
+        internal static Euresys_Open_eVision_EImageEncoder_GetSegmentationMethod_Euresys_Open_eVision_ESegmentationMethod_Const_Delegate Euresys_Open_eVision_EImageEncoder_GetSegmentationMethod_Euresys_Open_eVision_ESegmentationMethod_Const { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_ResetContinuousMode__Delegate(
                IntPtr this_);
+        internal static Euresys_Open_eVision_EImageEncoder_ResetContinuousMode__Delegate Euresys_Open_eVision_EImageEncoder_ResetContinuousMode_ { get; set; }
 
         /// <summary>
         /// The bool goes out as one byte because of U1. This must match the native parameter width.
@@ -637,6 +676,7 @@ namespace CsWrapper_1_2
                IntPtr this_,
                [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             bool value);
+        internal static Euresys_Open_eVision_EImageEncoder_SetContinuousModeEnabled__Boolean_Delegate Euresys_Open_eVision_EImageEncoder_SetContinuousModeEnabled__Boolean { get; set; }
 
         /// <summary>
         /// The value is Int32 on the managed side and unsigned on the native side, so a negative
@@ -646,11 +686,13 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_SetContinuousModeMaxHeight__UnsignedInteger32_Delegate(
                IntPtr this_,
             System.Int32 value);
+        internal static Euresys_Open_eVision_EImageEncoder_SetContinuousModeMaxHeight__UnsignedInteger32_Delegate Euresys_Open_eVision_EImageEncoder_SetContinuousModeMaxHeight__UnsignedInteger32 { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_SetEncodingConnexity__Euresys_Open_eVision_EEncodingConnexity_Delegate(
                IntPtr this_,
                global::Euresys.Open_eVision_1_2.EEncodingConnexity value);
+        internal static Euresys_Open_eVision_EImageEncoder_SetEncodingConnexity__Euresys_Open_eVision_EEncodingConnexity_Delegate Euresys_Open_eVision_EImageEncoder_SetEncodingConnexity__Euresys_Open_eVision_EEncodingConnexity { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_SetExternalObject_Delegate(
@@ -663,6 +705,7 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod_Delegate(
                IntPtr this_,
                global::Euresys.Open_eVision_1_2.ESegmentationMethod value);
+        internal static Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod_Delegate Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod { get; set; }
 
         #endregion // Euresys_Open_eVision_EImageEncoder methods
 

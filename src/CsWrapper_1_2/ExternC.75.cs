@@ -10,7 +10,7 @@ namespace CsWrapper_1_2 {
     /// delegate returns an IntPtr in place of the real result. Real results come back through the
     /// out parameters named returnValue_ or through other out parameters.
     /// </summary>
-    internal sealed class ExternC {
+    internal sealed partial class ExternC {
         /// <summary>
         /// The out this_ parameter receives the handle of the newly built native object. The
         /// managed wrapper owns that handle until the matching DTor delegate is called.

@@ -10,7 +10,7 @@ namespace CsWrapper_1_2 {
     /// matching delegate type is bound to one exported function, so every parameter list and return
     /// type here must match the native export exactly or the call stack is corrupted at run time.
     /// </summary>
-    internal sealed class ExternC {
+    internal sealed partial class ExternC {
         /// <summary>
         /// Setters return an IntPtr rather than void; the same shape runs through every delegate
         /// here that takes a this_ handle, so callers are expected to inspect it after each call

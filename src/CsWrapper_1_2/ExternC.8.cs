@@ -320,5 +320,18 @@ namespace CsWrapper_1_2
         internal static Euresys_Open_eVision_ELine_CTor_ELine__Delegate Euresys_Open_eVision_ELine_CTor_ELine_ { get; set; }
 
         internal static Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Delegate Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_EPointConstRef_Float32_Float32 { get; set; }
+        internal static Euresys_Open_eVision_ELine_SetLength__Float32_Delegate Euresys_Open_eVision_ELine_SetLength__Float32 { get; set; }
+        internal static Euresys_Open_eVision_ELine_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_ELine_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef { get; set; }
+        internal static Euresys_Open_eVision_ELine_SetFromOriginAndEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_ELine_SetFromOriginAndEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef { get; set; }
+        internal static Euresys_Open_eVision_ELine_Serialize__Euresys_Open_eVision_ESerializerPtr_UnsignedInteger32_Delegate Euresys_Open_eVision_ELine_Serialize__Euresys_Open_eVision_ESerializerPtr_UnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_ELine_GetPoint_Euresys_Open_eVision_EPoint_Float32_Const_Delegate Euresys_Open_eVision_ELine_GetPoint_Euresys_Open_eVision_EPoint_Float32_Const { get; set; }
+        internal static Euresys_Open_eVision_ELine_GetOrg_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_ELine_GetOrg_Euresys_Open_eVision_EPoint_Const { get; set; }
+        internal static Euresys_Open_eVision_ELine_GetLength_Float32_Delegate Euresys_Open_eVision_ELine_GetLength_Float32 { get; set; }
+        internal static Euresys_Open_eVision_ELine_GetEnd_Euresys_Open_eVision_EPoint_Const_Delegate Euresys_Open_eVision_ELine_GetEnd_Euresys_Open_eVision_EPoint_Const { get; set; }
+        internal static Euresys_Open_eVision_ELine_DTor_Euresys_Open_eVision_ELine_Delegate Euresys_Open_eVision_ELine_DTor_Euresys_Open_eVision_ELine { get; set; }
+        internal static Euresys_Open_eVision_ELine_CopyTo_Euresys_Open_eVision_ELinePtr_Euresys_Open_eVision_ELinePtr_Const_Delegate Euresys_Open_eVision_ELine_CopyTo_Euresys_Open_eVision_ELinePtr_Euresys_Open_eVision_ELinePtr_Const { get; set; }
+        internal static Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_EPointConstRef_Float32_Delegate Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_EPointConstRef_Float32 { get; set; }
+        internal static Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Delegate Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef { get; set; }
+        internal static Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_ELineConstRef_Delegate Euresys_Open_eVision_ELine_CTor_ELine__Euresys_Open_eVision_ELineConstRef { get; set; }
     }
 }

@@ -79,7 +79,7 @@ namespace CsWrapper_1_2 {
 		/// Unlike the other delegates, this one returns its result directly rather than through an
 		/// out parameter.
 		/// </summary>
-		internal delegate CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EObjectSelection_GetConcreteTypeName_Delegate(System.IntPtr internalObject);
+		internal delegate CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EObjectSelection_GetConcreteTypeName_Delegate(System.IntPtr internalObject);
 		internal delegate System.IntPtr Euresys_Open_eVision_EObjectSelection_GetElementCount_UnsignedInteger32_Delegate(System.IntPtr this_,out int returnValue_);
 		internal delegate System.IntPtr Euresys_Open_eVision_EObjectSelection_GetElement_Euresys_Open_eVision_ECodedElementRef_UnsignedInteger32_Delegate(System.IntPtr this_,out System.IntPtr returnValue_,int index);
 		/// <summary>
@@ -165,7 +165,7 @@ namespace CsWrapper_1_2 {
 		internal delegate System.IntPtr Euresys_Open_eVision_EObject_CTor_EObject__Delegate(out System.IntPtr this_);
 		internal delegate System.IntPtr Euresys_Open_eVision_EObject_CTor_EObject__Euresys_Open_eVision_EObjectConstRef_Delegate(out System.IntPtr this_,System.IntPtr other);
 		internal delegate System.IntPtr Euresys_Open_eVision_EObject_DTor_Euresys_Open_eVision_EObject_Delegate(System.IntPtr this_);
-		internal delegate CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EObject_GetConcreteTypeName_Delegate(System.IntPtr internalObject);
+		internal delegate CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EObject_GetConcreteTypeName_Delegate(System.IntPtr internalObject);
 		internal delegate System.IntPtr Euresys_Open_eVision_EObject_GetExternalObject_Delegate(System.IntPtr internalObject,out System.IntPtr externalObject);
 		/// <summary>
 		/// The count comes back in an int, although the native type is unsigned. Valid hole indices
@@ -229,7 +229,7 @@ namespace CsWrapper_1_2 {
 		/// by SetClosed, has to match the native export.
 		/// </summary>
 		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_GetClosed_CapitalizedBoolean_Delegate(System.IntPtr this_,out bool returnValue_);
-		internal delegate CsWrapper_1_2.Internals.AllClassesOrInterfaces Euresys_Open_eVision_EPathVector_GetConcreteTypeName_Delegate(System.IntPtr internalObject);
+		internal delegate CsWrapper_1_2.AllClassesOrInterfaces Euresys_Open_eVision_EPathVector_GetConcreteTypeName_Delegate(System.IntPtr internalObject);
 		/// <summary>
 		/// The named accessor takes a SignedInteger32 index, while the index operator below takes
 		/// an UnsignedInteger32. Both are int here, so the same negative value means different

@@ -113,42 +113,72 @@ namespace CsWrapper_1_2
         /// passed by value.
         /// </summary>
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_CTor_EROIC16__Delegate(out IntPtr this_);
+        internal static Euresys_Open_eVision_EROIC16_CTor_EROIC16__Delegate Euresys_Open_eVision_EROIC16_CTor_EROIC16_ { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_CTor_EROIC16__Euresys_Open_eVision_EROIC16ConstRef_Delegate(out IntPtr this_, IntPtr other);
+        internal static Euresys_Open_eVision_EROIC16_CTor_EROIC16__Euresys_Open_eVision_EROIC16ConstRef_Delegate Euresys_Open_eVision_EROIC16_CTor_EROIC16__Euresys_Open_eVision_EROIC16ConstRef { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_DTor_Euresys_Open_eVision_EROIC16_Delegate(IntPtr this_);
+        internal static Euresys_Open_eVision_EROIC16_DTor_Euresys_Open_eVision_EROIC16_Delegate Euresys_Open_eVision_EROIC16_DTor_Euresys_Open_eVision_EROIC16 { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetFirstSubROI_Euresys_Open_eVision_EROIC16Ptr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC16_GetFirstSubROI_Euresys_Open_eVision_EROIC16Ptr_Delegate Euresys_Open_eVision_EROIC16_GetFirstSubROI_Euresys_Open_eVision_EROIC16Ptr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetNextROI_Euresys_Open_eVision_EROIC16Ptr_Euresys_Open_eVision_EBaseROIPtr_Delegate(IntPtr this_, out IntPtr returnValue_, IntPtr startROI);
+        internal static Euresys_Open_eVision_EROIC16_GetNextROI_Euresys_Open_eVision_EROIC16Ptr_Euresys_Open_eVision_EBaseROIPtr_Delegate Euresys_Open_eVision_EROIC16_GetNextROI_Euresys_Open_eVision_EROIC16Ptr_Euresys_Open_eVision_EBaseROIPtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetNextSiblingROI_Euresys_Open_eVision_EROIC16Ptr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC16_GetNextSiblingROI_Euresys_Open_eVision_EROIC16Ptr_Delegate Euresys_Open_eVision_EROIC16_GetNextSiblingROI_Euresys_Open_eVision_EROIC16Ptr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetTopParent_Euresys_Open_eVision_EImageC16Ptr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC16_GetTopParent_Euresys_Open_eVision_EImageC16Ptr_Delegate Euresys_Open_eVision_EROIC16_GetTopParent_Euresys_Open_eVision_EImageC16Ptr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_SetPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Delegate(IntPtr this_, EC16 value, int x, int y);
+        internal static Euresys_Open_eVision_EROIC16_SetPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Delegate Euresys_Open_eVision_EROIC16_SetPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32 { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_SetUncheckedPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Delegate(IntPtr this_, EC16 value, int x, int y);
+        internal static Euresys_Open_eVision_EROIC16_SetUncheckedPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Delegate Euresys_Open_eVision_EROIC16_SetUncheckedPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32 { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_Serialize__Euresys_Open_eVision_ESerializerPtr_Delegate(IntPtr this_, IntPtr serializer);
+        internal static Euresys_Open_eVision_EROIC16_Serialize__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EROIC16_Serialize__Euresys_Open_eVision_ESerializerPtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const_Delegate(IntPtr this_, out EC16 returnValue_, int x, int y);
+        internal static Euresys_Open_eVision_EROIC16_GetPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const_Delegate Euresys_Open_eVision_EROIC16_GetPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetUncheckedPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const_Delegate(IntPtr this_, out EC16 returnValue_, int x, int y);
+        internal static Euresys_Open_eVision_EROIC16_GetUncheckedPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const_Delegate Euresys_Open_eVision_EROIC16_GetUncheckedPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetParent_Euresys_Open_eVision_EROIC16Ptr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC16_GetParent_Euresys_Open_eVision_EROIC16Ptr_Delegate Euresys_Open_eVision_EROIC16_GetParent_Euresys_Open_eVision_EROIC16Ptr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_SetExternalObject_Delegate(IntPtr internalObject, IntPtr externalObject, Internals.DestructionCallbackFunction callback, string currentModule);
         internal delegate IntPtr Euresys_Open_eVision_EROIC16_GetExternalObject_Delegate(IntPtr internalObject, out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EROIC16_GetExternalObject_Delegate Euresys_Open_eVision_EROIC16_GetExternalObject { get; set; }
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EROIC16_GetConcreteTypeName_Delegate(IntPtr internalObject);
+        internal static Euresys_Open_eVision_EROIC16_GetConcreteTypeName_Delegate Euresys_Open_eVision_EROIC16_GetConcreteTypeName { get; set; }
 
         /// <summary>
         /// The C24A group has the same layout, with EC24A as the pixel struct. Its size must match
         /// the native type, or the x and y that follow it are read from the wrong place.
         /// </summary>
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_CTor_EROIC24A__Delegate(out IntPtr this_);
+        internal static Euresys_Open_eVision_EROIC24A_CTor_EROIC24A__Delegate Euresys_Open_eVision_EROIC24A_CTor_EROIC24A_ { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_CTor_EROIC24A__Euresys_Open_eVision_EROIC24AConstRef_Delegate(out IntPtr this_, IntPtr other);
+        internal static Euresys_Open_eVision_EROIC24A_CTor_EROIC24A__Euresys_Open_eVision_EROIC24AConstRef_Delegate Euresys_Open_eVision_EROIC24A_CTor_EROIC24A__Euresys_Open_eVision_EROIC24AConstRef { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_DTor_Euresys_Open_eVision_EROIC24A_Delegate(IntPtr this_);
+        internal static Euresys_Open_eVision_EROIC24A_DTor_Euresys_Open_eVision_EROIC24A_Delegate Euresys_Open_eVision_EROIC24A_DTor_Euresys_Open_eVision_EROIC24A { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetFirstSubROI_Euresys_Open_eVision_EROIC24APtr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC24A_GetFirstSubROI_Euresys_Open_eVision_EROIC24APtr_Delegate Euresys_Open_eVision_EROIC24A_GetFirstSubROI_Euresys_Open_eVision_EROIC24APtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetNextROI_Euresys_Open_eVision_EROIC24APtr_Euresys_Open_eVision_EBaseROIPtr_Delegate(IntPtr this_, out IntPtr returnValue_, IntPtr startROI);
+        internal static Euresys_Open_eVision_EROIC24A_GetNextROI_Euresys_Open_eVision_EROIC24APtr_Euresys_Open_eVision_EBaseROIPtr_Delegate Euresys_Open_eVision_EROIC24A_GetNextROI_Euresys_Open_eVision_EROIC24APtr_Euresys_Open_eVision_EBaseROIPtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetNextSiblingROI_Euresys_Open_eVision_EROIC24APtr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC24A_GetNextSiblingROI_Euresys_Open_eVision_EROIC24APtr_Delegate Euresys_Open_eVision_EROIC24A_GetNextSiblingROI_Euresys_Open_eVision_EROIC24APtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetTopParent_Euresys_Open_eVision_EImageC24APtr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC24A_GetTopParent_Euresys_Open_eVision_EImageC24APtr_Delegate Euresys_Open_eVision_EROIC24A_GetTopParent_Euresys_Open_eVision_EImageC24APtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_SetPixel__Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Delegate(IntPtr this_, EC24A value, int x, int y);
+        internal static Euresys_Open_eVision_EROIC24A_SetPixel__Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Delegate Euresys_Open_eVision_EROIC24A_SetPixel__Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32 { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_SetUncheckedPixel__Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Delegate(IntPtr this_, EC24A value, int x, int y);
+        internal static Euresys_Open_eVision_EROIC24A_SetUncheckedPixel__Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Delegate Euresys_Open_eVision_EROIC24A_SetUncheckedPixel__Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32 { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_Serialize__Euresys_Open_eVision_ESerializerPtr_Delegate(IntPtr this_, IntPtr serializer);
+        internal static Euresys_Open_eVision_EROIC24A_Serialize__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_EROIC24A_Serialize__Euresys_Open_eVision_ESerializerPtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetPixel_Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Const_Delegate(IntPtr this_, out EC24A returnValue_, int x, int y);
+        internal static Euresys_Open_eVision_EROIC24A_GetPixel_Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Const_Delegate Euresys_Open_eVision_EROIC24A_GetPixel_Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Const { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetUncheckedPixel_Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Const_Delegate(IntPtr this_, out EC24A returnValue_, int x, int y);
+        internal static Euresys_Open_eVision_EROIC24A_GetUncheckedPixel_Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Const_Delegate Euresys_Open_eVision_EROIC24A_GetUncheckedPixel_Euresys_Open_eVision_EC24A_SignedInteger32_SignedInteger32_Const { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetParent_Euresys_Open_eVision_EROIC24APtr_Delegate(IntPtr this_, out IntPtr returnValue_);
+        internal static Euresys_Open_eVision_EROIC24A_GetParent_Euresys_Open_eVision_EROIC24APtr_Delegate Euresys_Open_eVision_EROIC24A_GetParent_Euresys_Open_eVision_EROIC24APtr { get; set; }
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_SetExternalObject_Delegate(IntPtr internalObject, IntPtr externalObject, Internals.DestructionCallbackFunction callback, string currentModule);
         internal delegate IntPtr Euresys_Open_eVision_EROIC24A_GetExternalObject_Delegate(IntPtr internalObject, out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EROIC24A_GetExternalObject_Delegate Euresys_Open_eVision_EROIC24A_GetExternalObject { get; set; }
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EROIC24A_GetConcreteTypeName_Delegate(IntPtr internalObject);
+        internal static Euresys_Open_eVision_EROIC24A_GetConcreteTypeName_Delegate Euresys_Open_eVision_EROIC24A_GetConcreteTypeName { get; set; }
         
         /// <summary>
         /// The C24 group has the same layout, with EC24 as the pixel struct passed by value.

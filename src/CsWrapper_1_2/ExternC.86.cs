@@ -270,7 +270,9 @@ namespace CsWrapper_1_2
         internal delegate nint Euresys_Open_eVision_EVector_CTor_EVector__Delegate(out nint this_);
         internal delegate nint Euresys_Open_eVision_EVector_CTor_EVector__Euresys_Open_eVision_EVectorConstRef_Delegate(out nint this_, nint other);
         internal delegate nint Euresys_Open_eVision_EVector_DTor_Euresys_Open_eVision_EVector_Delegate(nint this_);
+        internal static Euresys_Open_eVision_EVector_DTor_Euresys_Open_eVision_EVector_Delegate Euresys_Open_eVision_EVector_DTor_Euresys_Open_eVision_EVector { get; set; }
         internal delegate nint Euresys_Open_eVision_EVector_Empty__Delegate(nint this_);
+        internal static Euresys_Open_eVision_EVector_Empty__Delegate Euresys_Open_eVision_EVector_Empty_ { get; set; }
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EVector_GetConcreteTypeName_Delegate(nint internalObject);
         internal delegate nint Euresys_Open_eVision_EVector_GetExternalObject_Delegate(nint internalObject, out nint externalObject);
         /// <summary>
@@ -278,20 +280,24 @@ namespace CsWrapper_1_2
         /// here.
         /// </summary>
         internal delegate nint Euresys_Open_eVision_EVector_GetNumElements_UnsignedInteger32_Const_Delegate(nint this_, out int returnValue_);
+        internal static Euresys_Open_eVision_EVector_GetNumElements_UnsignedInteger32_Const_Delegate Euresys_Open_eVision_EVector_GetNumElements_UnsignedInteger32_Const { get; set; }
         /// <summary>
         /// index must be less than GetNumElements. Elements after it may shift down.
         /// </summary>
         internal delegate nint Euresys_Open_eVision_EVector_RemoveElement__UnsignedInteger32_Delegate(nint this_, int index);
+        internal static Euresys_Open_eVision_EVector_RemoveElement__UnsignedInteger32_Delegate Euresys_Open_eVision_EVector_RemoveElement__UnsignedInteger32 { get; set; }
         /// <summary>
         /// un32Version selects the serialization format version and is passed through unchanged as
         /// an unsigned 32-bit value.
         /// </summary>
         internal delegate nint Euresys_Open_eVision_EVector_Serialize__Euresys_Open_eVision_ESerializerPtr_UnsignedInteger32_Delegate(nint this_, nint serializer, int un32Version);
+        internal static Euresys_Open_eVision_EVector_Serialize__Euresys_Open_eVision_ESerializerPtr_UnsignedInteger32_Delegate Euresys_Open_eVision_EVector_Serialize__Euresys_Open_eVision_ESerializerPtr_UnsignedInteger32 { get; set; }
         internal delegate nint Euresys_Open_eVision_EVector_SetExternalObject_Delegate(nint internalObject, nint externalObject, Internals.DestructionCallbackFunction callback, string currentModule);
         /// <summary>
         /// Sets the element count directly. Shrinking it drops the elements at the tail.
         /// </summary>
         internal delegate nint Euresys_Open_eVision_EVector_SetNumElements__UnsignedInteger32_Delegate(nint this_, int value);
+        internal static Euresys_Open_eVision_EVector_SetNumElements__UnsignedInteger32_Delegate Euresys_Open_eVision_EVector_SetNumElements__UnsignedInteger32 { get; set; }
         /// <summary>
         /// start and end mark out a range to skip. The returned int identifies the new range. Both
         /// bounds are unsigned natively.

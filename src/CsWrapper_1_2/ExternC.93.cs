@@ -2,7 +2,6 @@
 namespace CsWrapper_1_2 {
     using System;
     using System.Runtime.CompilerServices;
-    using Euresys.Open_eVision;
     using Euresys.Open_eVision_1_2;
 
     internal sealed partial class ExternC {

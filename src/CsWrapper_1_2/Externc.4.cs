@@ -1,4 +1,3 @@
-using Euresys.Open_eVision;
 namespace CsWrapper_1_2
 {
 internal sealed partial class ExternC

@@ -1,5 +1,3 @@
-namespace CsWrapper_1_2
-{
 	using System;
 
 	namespace Euresys.Open_eVision_1_2
@@ -7,7 +5,7 @@ namespace CsWrapper_1_2
 
 		/// The error callback function prototype.
 		/// <remarks> Ownership: The callback function takes ownership of the argument.</remarks>
-		internal delegate void ECallbackCB(IntPtr callbackData, EErrorPtr error);
+		internal delegate void ECallbackCB(IntPtr callbackData, IntPtr error);
 		/// The function prototype that deserializes a structure from a StO.
 		internal delegate void ECallbackFromStoCB(IntPtr callbackData, IntPtr sto_);
 		/// The function prototype that serializes a structure into a StO.
@@ -610,4 +608,3 @@ namespace CsWrapper_1_2
 			}
 		}
 	}
-}

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Euresys.CsWrapper_1_2;
-using Euresys.CsWrapper_1_2.Internals;
+using CsWrapper_1_2;
+using CsWrapper_1_2.Internals;
 
 namespace Euresys
 {
@@ -12,7 +12,7 @@ namespace Euresys
 		/// <summary>
 		/// The EasyImage object provides methods for simple image processing.
 		/// </summary>
-		public class EasyImage
+		public partial class EasyImage
 		{
 			#region Functions
 			/// <summary>

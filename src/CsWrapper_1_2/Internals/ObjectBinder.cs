@@ -1,10 +1,69 @@
 namespace CsWrapper_1_2.Internals
 {
+    using System;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+
     internal partial class ObjectBinder
     {
         /// <summary>
         /// Does no setup itself; field initializers in other partial parts still run.
         /// </summary>
         public ObjectBinder() { }
+
+        /// <summary>
+        /// Binds a wrapper to a native object, or unbinds it when internalObject is zero. Binding
+        /// sets internalObject_ at every level of the wrapper's class chain, keeps a GCHandle of the
+        /// wrapper in csHandle_ and registers that handle, with the class's destruction callback,
+        /// through the native SetExternalObject of the wrapper's class. Unbinding unregisters the
+        /// handle, frees it and zeroes both fields; internalObject_ may already be zero when the
+        /// destruction callback got there first.
+        /// </summary>
+        internal static void BindUnbind(object wrapper, IntPtr internalObject)
+        {
+            const BindingFlags fieldFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            Type boundType = wrapper.GetType();
+            string nativeName = null;
+            PropertyInfo setExternalObject = null;
+            // A class derived outside the wrapper has no entry of its own: the nearest wrapper class
+            // in the chain names the native class.
+            for (; boundType != null && setExternalObject == null; boundType = setExternalObject == null ? boundType.BaseType : boundType)
+            {
+                nativeName = boundType.FullName.Replace("Open_eVision_1_2", "Open_eVision").Replace('.', '_');
+                setExternalObject = typeof(ExternC).GetProperty(nativeName + "_SetExternalObject", BindingFlags.Static | BindingFlags.NonPublic);
+            }
+            FieldInfo callbackField = typeof(DestructionCBacks).GetField(nativeName);
+            IntPtr previousObject = IntPtr.Zero;
+            IntPtr previousHandle = IntPtr.Zero;
+            for (Type level = wrapper.GetType(); level != null; level = level.BaseType)
+            {
+                FieldInfo objectField = level.GetField("internalObject_", fieldFlags);
+                FieldInfo handleField = level.GetField("csHandle_", fieldFlags);
+                if (objectField != null)
+                {
+                    if (previousObject == IntPtr.Zero) previousObject = (IntPtr)objectField.GetValue(wrapper);
+                    objectField.SetValue(wrapper, internalObject);
+                }
+                if (handleField != null && previousHandle == IntPtr.Zero)
+                    previousHandle = (IntPtr)handleField.GetValue(wrapper);
+            }
+            IntPtr newHandle = IntPtr.Zero;
+            if (internalObject != IntPtr.Zero)
+            {
+                newHandle = GCHandle.ToIntPtr(GCHandle.Alloc(wrapper));
+                ((Delegate)setExternalObject.GetValue(null, null)).DynamicInvoke(internalObject, newHandle, callbackField.GetValue(DestructionCBacks.Instance), ExternC.CurrentModule);
+            }
+            else if (previousObject != IntPtr.Zero)
+            {
+                ((Delegate)setExternalObject.GetValue(null, null)).DynamicInvoke(previousObject, IntPtr.Zero, null, ExternC.CurrentModule);
+            }
+            if (previousHandle != IntPtr.Zero)
+                GCHandle.FromIntPtr(previousHandle).Free();
+            for (Type level = wrapper.GetType(); level != null; level = level.BaseType)
+            {
+                FieldInfo handleField = level.GetField("csHandle_", fieldFlags);
+                if (handleField != null) handleField.SetValue(wrapper, newHandle);
+            }
+        }
     }
 }

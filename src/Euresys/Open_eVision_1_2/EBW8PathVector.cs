@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
-using CsWrapper_1_2.Extensions;
 using Euresys.Open_eVision_1_2;
  #pragma warning disable 1591
 

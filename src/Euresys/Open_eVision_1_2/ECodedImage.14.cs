@@ -4,8 +4,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 
 
-using Euresys.Open_eVision_1_2.CsWrapper_1_2;
-using Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals;
+using CsWrapper_1_2;
+using CsWrapper_1_2.Internals;
 
 namespace Euresys.Open_eVision_1_2
 {
@@ -270,11 +270,11 @@ public partial class ECodedImage : System.IDisposable
                          // The new wrapper is bound to the existing native pointer. It is created
                          // with the Dummy constructor, so it does not allocate a native image of
                          // its own.
-                         ret_value = new EImageBW8( Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
+                         ret_value = new EImageBW8( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
                         break; // case EImageBW8
 
                case AllClassesOrInterfaces.Euresys_Open_eVision_EROIBW8: // store the type EROIBW8
-                         ret_value = new EROIBW8( Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
+                         ret_value = new EROIBW8( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
                         break; // case EROIBW8
 
                // This throws after the native call has already succeeded, so the setting itself is
@@ -489,11 +489,11 @@ public partial class ECodedImage : System.IDisposable
                {
 
                case AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW8: // store the type EImageBW8
-                         ret_value = new EImageBW8( Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
+                         ret_value = new EImageBW8( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
                         break; // case EImageBW8
 
                case AllClassesOrInterfaces.Euresys_Open_eVision_EROIBW8: // store the type EROIBW8
-                         ret_value = new EROIBW8( Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
+                         ret_value = new EROIBW8( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( ret_value, out_value );
                         break; // case EROIBW8
 
                default:

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Euresys.CsWrapper_1_2;
-using Euresys.CsWrapper_1_2.Internals;
+using CsWrapper_1_2;
+using CsWrapper_1_2.Internals;
 namespace Euresys.Open_eVision_1_2
 {
     public partial class ECodedImage : IDisposable

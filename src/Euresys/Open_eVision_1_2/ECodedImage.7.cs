@@ -1,5 +1,6 @@
 using System;
 using CsWrapper_1_2;
+using Internals = CsWrapper_1_2.Internals;
 using Euresys.Open_eVision_1_2;
 
 namespace Euresys.Open_eVision_1_2 {

@@ -91,8 +91,8 @@ namespace Euresys.Open_eVision_1_2 {
                         // exception handle through ObjectBinder.BindUnbind. As a result, a failed
                         // call always ends in an EException, whether or not a managed object was
                         // recovered.
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -169,8 +169,8 @@ namespace Euresys.Open_eVision_1_2 {
                     if (useDummyException) {
                         // The fallback wrapper is bound to the native handle so the failure is
                         // still raised.
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -244,8 +244,8 @@ namespace Euresys.Open_eVision_1_2 {
                     if (useDummyException) {
                         // Fallback wrapper, bound to the native handle, used when no EException
                         // was recovered.
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -313,8 +313,8 @@ namespace Euresys.Open_eVision_1_2 {
                     // The fallback covers a zero managed pointer, a foreign target and a failed
                     // recovery.
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -378,8 +378,8 @@ namespace Euresys.Open_eVision_1_2 {
                     }
                     // A wrapper is still thrown when no managed EException came back.
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -441,8 +441,8 @@ namespace Euresys.Open_eVision_1_2 {
                     }
                     // Fallback wrapper bound to the native handle.
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -502,8 +502,8 @@ namespace Euresys.Open_eVision_1_2 {
                     }
                     // Fallback wrapper for when no EException could be recovered.
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -566,8 +566,8 @@ namespace Euresys.Open_eVision_1_2 {
                     }
                     // A wrapper is built even when the managed object cannot be recovered.
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -638,8 +638,8 @@ namespace Euresys.Open_eVision_1_2 {
                     }
                     // Fallback wrapper bound to the native handle.
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -705,8 +705,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -770,8 +770,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -832,8 +832,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -892,8 +892,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -961,8 +961,8 @@ namespace Euresys.Open_eVision_1_2 {
                     }
                     // Fallback wrapper bound to the native handle.
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -1023,8 +1023,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -1083,8 +1083,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -1141,8 +1141,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {
@@ -1199,8 +1199,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                     }
                     if (useDummyException) {
-                        exception = new Euresys.Open_eVision_1_2.EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
+                        exception = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csExceptionHandlePtr);
                     }
                 }
                 else {

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using System;
-using Euresys.CsWrapper_1_2.Internals;
-using Euresys.CsWrapper_1_2;
+using CsWrapper_1_2.Internals;
+using CsWrapper_1_2;
 namespace Euresys.Open_eVision_1_2 {
 	public partial class ECodedImage2 : IDisposable
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Euresys.Open_eVision_1_2.CsWrapper_1_2;
-using Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals;
+using CsWrapper_1_2;
+using CsWrapper_1_2.Internals;
 
 namespace Euresys.Open_eVision_1_2
 {

@@ -128,7 +128,6 @@ namespace Euresys.Open_eVision_1_2
 		/// Indexer; the native calls here take the index as an unsigned 32-bit value, so a negative
 		/// int is passed through unchecked and any range error has to come from the native side.
 		/// </summary>
-		[SuppressUnmanagedCodeSecurity()]
 		public EColor this[int index]
 		{
 			get
@@ -334,7 +333,6 @@ namespace Euresys.Open_eVision_1_2
 		/////////////////////////////////////////////////////////////
 		#region Constructors / destructor
 
-		[SuppressUnmanagedCodeSecurity()]
 		public EColorVector ()
 			: base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
 		{
@@ -389,7 +387,6 @@ namespace Euresys.Open_eVision_1_2
 		/// un32MaxElements is handed straight to the native constructor as an unsigned 32-bit
 		/// value.
 		/// </summary>
-		[SuppressUnmanagedCodeSecurity()]
 		public EColorVector (int un32MaxElements)
 			: base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
 		{
@@ -458,7 +455,6 @@ namespace Euresys.Open_eVision_1_2
 	           
 	    }
 
-		[SuppressUnmanagedCodeSecurity()]
 		public EColorVector (EColorVector other)
 			: base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
 		{
@@ -524,7 +520,6 @@ namespace Euresys.Open_eVision_1_2
 		/// Gives back a raw native pointer into the vector's storage; it is only meaningful while
 		/// this vector stays alive.
 		/// </summary>
-		[SuppressUnmanagedCodeSecurity()]
 		public IntPtr RawDataPtr
 		{
 			get

@@ -62,7 +62,6 @@ namespace Euresys.Open_eVision_1_2
 		/// The protected constructors never bind a native object, so internalObject_ stays zero and
 		/// Dispose does nothing until a binding is made.
 		/// </summary>
-		[SuppressUnmanagedCodeSecurity()]
 		protected EDrawAdapter ()
 		{
 		    IsOwningInternalObject = true;
@@ -98,7 +97,6 @@ namespace Euresys.Open_eVision_1_2
 	           
 	    }
 
-		[SuppressUnmanagedCodeSecurity()]
 		protected EDrawAdapter (EDrawAdapter other)
 		{
 		    IsOwningInternalObject = true;

@@ -51,12 +51,10 @@ namespace Euresys.Open_eVision_1_2
 		{
 			IsOwningInternalObject = false;
 		}
-		[SuppressUnmanagedCodeSecurity()]
 		protected EException ()
 		{
 		    IsOwningInternalObject = true;
 		}
-		[SuppressUnmanagedCodeSecurity()]
 		public EException (EError error)
 		{
 		    IsOwningInternalObject = true;
@@ -101,7 +99,6 @@ namespace Euresys.Open_eVision_1_2
 
 		    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, csHandle);
 		}
-		[SuppressUnmanagedCodeSecurity()]
 		public EException (EException other)
 		{
 		    IsOwningInternalObject = true;
@@ -155,7 +152,6 @@ namespace Euresys.Open_eVision_1_2
 
 		    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, csHandle);
 		}
-		[SuppressUnmanagedCodeSecurity()]
 		public EException (string message)
 		{
 		    IsOwningInternalObject = true;
@@ -303,7 +299,6 @@ namespace Euresys.Open_eVision_1_2
 		/////////////////////////////////////////////////////////////
 		#region Properties
 
-		[SuppressUnmanagedCodeSecurity()]
 		public EError Error
 		{
 			get

@@ -103,7 +103,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				if (needNewObject)
 				{
-					retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 				}
 			
@@ -167,7 +167,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				if (needNewObject)
 				{
-					retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 				}
 			
@@ -248,7 +248,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				if (needNewObject)
 				{
-					retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 				}
 			
@@ -326,7 +326,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				if (needNewObject)
 				{
-					retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 				}
 			
@@ -407,7 +407,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 					}
 				
@@ -460,19 +460,19 @@ namespace Euresys.Open_eVision_1_2
 						switch(CsW.ExternC.Euresys_Open_eVision_EFrame_GetConcreteTypeName(retrievedInternal))
 						{
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-							retObj = new EFrame(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-							retObj = new ECircle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-							retObj = new ELine(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-							retObj = new ERectangle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-							retObj = new EWedge(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						default:
 							throw new System.InvalidCastException("unknown concrete type");
@@ -557,7 +557,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 					}
 				
@@ -607,22 +607,22 @@ namespace Euresys.Open_eVision_1_2
 						switch(CsW.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(retrievedInternal))
 						{
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-							retObj = new EPoint(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-							retObj = new EFrame(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-							retObj = new ECircle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-							retObj = new ELine(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-							retObj = new ERectangle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-							retObj = new EWedge(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						default:
 							throw new System.InvalidCastException("unknown concrete type");
@@ -707,7 +707,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 					}
 				
@@ -755,19 +755,19 @@ namespace Euresys.Open_eVision_1_2
 						switch(CsW.ExternC.Euresys_Open_eVision_EFrame_GetConcreteTypeName(retrievedInternal))
 						{
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-							retObj = new EFrame(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-							retObj = new ECircle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-							retObj = new ELine(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-							retObj = new ERectangle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-							retObj = new EWedge(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						default:
 							throw new System.InvalidCastException("unknown concrete type");
@@ -849,7 +849,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 					}
 				
@@ -894,7 +894,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retObj = new ELine(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retObj = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retObj, retrievedInternal);
 						retObj.IsOwningInternalObject = true;
 					}
@@ -971,7 +971,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 					}
 				
@@ -1016,7 +1016,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retObj = new ECircle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retObj = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retObj, retrievedInternal);
 						retObj.IsOwningInternalObject = true;
 					}
@@ -1094,7 +1094,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 					}
 				
@@ -1142,22 +1142,22 @@ namespace Euresys.Open_eVision_1_2
 						switch(CsW.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(retrievedInternal))
 						{
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-							retObj = new EPoint(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-							retObj = new EFrame(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-							retObj = new ECircle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-							retObj = new ELine(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-							retObj = new ERectangle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-							retObj = new EWedge(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						default:
 							throw new System.InvalidCastException("unknown concrete type");
@@ -1238,7 +1238,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (needNewObject)
 					{
-						retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 					}
 				
@@ -1286,19 +1286,19 @@ namespace Euresys.Open_eVision_1_2
 						switch(CsW.ExternC.Euresys_Open_eVision_EFrame_GetConcreteTypeName(retrievedInternal))
 						{
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-							retObj = new EFrame(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-							retObj = new ECircle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-							retObj = new ELine(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-							retObj = new ERectangle(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						case CsW.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-							retObj = new EWedge(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retObj = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							break;
 						default:
 							throw new System.InvalidCastException("unknown concrete type");
@@ -1376,7 +1376,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				if (needNewObject)
 				{
-					retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 				}
 			
@@ -1433,7 +1433,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				if (needNewObject)
 				{
-					retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 				}
 			
@@ -1496,7 +1496,7 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (needNewObject)
 						{
-							retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 						}
 					
@@ -1554,7 +1554,7 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (needNewObject)
 						{
-							retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 						}
 					
@@ -1618,7 +1618,7 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (needNewObject)
 						{
-							retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 						}
 					
@@ -1676,7 +1676,7 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (needNewObject)
 						{
-							retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 						}
 					
@@ -1740,7 +1740,7 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (needNewObject)
 						{
-							retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 						}
 					
@@ -1806,7 +1806,7 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (needNewObject)
 						{
-							retEx = new EException(Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							retEx = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							Intern.ObjectBinder.BindUnbind(retEx, retInternal);
 						}
 					

@@ -16,6 +16,7 @@ namespace Euresys.Open_eVision_1_2
 using System;
 using System.Runtime.InteropServices;
 using CsWrapper_1_2;
+using Internals = CsWrapper_1_2.Internals;
 
 /// <summary>Wraps Open_eVision class Euresys::Open_eVision::EHarrisInterestPoints.</summary>
 public class EHarrisInterestPoints : IDisposable

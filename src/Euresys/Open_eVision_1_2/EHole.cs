@@ -57,7 +57,7 @@ namespace Euresys.Open_eVision_1_2 {
 		protected override void Dispose(bool disposing) {
 			// The pointer is captured before BindUnbind, which may clear it.
 			System.IntPtr instanceToDestroy = this.internalObject_;
-			Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
+			CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
 			// Only owning wrappers destroy the native hole; bindings from GetHole just unbind.
 			if (this.IsOwningInternalObject) {
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EHole_DTor_Euresys_Open_eVision_EHole.Invoke(instanceToDestroy);
@@ -86,7 +86,7 @@ namespace Euresys.Open_eVision_1_2 {
 						exceptionCsObject = null;
 						// An already-bound managed exception is reused when possible, otherwise a
 						// new one is bound.
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exceptionObject, out exceptionProxyCsObject);
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exceptionObject, out exceptionProxyCsObject);
 						if (exceptionProxyCsObject != System.IntPtr.Zero) {
 							try {
 								System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionProxyCsObject);
@@ -103,7 +103,7 @@ namespace Euresys.Open_eVision_1_2 {
 
 						if (getExceptionObjectBack) {
 							exceptionCsObject = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-							Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionCsObject, exceptionObject);
+							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionCsObject, exceptionObject);
 						}
 
 					} else {

@@ -4,7 +4,7 @@ namespace Euresys.Open_eVision_1_2
   using System.Diagnostics.CodeAnalysis;
   using System.Runtime.InteropServices;
   using CsWrapper_1_2;
-  using CsWrapper_1_2.ExternC;
+  using static CsWrapper_1_2.ExternC;
   using CsWrapper_1_2.Internals;
 
 

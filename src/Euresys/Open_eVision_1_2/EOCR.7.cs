@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
-using CsWrapper_1_2.ExternC;
+using static CsWrapper_1_2.ExternC;
 
 public partial class EOCR : IDisposable {
 

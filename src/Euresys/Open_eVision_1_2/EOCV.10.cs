@@ -5,7 +5,6 @@ using System;
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
 using System.Runtime.InteropServices;
-using Euresys.Open_eVision_1_2.Helper;
 #endregion
 	/// <include file="Help/EOCV.xml" path="EOCV/Class/Comments/*" />
 	

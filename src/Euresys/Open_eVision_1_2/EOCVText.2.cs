@@ -3,16 +3,9 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
-using Euresys.Open_eVision_1_2.EasyImage;
-using Euresys.Open_eVision_1_2.EasyColor;
-using Euresys.Open_eVision_1_2.EasyBinarize;
-using Euresys.Open_eVision_1_2.EasyDifference;
-using Euresys.Open_eVision_1_2.EasyDisplay;
-using Euresys.Open_eVision_1_2.EasyMatch;
-using Euresys.Open_eVision_1_2.EasyMeasure;
-using Euresys.Open_eVision_1_2.EasyObject;
-using Euresys.Open_eVision_1_2.EasyOCR;
-using CsWrapperClosed_1_2;
+using static Euresys.Open_eVision_1_2.EasyImage;
+using static Euresys.Open_eVision_1_2.EasyColor;
+using static Euresys.Open_eVision_1_2.EasyObject;
 namespace Euresys.Open_eVision_1_2
 {
     public partial class EOCVText : IDisposable {

@@ -1,7 +1,7 @@
 using System;
  
-using Euresys.Open_eVision_1_2.CsWrapper_1_2;
-using Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals;
+using CsWrapper_1_2;
+using CsWrapper_1_2.Internals;
 
 namespace Euresys.Open_eVision_1_2
 {
@@ -30,7 +30,7 @@ namespace Euresys.Open_eVision_1_2
 				// A non-zero return means the native call failed, and the value is a native
 				// exception object. Zero means success. x and y are only meaningful when nothing
 				// is thrown.
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_GetTextCharPoint__UnsignedInteger32_UnsignedInteger32_SignedInteger32Ref_SignedInteger32Ref_Float32_Float32_Float32_Float32_Float32_Float32.Invoke(internalObject_, textIndex, charIndex, out x, out y, reducedX, reducedY, zoomX, zoomY, panX, panY);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_GetTextCharPoint__UnsignedInteger32_UnsignedInteger32_SignedInteger32Ref_SignedInteger32Ref_Float32_Float32_Float32_Float32_Float32_Float32.Invoke(internalObject_, textIndex, charIndex, out x, out y, reducedX, reducedY, zoomX, zoomY, panX, panY);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -38,7 +38,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -118,7 +118,7 @@ namespace Euresys.Open_eVision_1_2
  
 				// threshold crosses as a 32-bit value. The native entry named for an unsigned
 				// 32-bit value receives the same bits as the int argument.
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Inspect__Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(internalObject_, internalRefSampleImage_, threshold);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Inspect__Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(internalObject_, internalRefSampleImage_, threshold);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -126,7 +126,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -176,7 +176,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_ClearStatistics_.Invoke(internalObject_);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_ClearStatistics_.Invoke(internalObject_);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -184,7 +184,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -232,7 +232,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_UpdateStatistics_.Invoke(internalObject_);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_UpdateStatistics_.Invoke(internalObject_);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -240,7 +240,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -303,7 +303,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustShiftTolerances__Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, internalRefRoi_);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustShiftTolerances__Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, internalRefRoi_);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -311,7 +311,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -360,7 +360,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustTextsLocationRanges__Float32_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, selection);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustTextsLocationRanges__Float32_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, selection);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -368,7 +368,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -416,7 +416,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustTextsQualityRanges__Float32_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, selection);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustTextsQualityRanges__Float32_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, selection);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -424,7 +424,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -472,7 +472,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustCharsLocationRanges__Float32_Euresys_Open_eVision_ESelectionFlag_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, textSelection, charSelection);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustCharsLocationRanges__Float32_Euresys_Open_eVision_ESelectionFlag_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, textSelection, charSelection);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -480,7 +480,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -528,7 +528,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustCharsQualityRanges__Float32_Euresys_Open_eVision_ESelectionFlag_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, textSelection, charSelection);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AdjustCharsQualityRanges__Float32_Euresys_Open_eVision_ESelectionFlag_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, factor, textSelection, charSelection);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -536,7 +536,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -599,7 +599,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_ComputeDefaultTolerances__Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, internalRefRoi_);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_ComputeDefaultTolerances__Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, internalRefRoi_);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -607,7 +607,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -656,7 +656,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, objectsSelectionFlag, zoomX, zoomY, originX);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, objectsSelectionFlag, zoomX, zoomY, originX);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -664,7 +664,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -712,7 +712,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32.Invoke(internalObject_, graphicContext, objectsSelectionFlag, zoomX, zoomY);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32.Invoke(internalObject_, graphicContext, objectsSelectionFlag, zoomX, zoomY);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -720,7 +720,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -768,7 +768,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32.Invoke(internalObject_, graphicContext, objectsSelectionFlag, zoomX);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32.Invoke(internalObject_, graphicContext, objectsSelectionFlag, zoomX);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -776,7 +776,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -823,7 +823,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, graphicContext, objectsSelectionFlag);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, graphicContext, objectsSelectionFlag);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -831,7 +831,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -878,7 +878,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext.Invoke(internalObject_, graphicContext);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext.Invoke(internalObject_, graphicContext);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -886,7 +886,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -936,7 +936,7 @@ namespace Euresys.Open_eVision_1_2
  
 				// ref color passes a reference to this method's own copy of the parameter. The
 				// native const reference is meant to be read, not written.
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag, zoomX, zoomY, originX);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag, zoomX, zoomY, originX);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -944,7 +944,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -991,7 +991,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag, zoomX, zoomY);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag, zoomX, zoomY);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -999,7 +999,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -1046,7 +1046,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag, zoomX);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag, zoomX);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -1054,7 +1054,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try
@@ -1102,7 +1102,7 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
  
-				System.IntPtr exception_ = Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag);
+				System.IntPtr exception_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag.Invoke(internalObject_, graphicContext, ref color, objectsSelectionFlag);
 				EException exceptionCs_;
 				if (exception_ != System.IntPtr.Zero)
 				{
@@ -1110,7 +1110,7 @@ namespace Euresys.Open_eVision_1_2
 					exceptionCs_ = null ;
  
 						System.IntPtr exceptionHandle_;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_, out exceptionHandle_) ;
 						if (exceptionHandle_ != System.IntPtr.Zero)
 						{
 							try

@@ -67,7 +67,7 @@ namespace Euresys.Open_eVision_1_2 {
 			System.IntPtr instanceToDestroy = this.internalObject_;
 			// Unbinding before destroying keeps the native side from referring back to a wrapper
 			// that is going away.
-			Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
+			CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
 			// When DestructionCallback already zeroed internalObject_, an owning wrapper passes
 			// zero to the destructor here.
 			if (this.IsOwningInternalObject) {
@@ -99,7 +99,7 @@ namespace Euresys.Open_eVision_1_2 {
 					exceptionCsObject = null;
 					// An existing managed wrapper for this native exception is reused so that one
 					// native instance keeps one managed object.
-					Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exceptionObject, out exceptionProxyCsObject);
+					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exceptionObject, out exceptionProxyCsObject);
 					if (exceptionProxyCsObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionProxyCsObject);
@@ -117,7 +117,7 @@ namespace Euresys.Open_eVision_1_2 {
 
 					if (getExceptionObjectBack) {
 						exceptionCsObject = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionCsObject, exceptionObject);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionCsObject, exceptionObject);
 					}
 
 				} else {
@@ -138,7 +138,7 @@ namespace Euresys.Open_eVision_1_2 {
 					holeCsObject = null;
 					// As with exceptions, a hole already bound to a wrapper returns that same
 					// EHole instance.
-					Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EHole_GetExternalObject.Invoke(holeEObject, out proxyCsObject);
+					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EHole_GetExternalObject.Invoke(holeEObject, out proxyCsObject);
 					if (proxyCsObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(proxyCsObject);
@@ -157,7 +157,7 @@ namespace Euresys.Open_eVision_1_2 {
 						// A new wrapper is only a binding: the hole belongs to native code and is
 						// not destroyed by this wrapper.
 						holeCsObject = new EHole(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(holeCsObject, holeEObject);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(holeCsObject, holeEObject);
 					}
 
 				} else {
@@ -185,7 +185,7 @@ namespace Euresys.Open_eVision_1_2 {
 						System.IntPtr exceptionProxyCsObject;
 						bool getExceptionObjectBack = true;
 						exceptionCsObject = null;
-						Euresys.Open_eVision_1_2.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exceptionObject, out exceptionProxyCsObject);
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exceptionObject, out exceptionProxyCsObject);
 						if (exceptionProxyCsObject != System.IntPtr.Zero) {
 							try {
 								System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionProxyCsObject);
@@ -202,7 +202,7 @@ namespace Euresys.Open_eVision_1_2 {
 
 						if (getExceptionObjectBack) {
 							exceptionCsObject = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-							Euresys.Open_eVision_1_2.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionCsObject, exceptionObject);
+							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionCsObject, exceptionObject);
 						}
 
 					} else {

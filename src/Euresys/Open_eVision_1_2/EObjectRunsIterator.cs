@@ -110,7 +110,7 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr nativeExceptionPtr__2;
 			// Despite its name, nativeExceptionPtr__2 receives the new native iterator. The
 			// returned value is the native exception pointer, and it is zero on success.
-			System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_CTor_EObjectRunsIterator__Euresys_Open_eVision_ECodedElementConstRef(out nativeExceptionPtr__2, codedElement_1);
+			System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_CTor_EObjectRunsIterator__Euresys_Open_eVision_ECodedElementConstRef(out nativeExceptionPtr__2, codedElement_1);
 			
 			Euresys.Open_eVision_1_2.EException managedExceptionPtr__2;
 			if (!__result.Equals(System.IntPtr.Zero))
@@ -121,7 +121,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				// This looks for a managed EException already bound to the native exception, so
 				// the same managed object is rethrown rather than a duplicate.
-				Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 				if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 				{
 					try
@@ -144,8 +144,8 @@ namespace Euresys.Open_eVision_1_2
 				// EException is created and bound to the native exception.
 				if (bNewException)
 				{
-					managedExceptionPtr__2 = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedExceptionPtr__2, __result);
+					managedExceptionPtr__2 = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedExceptionPtr__2, __result);
 				}
 			}
 			else
@@ -164,7 +164,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			// BindUnbind links this wrapper to the new native iterator. Only after this step do
 			// the members stop throwing the deleted-object error.
-			Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, nativeExceptionPtr__2);
+			CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, nativeExceptionPtr__2);
 		}
 		/// <summary>
 		/// Calls the native constructor. All parameters must be non-null and must have already defined native counterpart.
@@ -197,7 +197,7 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr nativeExceptionPtr__2;
 			// Copy construction makes a separate native iterator that this wrapper owns. Disposing
 			// either wrapper does not free the other's native iterator.
-			System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_CTor_EObjectRunsIterator__Euresys_Open_eVision_EObjectRunsIteratorConstRef(out nativeExceptionPtr__2, other_1);
+			System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_CTor_EObjectRunsIterator__Euresys_Open_eVision_EObjectRunsIteratorConstRef(out nativeExceptionPtr__2, other_1);
 			
 			Euresys.Open_eVision_1_2.EException managedExceptionPtr__2;
 			if (!__result.Equals(System.IntPtr.Zero))
@@ -206,7 +206,7 @@ namespace Euresys.Open_eVision_1_2
 				bool bNewException = true;
 				managedExceptionPtr__2 = null;
 				
-				Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 				if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 				{
 					try
@@ -227,8 +227,8 @@ namespace Euresys.Open_eVision_1_2
 				
 				if (bNewException)
 				{
-					managedExceptionPtr__2 = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedExceptionPtr__2, __result);
+					managedExceptionPtr__2 = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedExceptionPtr__2, __result);
 				}
 			}
 			else
@@ -242,7 +242,7 @@ namespace Euresys.Open_eVision_1_2
 				System.GC.SuppressFinalize(this);
 				throw managedExceptionPtr__2;
 			}
-			Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, nativeExceptionPtr__2);
+			CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, nativeExceptionPtr__2);
 		}
 		
 		/// <summary>
@@ -254,7 +254,7 @@ namespace Euresys.Open_eVision_1_2
 		{
 			// The RabiDeleter is disposed when this block exits, whether the call returns or
 			// throws.
-			using (Euresys.CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new Euresys.CsWrapper_1_2.RabiDeleter())
+			using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
 			{
 				// check 'internalObject_' arg
 				// internalObject_ can be either an out-author object (where internalObject_ is IntPtr.Zero), or an in-author object
@@ -266,7 +266,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				
 				// Euresys.Open_eVision_1_2.void Euresys.Open_eVision_1_2.EObjectRunsIterator.First() 
-				System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_First_(internalObject_);
+				System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_First_(internalObject_);
 				
 				Euresys.Open_eVision_1_2.EException __exRes;
 				if (!__result.Equals(System.IntPtr.Zero))
@@ -275,7 +275,7 @@ namespace Euresys.Open_eVision_1_2
 					bool bNewException = true;
 					__exRes = null;
 					
-					Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 					if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 					{
 						try
@@ -296,8 +296,8 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (bNewException)
 					{
-						__exRes = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
+						__exRes = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
 					}
 				}
 				else
@@ -324,7 +324,7 @@ namespace Euresys.Open_eVision_1_2
 		{
 			// Next follows the same guard and exception mapping as First. Only the native entry
 			// point differs.
-			using (Euresys.CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new Euresys.CsWrapper_1_2.RabiDeleter())
+			using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
 			{
 				// check 'internalObject_' arg
 				// internalObject_ can be either an out-author object (where internalObject_ is IntPtr.Zero), or an in-author object
@@ -334,7 +334,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				
 				// Euresys.Open_eVision_1_2.void Euresys.Open_eVision_1_2.EObjectRunsIterator.Next() 
-				System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_Next_(internalObject_);
+				System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_Next_(internalObject_);
 				
 				Euresys.Open_eVision_1_2.EException __exRes;
 				if (!__result.Equals(System.IntPtr.Zero))
@@ -343,7 +343,7 @@ namespace Euresys.Open_eVision_1_2
 					bool bNewException = true;
 					__exRes = null;
 					
-					Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 					if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 					{
 						try
@@ -364,8 +364,8 @@ namespace Euresys.Open_eVision_1_2
 					
 					if (bNewException)
 					{
-						__exRes = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
+						__exRes = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
 					}
 				}
 				else
@@ -412,12 +412,12 @@ namespace Euresys.Open_eVision_1_2
 			// The native pointer is copied first because BindUnbind with IntPtr.Zero detaches this
 			// wrapper from the native object. The copy keeps the pointer that the destructor below
 			// still needs.
-			Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
+			CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
 			if (this.IsOwningInternalObject)
 			{
 				// Only a wrapper that owns its native iterator destroys it. One built through the
 				// internal constructor leaves the native object alive for its owner.
-				Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_DTor_Euresys_Open_eVision_EObjectRunsIterator(temporaryRefForDeletion);
+				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_DTor_Euresys_Open_eVision_EObjectRunsIterator(temporaryRefForDeletion);
 			}
 		}
 		
@@ -429,7 +429,7 @@ namespace Euresys.Open_eVision_1_2
 		{
 			get
 			{
-				using (Euresys.CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new Euresys.CsWrapper_1_2.RabiDeleter())
+				using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
 				{
 					// check 'internalObject_' arg
 					// internalObject_ can be either an out-author object (where internalObject_ is IntPtr.Zero), or an in-author object
@@ -442,7 +442,7 @@ namespace Euresys.Open_eVision_1_2
 					System.Boolean isRet;
 					// isRet is valid only when the native call returns zero. Otherwise the
 					// exception is thrown and isRet is never returned.
-					System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_IsDone_Boolean_Const(internalObject_, out isRet);
+					System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_IsDone_Boolean_Const(internalObject_, out isRet);
 					
 					Euresys.Open_eVision_1_2.EException __exRes;
 					if (!__result.Equals(System.IntPtr.Zero))
@@ -451,7 +451,7 @@ namespace Euresys.Open_eVision_1_2
 						bool bNewException = true;
 						__exRes = null;
 						
-						Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 						if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 						{
 							try
@@ -472,8 +472,8 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (bNewException)
 						{
-							__exRes = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-							Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
+							__exRes = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
 						}
 					}
 					else
@@ -500,7 +500,7 @@ namespace Euresys.Open_eVision_1_2
 		{
 			get
 			{
-				using (Euresys.CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new Euresys.CsWrapper_1_2.RabiDeleter())
+				using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
 				{
 					// check 'internalObject_' arg
 					// internalObject_ can be either an out-author object (where internalObject_ is IntPtr.Zero), or an in-author object
@@ -512,7 +512,7 @@ namespace Euresys.Open_eVision_1_2
 					/* Euresys::uint32 Euresys.Open_eVision_1_2.EObjectRunsIterator.GetY () */
 					System.Int32 __result_1;
 					// __result_1 is returned only when the call reports no native exception.
-					System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetY_Integer32_Const(internalObject_, out __result_1);
+					System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetY_Integer32_Const(internalObject_, out __result_1);
 					
 					Euresys.Open_eVision_1_2.EException __exRes;
 					if (!__result.Equals(System.IntPtr.Zero))
@@ -521,7 +521,7 @@ namespace Euresys.Open_eVision_1_2
 						bool bNewException = true;
 						__exRes = null;
 						
-						Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 						if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 						{
 							try
@@ -542,8 +542,8 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (bNewException)
 						{
-							__exRes = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-							Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
+							__exRes = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
 						}
 					}
 					else
@@ -570,7 +570,7 @@ namespace Euresys.Open_eVision_1_2
 		{
 			get
 			{
-				using (Euresys.CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new Euresys.CsWrapper_1_2.RabiDeleter())
+				using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
 				{
 					// check 'internalObject_' arg
 					// internalObject_ can be either an out-author object (where internalObject_ is IntPtr.Zero), or an in-author object
@@ -581,7 +581,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					/* Euresys::uint32 Euresys.Open_eVision_1_2.EObjectRunsIterator.GetStartX () */
 					System.Int32 __result_1;
-					System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetStartX_Integer32_Const(internalObject_, out __result_1);
+					System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetStartX_Integer32_Const(internalObject_, out __result_1);
 					
 					Euresys.Open_eVision_1_2.EException __exRes;
 					if (!__result.Equals(System.IntPtr.Zero))
@@ -590,7 +590,7 @@ namespace Euresys.Open_eVision_1_2
 						bool bNewException = true;
 						__exRes = null;
 						
-						Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 						if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 						{
 							try
@@ -611,8 +611,8 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (bNewException)
 						{
-							__exRes = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-							Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
+							__exRes = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
 						}
 					}
 					else
@@ -639,7 +639,7 @@ namespace Euresys.Open_eVision_1_2
 		{
 			get
 			{
-				using (Euresys.CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new Euresys.CsWrapper_1_2.RabiDeleter())
+				using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
 				{
 					// check 'internalObject_' arg
 					// internalObject_ can be either an out-author object (where internalObject_ is IntPtr.Zero), or an in-author object
@@ -650,7 +650,7 @@ namespace Euresys.Open_eVision_1_2
 					
 					/* Euresys::uint32 Euresys.Open_eVision_1_2.EObjectRunsIterator.GetEndX () */
 					System.Int32 __result_1;
-					System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetEndX_Integer32_Const(internalObject_, out __result_1);
+					System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetEndX_Integer32_Const(internalObject_, out __result_1);
 					
 					Euresys.Open_eVision_1_2.EException __exRes;
 					if (!__result.Equals(System.IntPtr.Zero))
@@ -659,7 +659,7 @@ namespace Euresys.Open_eVision_1_2
 						bool bNewException = true;
 						__exRes = null;
 						
-						Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 						if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 						{
 							try
@@ -680,8 +680,8 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (bNewException)
 						{
-							__exRes = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-							Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
+							__exRes = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
 						}
 					}
 					else
@@ -708,7 +708,7 @@ namespace Euresys.Open_eVision_1_2
 		{
 			get
 			{
-				using (Euresys.CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new Euresys.CsWrapper_1_2.RabiDeleter())
+				using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
 				{
 					// check 'internalObject_' arg
 					// internalObject_ can be either an out-author object (where internalObject_ is IntPtr.Zero), or an in-author object
@@ -721,7 +721,7 @@ namespace Euresys.Open_eVision_1_2
 					System.Int32 __result_1;
 					// This entry point is named UnsignedInteger32, unlike the Integer32 getters
 					// above, but it still writes into an Int32.
-					System.IntPtr __result = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetLength_UnsignedInteger32_Const(internalObject_, out __result_1);
+					System.IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EObjectRunsIterator_GetLength_UnsignedInteger32_Const(internalObject_, out __result_1);
 					
 					Euresys.Open_eVision_1_2.EException __exRes;
 					if (!__result.Equals(System.IntPtr.Zero))
@@ -730,7 +730,7 @@ namespace Euresys.Open_eVision_1_2
 						bool bNewException = true;
 						__exRes = null;
 						
-						Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
+						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(__result, out pExceptionExternalObject);
 						if (!pExceptionExternalObject.Equals(IntPtr.Zero))
 						{
 							try
@@ -751,8 +751,8 @@ namespace Euresys.Open_eVision_1_2
 						
 						if (bNewException)
 						{
-							__exRes = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-							Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
+							__exRes = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__exRes, __result);
 						}
 					}
 					else

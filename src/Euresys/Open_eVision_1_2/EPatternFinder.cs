@@ -4,6 +4,7 @@ namespace Euresys.Open_eVision_1_2 {
   using System.Runtime.InteropServices;
   using System.Diagnostics.CodeAnalysis;
   using CsWrapper_1_2;
+  using Internals = CsWrapper_1_2.Internals;
   public class EPatternFinder : 
       EPointShape, 
       System.IDisposable

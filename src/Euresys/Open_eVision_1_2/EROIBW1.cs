@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using CsWrapper_1_2;
-using CsWrapper_1_2.Helpers;
 using CsWrapper_1_2.Internals;
 using Euresys.Open_eVision_1_2;
 

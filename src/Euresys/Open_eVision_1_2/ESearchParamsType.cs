@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
-using CsWrapper_1_2.Internals.Callbacks;
-using CsWrapper_1_2.Internals.TypeConverters;
-using CsWrapper_1_2.Internals.Collections;
 
 
 namespace Euresys.Open_eVision_1_2

@@ -6,24 +6,7 @@ namespace Euresys.Open_eVision_1_2
   using CsWrapper_1_2;
 
 
-  using RChar = CsWrapper_1_2.ExternC.ReturnedString;
-  using RByte = CsWrapper_1_2.ExternC.ReturnedArray_Byte;
-  using RSByte = CsWrapper_1_2.ExternC.ReturnedArray_SByte;
-  using RInt16 = CsWrapper_1_2.ExternC.ReturnedArray_Int16;
-  using RInt32 = CsWrapper_1_2.ExternC.ReturnedArray_Int32;
-  using RInt64 = CsWrapper_1_2.ExternC.ReturnedArray_Int64;
-  using RUInt16 = CsWrapper_1_2.ExternC.ReturnedArray_UInt16;
-  using RUInt32 = CsWrapper_1_2.ExternC.ReturnedArray_UInt32;
-  using RUInt64 = CsWrapper_1_2.ExternC.ReturnedArray_UInt64;
-  using RSingle = CsWrapper_1_2.ExternC.ReturnedArray_Single;
-  using RDouble = CsWrapper_1_2.ExternC.ReturnedArray_Double;
-  using ExternalDeleteDelegate = CsWrapper_1_2.ExternC.ExternalDataDeleteDelegate;
 
-  using RImageFileLoadInformation = CsWrapper_1_2.ExternC.ReturnedArray_ImageFileLoadInformation;
-  using RImageFileLoadInformationGenerator = CsWrapper_1_2.ExternC.ReturnedArray_ImageFileLoadInformation_ArrayGenerator;
-  using RImageFileLoadInformationDeleter = CsWrapper_1_2.ExternC.ReturnedArray_ImageFileLoadInformation_NonBlittableTypeDeleter;
-  using RString = CsWrapper_1_2.ExternC.ReturnedArray_String;
-  using RStringDeleter = CsWrapper_1_2.ExternC.ReturnedArray_String_NonBlittableTypeDeleter;
 
 
 	public abstract partial class EShape : global::System.IDisposable

@@ -10,13 +10,13 @@ namespace Euresys.Open_eVision_1_2 {
             get {
                 // The RabiDeleter scope wraps the whole call, including wrapper creation, and is
                 // disposed on every exit path, also when an exception is thrown.
-                using (new Euresys.CsWrapper_1_2.RabiDeleter()) {
+                using (new CsWrapper_1_2.RabiDeleter()) {
                     // A zero pointer means the native object behind this wrapper is already gone;
                     // calling native code with it would touch freed memory.
                     if (internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.IntPtr resultObject_;
-                    System.IntPtr exceptionResult_ = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetHitShape_Euresys_Open_eVision_EShapePtr(internalObject_, out resultObject_);
+                    System.IntPtr exceptionResult_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetHitShape_Euresys_Open_eVision_EShapePtr(internalObject_, out resultObject_);
 
                     // A non-zero value means the native call failed; resultObject_ must not be
                     // used on this path.
@@ -25,7 +25,7 @@ namespace Euresys.Open_eVision_1_2 {
                         Euresys.Open_eVision_1_2.EException exception_ = null;
 
                         System.IntPtr gcHandle_;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionResult_, out gcHandle_);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionResult_, out gcHandle_);
                         // If the native exception already carries a managed EException, that
                         // object is rethrown as is, keeping its concrete type and data.
                         if (gcHandle_ != System.IntPtr.Zero) {
@@ -44,8 +44,8 @@ namespace Euresys.Open_eVision_1_2 {
                         // around the native one.
                         if (shouldCreateABase_) {
                             // Create a Base Exception
-                            exception_ = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception_, exceptionResult_);
+                            exception_ = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception_, exceptionResult_);
                         }
                         // The thrown exception takes ownership of the native exception object so
                         // that it is released together with the managed exception.
@@ -60,7 +60,7 @@ namespace Euresys.Open_eVision_1_2 {
                         Euresys.Open_eVision_1_2.EShape retVal_ = null;
 
                         System.IntPtr _gcHandle;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetExternalObject(resultObject_, out _gcHandle);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetExternalObject(resultObject_, out _gcHandle);
                         // A non-zero handle means a managed wrapper already exists for this native
                         // object; reusing it keeps one wrapper per native object instead of
                         // creating a second one bound to the same pointer.
@@ -83,69 +83,69 @@ namespace Euresys.Open_eVision_1_2 {
                         // reports the concrete type so the caller gets the most derived wrapper,
                         // not a bare EShape.
                         if (shouldCreateABase__) {
-                            Euresys.CsWrapper_1_2.AllClassesOrInterfaces concreteType = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetConcreteTypeName(resultObject_);
+                            CsWrapper_1_2.AllClassesOrInterfaces concreteType = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetConcreteTypeName(resultObject_);
                             // Every concrete shape type that can come back must have a case here;
                             // a type added on the native side without a case ends in the
                             // InvalidCastException below.
                             switch (concreteType) {
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EBarCode:
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EBarCode:
                                     // The dummy constructor creates a wrapper with no native
                                     // object of its own; BindUnbind then attaches the returned
                                     // native pointer to it.
-                                    retVal_ = new Euresys.Open_eVision_1_2.EBarCode(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                    retVal_ = new Euresys.Open_eVision_1_2.EBarCode(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrameShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EFrameShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrameShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EFrameShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ELineGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ELineGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ELineShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ELineShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPatternFinder:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EPatternFinder(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPatternFinder:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EPatternFinder(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EPointGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EPointGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EPointShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EPointShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWorldShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EWorldShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWorldShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EWorldShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
                                 // Thrown instead of returning an unbound wrapper, since EShape is
                                 // abstract and cannot be created as a fallback.
@@ -165,19 +165,19 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public EShape ClosestShape {
             get {
-                using (new Euresys.CsWrapper_1_2.RabiDeleter()) {
+                using (new CsWrapper_1_2.RabiDeleter()) {
                     // Checked before the native call for the same reason as in HitShape.
                     if (internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.IntPtr resultObject_;
-                    System.IntPtr exceptionResult_ = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetClosestShape_Euresys_Open_eVision_EShapePtr(internalObject_, out resultObject_);
+                    System.IntPtr exceptionResult_ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetClosestShape_Euresys_Open_eVision_EShapePtr(internalObject_, out resultObject_);
 
                     if (exceptionResult_ != System.IntPtr.Zero) {
                         bool shouldCreateABase_ = true;
                         Euresys.Open_eVision_1_2.EException exception_ = null;
 
                         System.IntPtr gcHandle_;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionResult_, out gcHandle_);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionResult_, out gcHandle_);
                         // Reuses the managed exception already linked to the native one when the
                         // handle resolves to an EException.
                         if (gcHandle_ != System.IntPtr.Zero) {
@@ -194,8 +194,8 @@ namespace Euresys.Open_eVision_1_2 {
                         }
                         if (shouldCreateABase_) {
                             // Create a Base Exception
-                            exception_ = new Euresys.Open_eVision_1_2.EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception_, exceptionResult_);
+                            exception_ = new Euresys.Open_eVision_1_2.EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception_, exceptionResult_);
                         }
                         // Ownership passes to the exception object in both cases, whether it was
                         // reused or newly built.
@@ -210,7 +210,7 @@ namespace Euresys.Open_eVision_1_2 {
                         Euresys.Open_eVision_1_2.EShape retVal_ = null;
 
                         System.IntPtr _gcHandle;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetExternalObject(resultObject_, out _gcHandle);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetExternalObject(resultObject_, out _gcHandle);
                         // Reuses the existing managed wrapper so callers get back the same object
                         // for the same native shape.
                         if (_gcHandle != System.IntPtr.Zero) {
@@ -228,63 +228,63 @@ namespace Euresys.Open_eVision_1_2 {
                         // The concrete type query is needed only when no wrapper could be
                         // recovered from the handle.
                         if (shouldCreateABase__) {
-                            Euresys.CsWrapper_1_2.AllClassesOrInterfaces concreteType = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetConcreteTypeName(resultObject_);
+                            CsWrapper_1_2.AllClassesOrInterfaces concreteType = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EShape_GetConcreteTypeName(resultObject_);
                             switch (concreteType) {
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EBarCode:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EBarCode(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EBarCode:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EBarCode(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircleShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ECircleShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrameShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EFrameShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrameShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EFrameShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ELineGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ELineGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ELineShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELineShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ELineShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPatternFinder:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EPatternFinder(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPatternFinder:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EPatternFinder(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EPointGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EPointGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EPointShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EPointShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.ERectangleShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeGauge:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeGauge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeGauge:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EWedgeShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
-                                case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWorldShape:
-                                    retVal_ = new Euresys.Open_eVision_1_2.EWorldShape(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
+                                case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWorldShape:
+                                    retVal_ = new Euresys.Open_eVision_1_2.EWorldShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retVal_, resultObject_);
                                     break;
                                 // An unlisted concrete type cannot be wrapped, so the call fails
                                 // here instead of returning an unusable object.

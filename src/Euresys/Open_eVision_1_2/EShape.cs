@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Euresys.Open_eVision_1_2
 {
-public abstract class EShape : System.IDisposable
+public abstract partial class EShape : System.IDisposable
 {
     /// <summary>
     /// True when this wrapper must call the native destructor on disposal. Wrappers built around an

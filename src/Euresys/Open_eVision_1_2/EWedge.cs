@@ -25,7 +25,7 @@ namespace Euresys.Open_eVision_1_2
         /// already exists. The wrapper does not own that object: disposing it leaves the native
         /// wedge alive unless the creator sets IsOwningInternalObject after binding.
         /// </summary>
-        internal EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor notUsed)
+        internal EWedge(CsWrapper_1_2.Internals.InternalConstructor notUsed)
           : base(notUsed)
         {
             // This constructor intentionnally does not create a new external object,
@@ -77,7 +77,7 @@ namespace Euresys.Open_eVision_1_2
          * Default constructor.
          */
         public EWedge()
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Set before the native call. The wedge created below belongs to this wrapper and is
             // destroyed with it on Dispose or finalization.
@@ -85,7 +85,7 @@ namespace Euresys.Open_eVision_1_2
             System.IntPtr internalObject;
             // A non-zero return is a native exception object. internalObject is bound only after
             // that return has been found to be zero.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge_.Invoke(out internalObject);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge_.Invoke(out internalObject);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
@@ -94,7 +94,7 @@ namespace Euresys.Open_eVision_1_2
                 eVisionException2 = null;
                 // Looks up a managed wrapper already tied to the native exception. If one exists,
                 // that same EException instance is thrown again instead of a duplicate.
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     // FromIntPtr or Target can throw on a stale handle. The catch falls back to
@@ -116,8 +116,8 @@ namespace Euresys.Open_eVision_1_2
                   // Built through the internal constructor so that no second native exception is
                   // created. BindUnbind then attaches this wrapper to the one the native call
                   // returned.
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -137,7 +137,7 @@ namespace Euresys.Open_eVision_1_2
             }
             // Binding happens only after the native call has succeeded, so a failed construction
             // never attaches this wrapper to a native object.
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -150,7 +150,7 @@ namespace Euresys.Open_eVision_1_2
          *                       right side of the line joining the center and the origin point.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, System.Single diameter, System.Single breadth, System.Single originAngle, System.Boolean direct)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Owning from the start. If a check below throws, the finalizer still runs on this
             // instance, which has no bound native wedge; only a failed native call suppresses
@@ -174,14 +174,14 @@ namespace Euresys.Open_eVision_1_2
             // Arguments go to the library unchanged. Diameter, breadth and angle are not
             // range-checked here, so any rejection arrives as an EException through the block
             // below.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Float32_CapitalizedBoolean.Invoke(out internalObject, center_internal, diameter, breadth, originAngle, direct);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Float32_CapitalizedBoolean.Invoke(out internalObject, center_internal, diameter, breadth, originAngle, direct);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -195,8 +195,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -210,7 +210,7 @@ namespace Euresys.Open_eVision_1_2
               }
             }
             // Bound only after the native constructor reported no exception.
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -222,7 +222,7 @@ namespace Euresys.Open_eVision_1_2
          *                       right side of the line joining the center and the origin point.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, Euresys.Open_eVision_1_2.EPoint origin, System.Single breadth, System.Boolean direct)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Same ownership rule as the other public constructors: the native wedge created below
             // belongs to this wrapper.
@@ -249,14 +249,14 @@ namespace Euresys.Open_eVision_1_2
             System.IntPtr internalObject;
             // center and origin are passed by handle. Breadth and the direct flag go unchanged,
             // with no check on this side.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(out internalObject, center_internal, origin_internal, breadth, direct);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(out internalObject, center_internal, origin_internal, breadth, direct);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -270,8 +270,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -285,7 +285,7 @@ namespace Euresys.Open_eVision_1_2
               }
             }
             // Bound only when the native constructor succeeded.
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -297,7 +297,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] amplitude : Angular amplitude in radians, measured in the mathematical sense (positive counterclockwise).
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, System.Single diameter, System.Single breadth, System.Single originAngle, System.Single amplitude)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Overload note: the fifth argument chooses between this constructor and the one
             // taking direct. A numeric argument such as 0 resolves here as an amplitude of 0
@@ -317,14 +317,14 @@ namespace Euresys.Open_eVision_1_2
             System.IntPtr internalObject;
             // Amplitude is taken in radians, counterclockwise positive, as stated in the parameter
             // comment. The wrapper performs no conversion or normalisation.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Float32_Float32.Invoke(out internalObject, center_internal, diameter, breadth, originAngle, amplitude);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Float32_Float32.Invoke(out internalObject, center_internal, diameter, breadth, originAngle, amplitude);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -338,8 +338,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -351,7 +351,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -363,7 +363,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] fullCircle : If true, the wedge describes a (full) circle.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint origin, Euresys.Open_eVision_1_2.EPoint middle, Euresys.Open_eVision_1_2.EPoint end, System.Single breadth, System.Boolean fullCircle)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // All three points are required. They are checked in the order origin, middle, end, so
             // the exception names the first bad argument in that order.
@@ -396,14 +396,14 @@ namespace Euresys.Open_eVision_1_2
             System.IntPtr internalObject;
             // Point handles go in the order origin, middle, end, the same order as the parameters.
             // Breadth and fullCircle are passed unchanged.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(out internalObject, origin_internal, middle_internal, end_internal, breadth, fullCircle);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(out internalObject, origin_internal, middle_internal, end_internal, breadth, fullCircle);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -417,8 +417,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -431,14 +431,14 @@ namespace Euresys.Open_eVision_1_2
               }
             }
             // Bound only after a successful native call.
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
          * Copy constructor.
          */
         public EWedge(EWedge other)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // other must be a live wedge. The native copy constructor produces a new native
             // object, owned by this wrapper and destroyed with it, while other keeps its own.
@@ -456,14 +456,14 @@ namespace Euresys.Open_eVision_1_2
             System.IntPtr internalObject;
             // Only other's handle is passed. The source wrapper's ownership and binding are not
             // changed.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EWedgeConstRef.Invoke(out internalObject, other_internal);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EWedgeConstRef.Invoke(out internalObject, other_internal);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -477,8 +477,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -492,7 +492,7 @@ namespace Euresys.Open_eVision_1_2
               }
             }
             // From here on this wrapper and other hold separate native handles.
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -503,7 +503,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] originAngle : Origin angle in radians, measured in the mathematical sense (positive counterclockwise).
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, System.Single diameter, System.Single breadth, System.Single originAngle)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Four-argument form without an amplitude or a direction. Whatever the native side
             // uses for the missing values is decided there.
@@ -519,14 +519,14 @@ namespace Euresys.Open_eVision_1_2
             else center_internal = center.internalObject_;
             System.IntPtr internalObject;
             // Numbers are passed unchanged. center is the only object argument.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Float32.Invoke(out internalObject, center_internal, diameter, breadth, originAngle);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32_Float32.Invoke(out internalObject, center_internal, diameter, breadth, originAngle);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -540,8 +540,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -553,7 +553,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -563,7 +563,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] breadth : Breadth in world units.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, System.Single diameter, System.Single breadth)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Three-argument form. Origin angle and any later values come from the native side.
             this.IsOwningInternalObject = true;
@@ -578,14 +578,14 @@ namespace Euresys.Open_eVision_1_2
             else center_internal = center.internalObject_;
             System.IntPtr internalObject;
             // Diameter and breadth are passed unchanged, with no check that either is positive.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32.Invoke(out internalObject, center_internal, diameter, breadth);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32_Float32.Invoke(out internalObject, center_internal, diameter, breadth);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -599,8 +599,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -612,7 +612,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -621,7 +621,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] diameter : Diameter in world units.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, System.Single diameter)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Shortest center-based form: only a center and a diameter are given. Every other
             // property comes from the native constructor.
@@ -637,14 +637,14 @@ namespace Euresys.Open_eVision_1_2
             else center_internal = center.internalObject_;
             System.IntPtr internalObject;
             // The diameter is passed through unchanged.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32.Invoke(out internalObject, center_internal, diameter);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Float32.Invoke(out internalObject, center_internal, diameter);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -658,8 +658,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -671,7 +671,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -681,7 +681,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] breadth : Breadth (thickness of the arc) in world units.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, Euresys.Open_eVision_1_2.EPoint origin, System.Single breadth)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Center-and-origin form with a breadth but no direction flag.
             this.IsOwningInternalObject = true;
@@ -704,14 +704,14 @@ namespace Euresys.Open_eVision_1_2
             else origin_internal = origin.internalObject_;
             System.IntPtr internalObject;
             // Point handles go in the order center, origin, followed by breadth.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(out internalObject, center_internal, origin_internal, breadth);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(out internalObject, center_internal, origin_internal, breadth);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -725,8 +725,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -738,7 +738,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -747,7 +747,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] origin : Origin point of the wedge.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint center, Euresys.Open_eVision_1_2.EPoint origin)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Two-point form. Breadth and direction are left to the native constructor.
             this.IsOwningInternalObject = true;
@@ -770,14 +770,14 @@ namespace Euresys.Open_eVision_1_2
             else origin_internal = origin.internalObject_;
             System.IntPtr internalObject;
             // Only the two point handles are passed.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(out internalObject, center_internal, origin_internal);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(out internalObject, center_internal, origin_internal);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -791,8 +791,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -804,7 +804,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -815,7 +815,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] breadth : Breadth (thickness of the arc) in world units.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint origin, Euresys.Open_eVision_1_2.EPoint middle, Euresys.Open_eVision_1_2.EPoint end, System.Single breadth)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Three-point form without fullCircle. The three points are checked in the order
             // origin, middle, end.
@@ -847,14 +847,14 @@ namespace Euresys.Open_eVision_1_2
             else end_internal = end.internalObject_;
             System.IntPtr internalObject;
             // Point handles in parameter order, followed by breadth.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(out internalObject, origin_internal, middle_internal, end_internal, breadth);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(out internalObject, origin_internal, middle_internal, end_internal, breadth);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -868,8 +868,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -881,7 +881,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -891,7 +891,7 @@ namespace Euresys.Open_eVision_1_2
          * @param[in] end : End point of the wedge.
          */
         public EWedge(Euresys.Open_eVision_1_2.EPoint origin, Euresys.Open_eVision_1_2.EPoint middle, Euresys.Open_eVision_1_2.EPoint end)
-          : base(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy)
+          : base(CsWrapper_1_2.Internals.InternalConstructor.Dummy)
         {
             // Three-point form with neither breadth nor fullCircle. Those values come from the
             // native constructor.
@@ -923,14 +923,14 @@ namespace Euresys.Open_eVision_1_2
             else end_internal = end.internalObject_;
             System.IntPtr internalObject;
             // Only the three point handles are passed, in parameter order.
-            System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(out internalObject, origin_internal, middle_internal, end_internal);
+            System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CTor_EWedge__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(out internalObject, origin_internal, middle_internal, end_internal);
             {
               EException eVisionException2;
               if (eVisionException1 != System.IntPtr.Zero) {
                 System.IntPtr exceptionExternalObject;
                 bool needToCreateNewOne = true;
                 eVisionException2 = null;
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                 if (exceptionExternalObject != System.IntPtr.Zero) {
                   try {
                     System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -944,8 +944,8 @@ namespace Euresys.Open_eVision_1_2
                   }
                 }
                 if (needToCreateNewOne) {
-                  eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                  Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                  eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                  CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                 }
               }
               else
@@ -957,7 +957,7 @@ namespace Euresys.Open_eVision_1_2
                 throw eVisionException2;
               }
             }
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, internalObject);
         }
 
         /**
@@ -968,7 +968,7 @@ namespace Euresys.Open_eVision_1_2
             // destinationImage may be null. Only a destination whose native object was deleted is
             // rejected, and null reaches the library as a zero handle. The RabiDeleter is disposed
             // on every exit from this block, including the throws below.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 // Null is deliberately let through here, unlike the constructors, which reject a
                 // null point outright.
@@ -987,14 +987,14 @@ namespace Euresys.Open_eVision_1_2
                 EWedge destinationImage_return;
                 // The native call returns, through destinationImageExternal, the wedge it wrote
                 // to. The code below maps that pointer back to a managed wrapper.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CopyTo_Euresys_Open_eVision_EWedgePtr_Euresys_Open_eVision_EWedgePtr_Const.Invoke(this.internalObject_, out destinationImageExternal, destinationImage_internal);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_CopyTo_Euresys_Open_eVision_EWedgePtr_Euresys_Open_eVision_EWedgePtr_Const.Invoke(this.internalObject_, out destinationImageExternal, destinationImage_internal);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1008,8 +1008,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1031,7 +1031,7 @@ namespace Euresys.Open_eVision_1_2
                   // When the returned native wedge already has a registered wrapper, that same
                   // instance is returned. For a live destination this is normally the object that
                   // was passed in.
-                  Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetExternalObject.Invoke(destinationImageExternal, out correctExternalObject);
+                  CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetExternalObject.Invoke(destinationImageExternal, out correctExternalObject);
                   if (correctExternalObject != System.IntPtr.Zero) {
                     // A stale or invalid handle makes FromIntPtr or Target throw. The catch turns
                     // that into building a new wrapper.
@@ -1050,8 +1050,8 @@ namespace Euresys.Open_eVision_1_2
                     // Fallback wrapper for a native wedge with no registered managed wrapper.
                     // IsOwningInternalObject is not set on this path, so disposing the returned
                     // object leaves the native wedge alive.
-                    destinationImage_return = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                    Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(destinationImage_return, destinationImageExternal);
+                    destinationImage_return = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(destinationImage_return, destinationImageExternal);
                   }
                 }
                 else
@@ -1074,7 +1074,7 @@ namespace Euresys.Open_eVision_1_2
             // Reshapes this wedge in place from a center and an origin point. Both points are
             // required. They are checked before this wedge, so a bad argument is reported ahead of
             // a deleted wedge.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(center, null))
                     throw new System.ArgumentException("Invalid argument 'center'.  The object must be initialized");
@@ -1098,14 +1098,14 @@ namespace Euresys.Open_eVision_1_2
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // The wedge is modified in place. On a native exception, the wedge's state is
                 // whatever the library left.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(this.internalObject_, center_internal, origin_internal, breadth, direct);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(this.internalObject_, center_internal, origin_internal, breadth, direct);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1119,8 +1119,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1145,7 +1145,7 @@ namespace Euresys.Open_eVision_1_2
         {
             // Three-argument form without the direct flag, using its own native entry point. What
             // happens to the current direction is decided there.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(center, null))
                     throw new System.ArgumentException("Invalid argument 'center'.  The object must be initialized");
@@ -1167,14 +1167,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Center, origin and breadth are passed unchanged.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(this.internalObject_, center_internal, origin_internal, breadth);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(this.internalObject_, center_internal, origin_internal, breadth);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1188,8 +1188,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1210,7 +1210,7 @@ namespace Euresys.Open_eVision_1_2
         public void SetFromCenterAndOrigin(Euresys.Open_eVision_1_2.EPoint center, Euresys.Open_eVision_1_2.EPoint origin)
         {
             // Two-point form. Breadth and direction are left to the native entry point.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(center, null))
                     throw new System.ArgumentException("Invalid argument 'center'.  The object must be initialized");
@@ -1231,14 +1231,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Only the two point handles are passed.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(this.internalObject_, center_internal, origin_internal);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromCenterAndOrigin__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(this.internalObject_, center_internal, origin_internal);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1252,8 +1252,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1278,7 +1278,7 @@ namespace Euresys.Open_eVision_1_2
         {
             // Reshapes this wedge from three points on the arc. All three are required and are
             // checked in the order origin, middle, end.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(origin, null))
                     throw new System.ArgumentException("Invalid argument 'origin'.  The object must be initialized");
@@ -1309,14 +1309,14 @@ namespace Euresys.Open_eVision_1_2
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Point handles in parameter order, followed by breadth and fullCircle, all
                 // unchanged.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(this.internalObject_, origin_internal, middle_internal, end_internal, breadth, fullCircle);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(this.internalObject_, origin_internal, middle_internal, end_internal, breadth, fullCircle);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1330,8 +1330,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1355,7 +1355,7 @@ namespace Euresys.Open_eVision_1_2
         {
             // Form without fullCircle. The three points are checked in the same order as the
             // longer overload.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(origin, null))
                     throw new System.ArgumentException("Invalid argument 'origin'.  The object must be initialized");
@@ -1385,14 +1385,14 @@ namespace Euresys.Open_eVision_1_2
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Separate native entry point from the overload taking fullCircle. The current
                 // fullCircle flag is handled there.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(this.internalObject_, origin_internal, middle_internal, end_internal, breadth);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(this.internalObject_, origin_internal, middle_internal, end_internal, breadth);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1406,8 +1406,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1429,7 +1429,7 @@ namespace Euresys.Open_eVision_1_2
         public void SetFromOriginMiddleEnd(Euresys.Open_eVision_1_2.EPoint origin, Euresys.Open_eVision_1_2.EPoint middle, Euresys.Open_eVision_1_2.EPoint end)
         {
             // Shortest three-point form: neither breadth nor fullCircle is given.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(origin, null))
                     throw new System.ArgumentException("Invalid argument 'origin'.  The object must be initialized");
@@ -1458,14 +1458,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Only the three point handles are passed.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(this.internalObject_, origin_internal, middle_internal, end_internal);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromOriginMiddleEnd__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(this.internalObject_, origin_internal, middle_internal, end_internal);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1479,8 +1479,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1504,7 +1504,7 @@ namespace Euresys.Open_eVision_1_2
         {
             // Same parameter list as SetFromCenterAndOrigin but a different native entry point.
             // The two are not assumed to give the same wedge.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(center, null))
                     throw new System.ArgumentException("Invalid argument 'center'.  The object must be initialized");
@@ -1526,14 +1526,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Center, origin, breadth and direct are passed unchanged.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(this.internalObject_, center_internal, origin_internal, breadth, direct);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32_CapitalizedBoolean.Invoke(this.internalObject_, center_internal, origin_internal, breadth, direct);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1547,8 +1547,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1570,7 +1570,7 @@ namespace Euresys.Open_eVision_1_2
         public void SetFromTwoPoints(Euresys.Open_eVision_1_2.EPoint center, Euresys.Open_eVision_1_2.EPoint origin, System.Single breadth)
         {
             // Form without the direct flag, using its own native entry point.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(center, null))
                     throw new System.ArgumentException("Invalid argument 'center'.  The object must be initialized");
@@ -1591,14 +1591,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Center, origin and breadth are passed unchanged.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(this.internalObject_, center_internal, origin_internal, breadth);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef_Float32.Invoke(this.internalObject_, center_internal, origin_internal, breadth);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1612,8 +1612,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1634,7 +1634,7 @@ namespace Euresys.Open_eVision_1_2
         public void SetFromTwoPoints(Euresys.Open_eVision_1_2.EPoint center, Euresys.Open_eVision_1_2.EPoint origin)
         {
             // Two-point form. Breadth and direction are left to the native entry point.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (System.Object.Equals(center, null))
                     throw new System.ArgumentException("Invalid argument 'center'.  The object must be initialized");
@@ -1655,14 +1655,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Only the two point handles are passed.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(this.internalObject_, center_internal, origin_internal);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetFromTwoPoints__Euresys_Open_eVision_EPointConstRef_Euresys_Open_eVision_EPointConstRef.Invoke(this.internalObject_, center_internal, origin_internal);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1676,8 +1676,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1697,20 +1697,20 @@ namespace Euresys.Open_eVision_1_2
         {
             // No object arguments, so the check on this wedge is the only validation. The numbers
             // go to the library unchecked.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // radius and breadth are passed unchanged. Sign and range rules, if any, are
                 // applied natively and come back as EException.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetRadii__Float32_Float32.Invoke(this.internalObject_, radius, breadth);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetRadii__Float32_Float32.Invoke(this.internalObject_, radius, breadth);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1724,8 +1724,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1745,19 +1745,19 @@ namespace Euresys.Open_eVision_1_2
         {
             // One-argument form with its own native entry point. The current breadth is handled
             // there.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // The radius is passed unchanged.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetRadii__Float32.Invoke(this.internalObject_, radius);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetRadii__Float32.Invoke(this.internalObject_, radius);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1771,8 +1771,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1792,19 +1792,19 @@ namespace Euresys.Open_eVision_1_2
         {
             // Diameter counterpart of SetRadii. This wrapper does not halve the value; it is sent
             // to a separate native entry point as given.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // diameter and breadth are passed unchanged.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetDiameters__Float32_Float32.Invoke(this.internalObject_, diameter, breadth);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetDiameters__Float32_Float32.Invoke(this.internalObject_, diameter, breadth);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1818,8 +1818,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1838,19 +1838,19 @@ namespace Euresys.Open_eVision_1_2
         public void SetDiameters(System.Single diameter)
         {
             // One-argument form. The current breadth is handled by its native entry point.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // The diameter is passed unchanged.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetDiameters__Float32.Invoke(this.internalObject_, diameter);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetDiameters__Float32.Invoke(this.internalObject_, diameter);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1864,8 +1864,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1886,21 +1886,21 @@ namespace Euresys.Open_eVision_1_2
         {
             // fraction is not range-checked here; it reaches the library as given. The result goes
             // through the same lookup and type switch as every other EPoint getter.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 System.IntPtr pointExternal;
                 EPoint point_return;
                 // On success, pointExternal carries the native point returned by the library.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const.Invoke(this.internalObject_, out pointExternal, fraction);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerPoint_Euresys_Open_eVision_EPoint_Float32_Const.Invoke(this.internalObject_, out pointExternal, fraction);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -1914,8 +1914,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -1933,7 +1933,7 @@ namespace Euresys.Open_eVision_1_2
                   // An existing managed wrapper for the returned point is reused. Only when there
                   // is none is a new wrapper built, with its type chosen from the native concrete
                   // type.
-                  Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(pointExternal, out correctExternalObject);
+                  CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(pointExternal, out correctExternalObject);
                   if (correctExternalObject != System.IntPtr.Zero) {
                     try {
                       // An invalid handle throws here, and the catch sends control to the type
@@ -1952,30 +1952,30 @@ namespace Euresys.Open_eVision_1_2
                     // The native object may be one of the derived shapes. Building the matching
                     // wrapper keeps type tests such as is ECircle true on the returned EPoint, and
                     // keeps the derived members reachable.
-                    switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(pointExternal)) {
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                      point_return = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(pointExternal)) {
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                      point_return = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                      point_return = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                      point_return = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                      point_return = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                      point_return = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                      point_return = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                      point_return = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                      point_return = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                      point_return = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                      point_return = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                      point_return = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
                     default:
                       // A concrete type missing from this list throws InvalidCastException instead
@@ -2004,21 +2004,21 @@ namespace Euresys.Open_eVision_1_2
         {
             // Outer-arc counterpart of GetInnerPoint, with the same unchecked fraction and the
             // same wrapping rules.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 System.IntPtr pointExternal;
                 EPoint point_return;
                 // On success, pointExternal carries the native point on the outer arc.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const.Invoke(this.internalObject_, out pointExternal, fraction);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterPoint_Euresys_Open_eVision_EPoint_Float32_Const.Invoke(this.internalObject_, out pointExternal, fraction);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2032,8 +2032,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -2048,7 +2048,7 @@ namespace Euresys.Open_eVision_1_2
                   System.IntPtr correctExternalObject;
                   bool needToCreateNewOne = true;
                   point_return = null;
-                  Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(pointExternal, out correctExternalObject);
+                  CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(pointExternal, out correctExternalObject);
                   if (correctExternalObject != System.IntPtr.Zero) {
                     try {
                       System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(correctExternalObject);
@@ -2064,30 +2064,30 @@ namespace Euresys.Open_eVision_1_2
                   if (needToCreateNewOne) {
                     // Chooses the wrapper type from the native concrete type, so a derived shape
                     // keeps its own class.
-                    switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(pointExternal)) {
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                      point_return = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(pointExternal)) {
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                      point_return = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                      point_return = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                      point_return = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                      point_return = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                      point_return = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                      point_return = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                      point_return = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                      point_return = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                      point_return = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                      point_return = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                      point_return = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
                     default:
                       // An unlisted concrete type throws InvalidCastException.
@@ -2113,7 +2113,7 @@ namespace Euresys.Open_eVision_1_2
         {
             // Two fractions, neither range-checked on this side. The returned point is wrapped
             // like GetInnerPoint's.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
@@ -2121,14 +2121,14 @@ namespace Euresys.Open_eVision_1_2
                 EPoint point_return;
                 // breadthFraction is passed before angleFraction, the same order as the
                 // parameters.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const.Invoke(this.internalObject_, out pointExternal, breadthFraction, angleFraction);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetPoint_Euresys_Open_eVision_EPoint_Float32_Float32_Const.Invoke(this.internalObject_, out pointExternal, breadthFraction, angleFraction);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2142,8 +2142,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -2157,7 +2157,7 @@ namespace Euresys.Open_eVision_1_2
                   System.IntPtr correctExternalObject;
                   bool needToCreateNewOne = true;
                   point_return = null;
-                  Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(pointExternal, out correctExternalObject);
+                  CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(pointExternal, out correctExternalObject);
                   if (correctExternalObject != System.IntPtr.Zero) {
                     try {
                       System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(correctExternalObject);
@@ -2172,30 +2172,30 @@ namespace Euresys.Open_eVision_1_2
                   }
                   if (needToCreateNewOne) {
                     // Same concrete-type switch as the other point getters.
-                    switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(pointExternal)) {
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                      point_return = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(pointExternal)) {
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                      point_return = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                      point_return = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                      point_return = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                      point_return = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                      point_return = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                      point_return = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                      point_return = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                      point_return = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                      point_return = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
-                    case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                      point_return = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
+                    case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                      point_return = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(point_return, pointExternal);
                       break;
                     default:
                       // An unlisted concrete type throws InvalidCastException.
@@ -2219,7 +2219,7 @@ namespace Euresys.Open_eVision_1_2
             // Results come back through the four passed points, not through a return value: the
             // native entry point takes them by non-const reference. Null arguments are not
             // rejected, only deleted ones, and a null reaches the library as a zero handle.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 // Unlike the constructors, null passes this check; only a point whose native
                 // object was deleted is refused.
@@ -2251,14 +2251,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Handles go in parameter order: a, AA, r, RR.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetMidEdges__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef.Invoke(this.internalObject_, a_internal, AA_internal, r_internal, RR_internal);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetMidEdges__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef.Invoke(this.internalObject_, a_internal, AA_internal, r_internal, RR_internal);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2272,8 +2272,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -2294,7 +2294,7 @@ namespace Euresys.Open_eVision_1_2
             // Same output-by-reference rule as GetMidEdges: the four corners are written into the
             // passed points. Only deleted points are refused, and null reaches the library as a
             // zero handle.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (!System.Object.Equals(ar, null) && ar.internalObject_ == System.IntPtr.Zero)
                     throw new System.ArgumentException("Invalid argument 'ar'.  The object has been deleted inside Open_eVision");
@@ -2324,14 +2324,14 @@ namespace Euresys.Open_eVision_1_2
                 if (this.internalObject_ == System.IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Handles go in parameter order: ar, AAr, aRR, AARR.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetCorners__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef.Invoke(this.internalObject_, ar_internal, AAr_internal, aRR_internal, AARR_internal);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetCorners__Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef_Euresys_Open_eVision_EPointRef.Invoke(this.internalObject_, ar_internal, AAr_internal, aRR_internal, AARR_internal);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2345,8 +2345,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -2366,7 +2366,7 @@ namespace Euresys.Open_eVision_1_2
         {
             // Edges come back through the passed objects: two ELine and two ECircle, in that
             // parameter order. A null argument is not refused here.
-            using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+            using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
             {
                 if (!System.Object.Equals(a, null) && a.internalObject_ == System.IntPtr.Zero)
                     throw new System.ArgumentException("Invalid argument 'a'.  The object has been deleted inside Open_eVision");
@@ -2397,14 +2397,14 @@ namespace Euresys.Open_eVision_1_2
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                 // Handles go in parameter order: a, AA, r, RR. The argument types must match the
                 // native ELine and ECircle references, so a general EPoint cannot be passed.
-                System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetEdges__Euresys_Open_eVision_ELineRef_Euresys_Open_eVision_ELineRef_Euresys_Open_eVision_ECircleRef_Euresys_Open_eVision_ECircleRef.Invoke(this.internalObject_, a_internal, AA_internal, r_internal, RR_internal);
+                System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetEdges__Euresys_Open_eVision_ELineRef_Euresys_Open_eVision_ELineRef_Euresys_Open_eVision_ECircleRef_Euresys_Open_eVision_ECircleRef.Invoke(this.internalObject_, a_internal, AA_internal, r_internal, RR_internal);
                 {
                   EException eVisionException2;
                   if (eVisionException1 != System.IntPtr.Zero) {
                     System.IntPtr exceptionExternalObject;
                     bool needToCreateNewOne = true;
                     eVisionException2 = null;
-                    Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                     if (exceptionExternalObject != System.IntPtr.Zero) {
                       try {
                         System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2418,8 +2418,8 @@ namespace Euresys.Open_eVision_1_2
                       }
                     }
                     if (needToCreateNewOne) {
-                      eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                      Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                      eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                     }
                   }
                   else
@@ -2438,21 +2438,21 @@ namespace Euresys.Open_eVision_1_2
         public System.Single Amplitude {
             // Read from the native wedge on every access. Nothing is cached in this wrapper.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // The amplitude comes back through the out parameter and is returned as the
                     // library gives it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetAmplitude_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetAmplitude_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2466,8 +2466,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2483,19 +2483,19 @@ namespace Euresys.Open_eVision_1_2
             // value is passed unchanged, with no range or sign check on this side. A native
             // rejection surfaces as EException.
             set {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     // Writes straight into the native wedge.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetAmplitude__Float32.Invoke(this.internalObject_, value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetAmplitude__Float32.Invoke(this.internalObject_, value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2509,8 +2509,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2529,20 +2529,20 @@ namespace Euresys.Open_eVision_1_2
          */
         public System.Single InnerDiameter {
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Value returned as the library gives it, in world units.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerDiameter_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerDiameter_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2556,8 +2556,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2578,20 +2578,20 @@ namespace Euresys.Open_eVision_1_2
         public System.Single OuterDiameter {
             // Read-only, fetched from the native wedge on each access.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Value returned as the library gives it, in world units.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterDiameter_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterDiameter_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2605,8 +2605,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2628,20 +2628,20 @@ namespace Euresys.Open_eVision_1_2
             // Read-only, fetched on each access. The library computes it and this wrapper applies
             // no conversion.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned as the library gives it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerRadius_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerRadius_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2655,8 +2655,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2677,20 +2677,20 @@ namespace Euresys.Open_eVision_1_2
         public System.Single OuterRadius {
             // Read-only, fetched on each access.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned as the library gives it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterRadius_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterRadius_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2704,8 +2704,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2727,20 +2727,20 @@ namespace Euresys.Open_eVision_1_2
             // Read-only here. Breadth changes only through the constructors and setters that take
             // a breadth argument.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned as the library gives it, in world units.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetBreadth_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetBreadth_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2754,8 +2754,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2776,20 +2776,20 @@ namespace Euresys.Open_eVision_1_2
         public System.Single InnerArcLength {
             // Read-only, computed on the native side for each access.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned as the library gives it, in world units.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerArcLength_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerArcLength_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2803,8 +2803,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2825,20 +2825,20 @@ namespace Euresys.Open_eVision_1_2
         public System.Single OuterArcLength {
             // Read-only, computed on the native side for each access.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned as the library gives it, in world units.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterArcLength_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterArcLength_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2852,8 +2852,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2874,21 +2874,21 @@ namespace Euresys.Open_eVision_1_2
         public System.Single OrgAngle {
             // Read-only here. The origin angle is set only through the constructors and setters.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned in radians as the library gives it, with no normalisation by this
                     // wrapper.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOrgAngle_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOrgAngle_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2902,8 +2902,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2925,20 +2925,20 @@ namespace Euresys.Open_eVision_1_2
         public System.Single ApexAngle {
             // Read-only, computed on the native side for each access.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned as the library gives it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetApexAngle_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetApexAngle_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -2952,8 +2952,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -2975,20 +2975,20 @@ namespace Euresys.Open_eVision_1_2
             // Read-only. The end angle follows from the wedge's other values and cannot be written
             // directly.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Single return_value;
                     // Returned in radians as the library gives it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetEndAngle_Float32_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetEndAngle_Float32_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3002,8 +3002,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -3040,18 +3040,18 @@ namespace Euresys.Open_eVision_1_2
                 System.Runtime.InteropServices.GCHandle gchandle_;
                 System.Object target_;
                 EPoint return_;
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     // Error checking and wrapping follow the same rules as in the Get*Point
                     // methods, with the two lookups using separate locals (the ones ending in an
                     // underscore) so the exception lookup and the point lookup do not share state.
-                    eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerOrg_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
+                    eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerOrg_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
                     if (eVisionException1 != System.IntPtr.Zero) {
                       needToCreateNewOne = true;
                       eVisionException2 = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                       if (exceptionExternalObject != System.IntPtr.Zero) {
                         try {
                           gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3065,8 +3065,8 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne) {
-                        eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                        eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                       }
                     }
                     else
@@ -3079,7 +3079,7 @@ namespace Euresys.Open_eVision_1_2
                     if (value_external != System.IntPtr.Zero) {
                       needToCreateNewOne_ = true;
                       return_value_ = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
                       if (value_return_external != System.IntPtr.Zero) {
                         try {
                           gchandle_ = System.Runtime.InteropServices.GCHandle.FromIntPtr(value_return_external);
@@ -3095,30 +3095,30 @@ namespace Euresys.Open_eVision_1_2
                       // Reached only when no live wrapper is registered for the point. Newly built
                       // wrappers become owners; a reused one does not change ownership.
                       if (needToCreateNewOne_) {
-                        switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                          return_value_ = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                          return_value_ = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                          return_value_ = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                          return_value_ = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                          return_value_ = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                          return_value_ = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                          return_value_ = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                          return_value_ = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                          return_value_ = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                          return_value_ = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                          return_value_ = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                          return_value_ = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
                         default:
                           // An unlisted concrete type makes the property throw
@@ -3159,15 +3159,15 @@ namespace Euresys.Open_eVision_1_2
                 System.Runtime.InteropServices.GCHandle gchandle_;
                 System.Object target_;
                 EPoint return_;
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-                    eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerApex_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
+                    eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerApex_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
                     if (eVisionException1 != System.IntPtr.Zero) {
                       needToCreateNewOne = true;
                       eVisionException2 = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                       if (exceptionExternalObject != System.IntPtr.Zero) {
                         try {
                           gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3181,8 +3181,8 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne) {
-                        eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                        eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                       }
                     }
                     else
@@ -3194,7 +3194,7 @@ namespace Euresys.Open_eVision_1_2
                     if (value_external != System.IntPtr.Zero) {
                       needToCreateNewOne_ = true;
                       return_value_ = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
                       if (value_return_external != System.IntPtr.Zero) {
                         try {
                           gchandle_ = System.Runtime.InteropServices.GCHandle.FromIntPtr(value_return_external);
@@ -3208,30 +3208,30 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne_) {
-                        switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                          return_value_ = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                          return_value_ = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                          return_value_ = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                          return_value_ = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                          return_value_ = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                          return_value_ = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                          return_value_ = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                          return_value_ = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                          return_value_ = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                          return_value_ = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                          return_value_ = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                          return_value_ = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
                         default:
                           throw new System.InvalidCastException("unknown concrete type");
@@ -3266,15 +3266,15 @@ namespace Euresys.Open_eVision_1_2
                 System.Runtime.InteropServices.GCHandle gchandle_;
                 System.Object target_;
                 EPoint return_;
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-                    eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerEnd_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
+                    eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetInnerEnd_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
                     if (eVisionException1 != System.IntPtr.Zero) {
                       needToCreateNewOne = true;
                       eVisionException2 = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                       if (exceptionExternalObject != System.IntPtr.Zero) {
                         try {
                           gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3288,8 +3288,8 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne) {
-                        eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                        eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                       }
                     }
                     else
@@ -3301,7 +3301,7 @@ namespace Euresys.Open_eVision_1_2
                     if (value_external != System.IntPtr.Zero) {
                       needToCreateNewOne_ = true;
                       return_value_ = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
                       if (value_return_external != System.IntPtr.Zero) {
                         try {
                           gchandle_ = System.Runtime.InteropServices.GCHandle.FromIntPtr(value_return_external);
@@ -3315,30 +3315,30 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne_) {
-                        switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                          return_value_ = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                          return_value_ = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                          return_value_ = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                          return_value_ = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                          return_value_ = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                          return_value_ = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                          return_value_ = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                          return_value_ = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                          return_value_ = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                          return_value_ = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                          return_value_ = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                          return_value_ = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
                         default:
                           throw new System.InvalidCastException("unknown concrete type");
@@ -3373,15 +3373,15 @@ namespace Euresys.Open_eVision_1_2
                 System.Runtime.InteropServices.GCHandle gchandle_;
                 System.Object target_;
                 EPoint return_;
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-                    eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterOrg_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
+                    eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterOrg_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
                     if (eVisionException1 != System.IntPtr.Zero) {
                       needToCreateNewOne = true;
                       eVisionException2 = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                       if (exceptionExternalObject != System.IntPtr.Zero) {
                         try {
                           gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3395,8 +3395,8 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne) {
-                        eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                        eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                       }
                     }
                     else
@@ -3408,7 +3408,7 @@ namespace Euresys.Open_eVision_1_2
                     if (value_external != System.IntPtr.Zero) {
                       needToCreateNewOne_ = true;
                       return_value_ = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
                       if (value_return_external != System.IntPtr.Zero) {
                         try {
                           gchandle_ = System.Runtime.InteropServices.GCHandle.FromIntPtr(value_return_external);
@@ -3422,30 +3422,30 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne_) {
-                        switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                          return_value_ = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                          return_value_ = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                          return_value_ = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                          return_value_ = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                          return_value_ = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                          return_value_ = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                          return_value_ = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                          return_value_ = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                          return_value_ = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                          return_value_ = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                          return_value_ = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                          return_value_ = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
                         default:
                           throw new System.InvalidCastException("unknown concrete type");
@@ -3482,15 +3482,15 @@ namespace Euresys.Open_eVision_1_2
                 System.Runtime.InteropServices.GCHandle gchandle_;
                 System.Object target_;
                 EPoint return_;
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-                    eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterApex_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
+                    eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterApex_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
                     if (eVisionException1 != System.IntPtr.Zero) {
                       needToCreateNewOne = true;
                       eVisionException2 = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                       if (exceptionExternalObject != System.IntPtr.Zero) {
                         try {
                           gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3504,8 +3504,8 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne) {
-                        eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                        eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                       }
                     }
                     else
@@ -3517,7 +3517,7 @@ namespace Euresys.Open_eVision_1_2
                     if (value_external != System.IntPtr.Zero) {
                       needToCreateNewOne_ = true;
                       return_value_ = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
                       if (value_return_external != System.IntPtr.Zero) {
                         try {
                           gchandle_ = System.Runtime.InteropServices.GCHandle.FromIntPtr(value_return_external);
@@ -3531,30 +3531,30 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne_) {
-                        switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                          return_value_ = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                          return_value_ = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                          return_value_ = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                          return_value_ = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                          return_value_ = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                          return_value_ = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                          return_value_ = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                          return_value_ = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                          return_value_ = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                          return_value_ = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                          return_value_ = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                          return_value_ = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
                         default:
                           throw new System.InvalidCastException("unknown concrete type");
@@ -3589,15 +3589,15 @@ namespace Euresys.Open_eVision_1_2
                 System.Runtime.InteropServices.GCHandle gchandle_;
                 System.Object target_;
                 EPoint return_;
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-                    eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterEnd_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
+                    eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetOuterEnd_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out value_external);
                     if (eVisionException1 != System.IntPtr.Zero) {
                       needToCreateNewOne = true;
                       eVisionException2 = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                       if (exceptionExternalObject != System.IntPtr.Zero) {
                         try {
                           gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3611,8 +3611,8 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne) {
-                        eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                        eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                       }
                     }
                     else
@@ -3624,7 +3624,7 @@ namespace Euresys.Open_eVision_1_2
                     if (value_external != System.IntPtr.Zero) {
                       needToCreateNewOne_ = true;
                       return_value_ = null;
-                      Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
+                      CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(value_external, out value_return_external);
                       if (value_return_external != System.IntPtr.Zero) {
                         try {
                           gchandle_ = System.Runtime.InteropServices.GCHandle.FromIntPtr(value_return_external);
@@ -3638,30 +3638,30 @@ namespace Euresys.Open_eVision_1_2
                         }
                       }
                       if (needToCreateNewOne_) {
-                        switch (Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-                          return_value_ = new EPoint(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(value_external)) {
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
+                          return_value_ = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-                          return_value_ = new EFrame(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
+                          return_value_ = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-                          return_value_ = new ECircle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
+                          return_value_ = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-                          return_value_ = new ELine(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
+                          return_value_ = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-                          return_value_ = new ERectangle(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
+                          return_value_ = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
-                        case Euresys.CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-                          return_value_ = new EWedge(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
+                        case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
+                          return_value_ = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(return_value_, value_external);
                           break;
                         default:
                           throw new System.InvalidCastException("unknown concrete type");
@@ -3683,20 +3683,20 @@ namespace Euresys.Open_eVision_1_2
         public System.Boolean FullBreadth {
             // Read-only. No setter exists in this wrapper.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Boolean return_value;
                     // The flag is returned as the library reports it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetFullBreadth_CapitalizedBoolean_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetFullBreadth_CapitalizedBoolean_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3710,8 +3710,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -3733,20 +3733,20 @@ namespace Euresys.Open_eVision_1_2
             // Read-only here. The flag can be set only through the constructors and setters that
             // take fullCircle.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Boolean return_value;
                     // The flag is returned as the library reports it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetFullCircle_CapitalizedBoolean_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetFullCircle_CapitalizedBoolean_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3760,8 +3760,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -3783,20 +3783,20 @@ namespace Euresys.Open_eVision_1_2
         public System.Boolean Direct {
             // The only boolean property of this class that can also be written.
             get {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     System.Boolean return_value;
                     // The flag is returned as the library reports it.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetDirect_CapitalizedBoolean_Const.Invoke(this.internalObject_, out return_value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_GetDirect_CapitalizedBoolean_Const.Invoke(this.internalObject_, out return_value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3810,8 +3810,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -3827,19 +3827,19 @@ namespace Euresys.Open_eVision_1_2
             // The new flag is written straight into the native wedge. What it does to the other
             // angles is decided there.
             set {
-                using (Euresys.CsWrapper_1_2.RabiDeleter rabiDeleter = new Euresys.CsWrapper_1_2.RabiDeleter())
+                using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter())
                 {
                     if (this.internalObject_ == System.IntPtr.Zero)
                         throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
                     // value is passed through unchanged.
-                    System.IntPtr eVisionException1 = Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetDirect__CapitalizedBoolean.Invoke(this.internalObject_, value);
+                    System.IntPtr eVisionException1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_SetDirect__CapitalizedBoolean.Invoke(this.internalObject_, value);
                     {
                       EException eVisionException2;
                       if (eVisionException1 != System.IntPtr.Zero) {
                         System.IntPtr exceptionExternalObject;
                         bool needToCreateNewOne = true;
                         eVisionException2 = null;
-                        Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
+                        CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eVisionException1, out exceptionExternalObject);
                         if (exceptionExternalObject != System.IntPtr.Zero) {
                           try {
                             System.Runtime.InteropServices.GCHandle gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionExternalObject);
@@ -3853,8 +3853,8 @@ namespace Euresys.Open_eVision_1_2
                           }
                         }
                         if (needToCreateNewOne) {
-                          eVisionException2 = new EException(Euresys.CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                          Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
+                          eVisionException2 = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                          CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(eVisionException2, eVisionException1);
                         }
                       }
                       else
@@ -3888,7 +3888,7 @@ namespace Euresys.Open_eVision_1_2
             System.IntPtr dummy = internalObject_;
             // Rebinding to zero comes before the destructor call, so this wrapper is never bound
             // to a native wedge that has already been destroyed.
-            Euresys.CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
+            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, System.IntPtr.Zero);
 
             // Only an owning wrapper destroys the native wedge. Wrappers built through the
             // internal constructor start as non-owners. They keep that state unless their creator
@@ -3896,7 +3896,7 @@ namespace Euresys.Open_eVision_1_2
             if (this.IsOwningInternalObject) {
                 // Receives the saved handle. For a wrapper that DestructionCallback cleared, this
                 // is zero.
-                Euresys.CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_DTor_Euresys_Open_eVision_EWedge.Invoke(dummy);
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedge_DTor_Euresys_Open_eVision_EWedge.Invoke(dummy);
             }
         }
     }

@@ -11,7 +11,6 @@ using System.Security.Permissions;
 
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
-using CsWrapper_1_2.StreamHelper;
 
 public partial class EasyColor {
   /// <summary>

@@ -8,7 +8,7 @@ namespace Euresys.Open_eVision_1_2
     /// <summary>
     /// Contains image analysis utility routines.
     /// </summary>
-    public class EasyImage
+    public partial class EasyImage
     {
         /// <summary>
         /// Counts the number of pixels above a given level.

@@ -12,7 +12,7 @@ namespace Euresys.Open_eVision_1_2
 	/// was deleted, maps null to a zero pointer, calls the native entry point, and turns a non-zero
 	/// error pointer into a thrown EException.
 	/// </summary>
-	public class EasyImage
+	public partial class EasyImage
 	{
 		/// <summary>
         /// Signal to Noise Ratio with a reference noise image.

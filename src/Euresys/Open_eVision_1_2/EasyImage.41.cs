@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using CsWrapper_1_2.ReferenceCounters;
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
 using Euresys.Open_eVision_1_2;

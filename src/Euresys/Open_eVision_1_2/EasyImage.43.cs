@@ -1,6 +1,5 @@
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
-using CsWrapper_1_2.Smart;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;

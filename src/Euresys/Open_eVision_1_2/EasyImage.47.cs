@@ -10,7 +10,7 @@ namespace Euresys.Open_eVision_1_2 {
   /// native error into a thrown EException. Changes to this sequence must be made in every
   /// overload.
   /// </summary>
-  public class EasyImage {
+  public partial class EasyImage {
     /// <summary>
     /// Morphological gradient from one 1-bit region into another. No kernel size is passed, so the
     /// native call alone decides the box size. Null arguments are passed through as zero handles.

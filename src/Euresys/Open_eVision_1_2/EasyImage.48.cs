@@ -1,6 +1,7 @@
 using System;
 using CsWrapper_1_2.Internals;
 using CsWrapper_1_2;
+using Internals = CsWrapper_1_2.Internals;
 using Euresys;
 namespace Euresys.Open_eVision_1_2
 {

@@ -2,7 +2,6 @@ namespace Euresys.Open_eVision_1_2
 {
   using System;
   using System.Runtime.InteropServices;
-  using CsWrapper_1_2.StaticHelpers;
   using CsWrapper_1_2.Internals;
   
   using CsWrapper_1_2;

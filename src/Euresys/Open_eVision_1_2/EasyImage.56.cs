@@ -10,7 +10,7 @@ namespace Euresys.Open_eVision_1_2
 	/// alive, calls one native export, and turns a nonzero native error handle into a thrown
 	/// EException.
 	/// </summary>
-	public class EasyImage
+	public partial class EasyImage
 	{
 		#region Routines
 

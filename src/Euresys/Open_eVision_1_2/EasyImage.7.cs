@@ -10,7 +10,7 @@ namespace Euresys.Open_eVision_1_2 {
     /// follows the same sequence: validate wrappers, unwrap them to native pointers, make one
     /// native call, then turn any native error pointer into a managed EException and throw it.
     /// </summary>
-    public class EasyImage {
+    public partial class EasyImage {
         // Open_eVision_Documenation="Thresholds the image.  All the pixels that are in the range of the minimum and maximum are set to highvalue, all the out of range pixels are set to lowvalue. \n The default value for HighValue is 255 and the default value for LowValue is 0.\n Gray level version"
         /// <summary>
         /// Thresholds the image.  All the pixels that are in the range of the minimum and maximum are set to highvalue, all the out of range pixels are set to lowvalue. 

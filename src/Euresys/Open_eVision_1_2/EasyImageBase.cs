@@ -1,17 +1,12 @@
 #pragma warning disable 1591
 using System;
-using Euresys.Open_eVision_1_2.Internals;
 using Euresys.Open_eVision_1_2;
 using System.Runtime.InteropServices;
-using Euresys.Open_eVision_1_2.Helpers.Macros;
-using Euresys.Open_eVision_1_2.FunctionsListTemplates;
-using Euresys.Open_eVision_1_2_DotNetNativeProxies;
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
 #region FixedUsings
 
 using System.Drawing;
-using Euresys.Open_eVision_1_2.Helpers;
 
 #endregion FixedUsings
 

@@ -1,6 +1,7 @@
 namespace Euresys.Open_eVision_1_2
 {
     using CsWrapper_1_2;
+    using Internals = CsWrapper_1_2.Internals;
     public partial class ECodedImage2 : System.IDisposable
     {
         /// <summary>draw a coded image</summary>

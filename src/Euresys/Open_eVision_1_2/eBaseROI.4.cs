@@ -7,8 +7,6 @@ using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using CsWrapper_1_2;
 using CsWrapper_1_2.Internals;
-using CsWrapper_1_2.Types;
-using CsWrapper_1_2.Array;
 public abstract partial class EBaseROI : IDisposable
 {
 		public  EBaseROI[] GetSubBaseROIs ()

@@ -1,6 +1,6 @@
 namespace Euresys.Open_eVision_1_2 {
-  using Euresys.CsWrapper_1_2;
-  using Euresys.CsWrapper_1_2.Internals;
+  using CsWrapper_1_2;
+  using CsWrapper_1_2.Internals;
   using System;
   using System.Runtime.InteropServices;
 

@@ -1,6 +1,5 @@
 using System;
 using CsWrapper_1_2;
-using CsWrapper_1_2.Qualifiers;
 using CsWrapper_1_2.Internals;
 
 namespace Euresys.Open_eVision_1_2.Internal

@@ -3,7 +3,6 @@ using System;
 using CsWrapper_1_2;
 
 using CsWrapper_1_2.Internals;
-using CsWrapper_1_2.Internals.Tools;
 
 namespace Euresys.Open_eVision_1_2.Internal
 {

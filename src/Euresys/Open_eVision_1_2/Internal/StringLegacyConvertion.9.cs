@@ -3,7 +3,6 @@ namespace Euresys.Open_eVision_1_2.Internal {
 	using cs = CsWrapper_1_2;
 	using CsCallers_Version = CsWrapper_1_2.ExternC;
 	using CsWrapper_1_2.Internals;
-	using CsWrapper_1_2.Internals.Conversions;
 
 	/// <summary>
 	///		<para>Class which contains all the Euresys_Open_eVision_Internal_StringLegacyConvertion_EOCVChar_* functions</para>

@@ -1,5 +1,5 @@
 using CsWrapper_1_2;
-using CsWrapper_1_2.ExternC;
+using static CsWrapper_1_2.ExternC;
 using CsWrapper_1_2.Internals;
 using System;
 using System.Runtime.InteropServices;

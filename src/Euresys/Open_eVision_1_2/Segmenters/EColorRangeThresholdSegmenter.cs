@@ -11,13 +11,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters
   public class EColorRangeThresholdSegmenter : Euresys.Open_eVision_1_2.Segmenters.ETwoLayersImageSegmenter, System.IDisposable
   {    // If we are keeping track of deleted object then
     //  we need to know if this object is owned 
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     protected internal IntPtr internalObject_ = System.IntPtr.Zero;
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     protected internal IntPtr csHandle_ = System.IntPtr.Zero;
 
 
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     internal EColorRangeThresholdSegmenter(CsWrapper_1_2.Internals.InternalConstructor notUsed):base(notUsed)
     { IsOwningInternalObject = false; } // just to create constructor with other signature
 
@@ -25,7 +25,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters
     /// <summary>
     /// Native deletion callback; afterwards property access throws AccessViolationException.
     /// </summary>
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
 internal static int DestructionCallback(System.IntPtr externalObject)
 {
  try {

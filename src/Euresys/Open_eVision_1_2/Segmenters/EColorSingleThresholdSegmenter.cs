@@ -10,13 +10,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters
   public class EColorSingleThresholdSegmenter : Euresys.Open_eVision_1_2.Segmenters.ETwoLayersImageSegmenter, System.IDisposable
   {    // If we are keeping track of deleted object then
     //  we need to know if this object is owned 
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     protected internal IntPtr internalObject_ = System.IntPtr.Zero;
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     protected internal IntPtr csHandle_ = System.IntPtr.Zero;
 
 
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     internal EColorSingleThresholdSegmenter(CsWrapper_1_2.Internals.InternalConstructor notUsed):base(notUsed)
     { IsOwningInternalObject = false; } // just to create constructor with other signature
 
@@ -24,7 +24,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters
     /// <summary>
     /// Native deletion callback; it zeroes the pointer so that Threshold throws afterwards.
     /// </summary>
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
 internal static int DestructionCallback(System.IntPtr externalObject)
 {
  try {

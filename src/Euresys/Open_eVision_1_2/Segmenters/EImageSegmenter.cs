@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Euresys.Open_eVision_1_2;
-using CsWrapper_1_2.Library.Containers;
 using CsWrapper_1_2.Internals;
 namespace Euresys.Open_eVision_1_2.Segmenters {
 	public class EImageSegmenter : IDisposable {

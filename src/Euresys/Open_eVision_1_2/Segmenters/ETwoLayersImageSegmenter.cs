@@ -11,17 +11,17 @@ namespace Euresys.Open_eVision_1_2.Segmenters
   public class ETwoLayersImageSegmenter : Euresys.Open_eVision_1_2.Segmenters.EImageSegmenter, System.IDisposable
   {    // If we are keeping track of deleted object then
     //  we need to know if this object is owned 
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     protected internal IntPtr internalObject_ = System.IntPtr.Zero;
     /// <summary>
     /// Kept beside internalObject_ and reached through reflection, so it must not be renamed or
     /// removed even though this file never reads it.
     /// </summary>
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     protected internal IntPtr csHandle_ = System.IntPtr.Zero;
 
 
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
     internal ETwoLayersImageSegmenter(CsWrapper_1_2.Internals.InternalConstructor notUsed):base(notUsed)
     { IsOwningInternalObject = false; } // just to create constructor with other signature
 
@@ -30,7 +30,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters
     /// Called from native code when the native object is deleted; externalObject is a GCHandle
     /// pointing back to this wrapper.
     /// </summary>
-    [Euresys.Open_eVision_1_2.Internals.UseByReflectionOnlyModifier]
+    [CsWrapper_1_2.Internals.UseByReflectionOnlyModifier]
 internal static int DestructionCallback(System.IntPtr externalObject)
 {
  // Every exception is swallowed so that nothing managed unwinds into the native caller, and the

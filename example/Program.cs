@@ -1,0 +1,26 @@
+using System;
+using Euresys.Open_eVision_1_2;
+using Internal_Open_eVision_1_2_1_2;
+
+// The start of the library: make an image, use it, and meet the licence check.
+class Program
+{
+    static void Main()
+    {
+        using (EImageBW8 image = new EImageBW8(640, 480))
+        {
+            Console.WriteLine("Width: " + image.Width + ", Height: " + image.Height);
+            image.SetPixel(new EBW8(200), 10, 20);
+            Console.WriteLine("Pixel (10, 20): " + image.GetPixel(10, 20).Value);
+        }
+        try
+        {
+            LicensingHelpers.Validate();
+            Console.WriteLine("Licence: valid");
+        }
+        catch (EException e)
+        {
+            Console.WriteLine("Licence: " + e.Error);
+        }
+    }
+}
