@@ -58,7 +58,7 @@ static class Gen
         o.Append("    0 };\nconst int64_t rt_class_values[] = {\n");
         foreach (object v in Enum.GetValues(all)) o.Append("    " + Convert.ToInt64(v) + ",\n");
         o.Append("    0 };\n");
-        Type error = asm.GetTypes().First(t => t.IsEnum && t.Name == "EError" && Enum.IsDefined(t, "LicenseMissing"));
+        Type error = asm.GetType("Euresys.Open_eVision_1_2.EError", true);
         o.Append("const int32_t rt_license_missing = " + Convert.ToInt64(Enum.Parse(error, "LicenseMissing")) + ";\n\n");
         o.Append(structs).Append(body);
         File.WriteAllText(args[1], o.ToString());
