@@ -1,4 +1,4 @@
-using Euresys.Open_eVision_1_2;using Euresys.Open_eVision_1_2.Helper;
+using Euresys.Open_eVision_1_2;
 using System;
 using System.Runtime.InteropServices;
 using CsWrapper_1_2;
