@@ -511,6 +511,326 @@ namespace Euresys.Open_eVision_1_2
 				#endregion Forwarding call
 			}
 		}
+		// The handle forms that the Graphics forms of ECodedImage2.21.cs call: a selection with
+		// no drawDiagonals, with an element index or with a colour and no zoom.
+		public void DrawFeature(
+			System.IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, EObjectSelection selection
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef.Invoke(internalObject_, graphicContext, ref color, feature, selection_internalObject_);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX, float zoomY, float panX, float panY
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_internalObject_, elementIndex, zoomX, zoomY, panX, panY);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX, float zoomY, float panX
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_internalObject_, elementIndex, zoomX, zoomY, panX);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX, float zoomY
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_internalObject_, elementIndex, zoomX, zoomY);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32.Invoke(internalObject_, graphicContext, feature, selection_internalObject_, elementIndex, zoomX);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, EDrawableFeature feature, EObjectSelection selection, int elementIndex
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32.Invoke(internalObject_, graphicContext, feature, selection_internalObject_, elementIndex);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX, float zoomY, float panX, float panY
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, feature, selection_internalObject_, elementIndex, zoomX, zoomY, panX, panY);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX, float zoomY, float panX
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, feature, selection_internalObject_, elementIndex, zoomX, zoomY, panX);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX, float zoomY
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, feature, selection_internalObject_, elementIndex, zoomX, zoomY);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, EObjectSelection selection, int elementIndex, float zoomX
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32.Invoke(internalObject_, graphicContext, ref color, feature, selection_internalObject_, elementIndex, zoomX);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
+
+		public void DrawFeature(
+			System.IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, EObjectSelection selection, int elementIndex
+		)
+		{
+			using (new RabiDeleter())
+			{
+				#region Check the arguments
+				if(object.Equals(selection, null))
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
+				if(!object.Equals(selection, null) && selection.internalObject_ == System.IntPtr.Zero)
+					throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
+				#endregion
+
+				#region Forwarding call
+				var selection_internalObject_ = (object.Equals(selection, null) ? IntPtr.Zero : selection.internalObject_);
+				if(internalObject_ == System.IntPtr.Zero)
+					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+				System.IntPtr exception = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32.Invoke(internalObject_, graphicContext, ref color, feature, selection_internalObject_, elementIndex);
+				EException csharpException = (exception != IntPtr.Zero ? OeV.EException.PointerToInstance(exception) : null);
+				if(csharpException != null)
+				{
+					// Mark this instance as exception object
+					csharpException.IsOwningInternalObject = true;
+					throw csharpException;
+				}
+				#endregion Forwarding call
+			}
+		}
 		#endregion DrawFeature
 		#endregion
 

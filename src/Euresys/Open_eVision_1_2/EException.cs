@@ -293,6 +293,27 @@ namespace Euresys.Open_eVision_1_2
 				}
 		    }
 		}
+		// The managed EException of a native exception object: the one already bound to it, else a new binding.
+		internal static EException PointerToInstance (IntPtr exceptionInExternAndCallbacks)
+		{
+		    IntPtr exceptionCSHandle;
+		    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionInExternAndCallbacks, out exceptionCSHandle);
+		    if (exceptionCSHandle != System.IntPtr.Zero)
+		    {
+		        try
+		        {
+		            EException exceptionInCSharpAndCallbacks_EE = GCHandle.FromIntPtr(exceptionCSHandle).Target as EException;
+		            if (exceptionInCSharpAndCallbacks_EE != null)
+		                return exceptionInCSharpAndCallbacks_EE;
+		        }
+		        catch (System.Exception /* e */)
+		        {
+		        }
+		    }
+		    EException created = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+		    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(created, exceptionInExternAndCallbacks);
+		    return created;
+		}
 		#endregion
 		/////////////////////////////////////////////////////////////
 

@@ -65,7 +65,7 @@ namespace Euresys.Open_eVision_1_2
     /// Zero means the wrapper has no native object: it was never bound, has been disposed, or was
     /// detached by DestructionCallback. Every member checks it before calling native code.
     /// </summary>
-    protected internal nint internalObject_ = System.IntPtr.Zero;
+    protected internal System.IntPtr internalObject_ = System.IntPtr.Zero;
     protected internal nint csHandle_ = System.IntPtr.Zero;
 
     /// <summary>
