@@ -186,7 +186,7 @@ namespace CsWrapper_1_2 {
 		/// maxNumberOfElements is unsigned on the native side, so passing -1 asks for 4294967295
 		/// elements.
 		/// </summary>
-		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_CTor_EPathVector__UnsignedInteger32_Delegate(out System.IntPtr this_,int maxNumberOfElements);
+		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_CTor_EPathVector__UnsignedInteger32_Delegate(out System.IntPtr this_,uint maxNumberOfElements);
 		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_DTor_Euresys_Open_eVision_EPathVector_Delegate(System.IntPtr this_);
 		/// <summary>
 		/// Each extra trailing float (zoomX, zoomY, originX, originY) is a separate native export.
@@ -243,8 +243,8 @@ namespace CsWrapper_1_2 {
 		/// native element layout matching the managed EPath struct.
 		/// </summary>
 		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_GetRawDataPtr_VoidPtr_Const_Delegate(System.IntPtr this_,out System.IntPtr returnValue_);
-		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_IndexOperator_Getter_Euresys_Open_eVision_EPath_UnsignedInteger32_Delegate(System.IntPtr this_,out global::Euresys.Open_eVision_1_2.EPath returnValue_,int index);
-		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_IndexOperator_Setter__UnsignedInteger32_Euresys_Open_eVision_EPath_Delegate(System.IntPtr this_,int index,global::Euresys.Open_eVision_1_2.EPath value);
+		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_IndexOperator_Getter_Euresys_Open_eVision_EPath_UnsignedInteger32_Delegate(System.IntPtr this_,out global::Euresys.Open_eVision_1_2.EPath returnValue_,uint index);
+		internal delegate System.IntPtr Euresys_Open_eVision_EPathVector_IndexOperator_Setter__UnsignedInteger32_Euresys_Open_eVision_EPath_Delegate(System.IntPtr this_,uint index,global::Euresys.Open_eVision_1_2.EPath value);
 		/// <summary>
 		/// The bool parameter has no MarshalAs, so it is passed as a four-byte BOOL, matching
 		/// GetClosed.

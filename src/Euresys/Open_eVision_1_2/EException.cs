@@ -9,7 +9,7 @@ namespace Euresys.Open_eVision_1_2
 	/// A managed exception that wraps a native exception object; Message and Error read from the
 	/// native object, so both throw once that object is deleted.
 	/// </summary>
-	public class EException : System.Exception, IDisposable
+	public class EException : System.Exception, IDisposable, CsWrapper_1_2.Internals.IBoundObject
 	{
 		/// <summary>
 		/// Native-side destruction hook; clearing the pointer before Dispose stops a second native
@@ -41,6 +41,7 @@ namespace Euresys.Open_eVision_1_2
 		}
 
 		internal bool IsOwningInternalObject = true;
+		bool CsWrapper_1_2.Internals.IBoundObject.IsOwningInternalObject { get { return IsOwningInternalObject; } set { IsOwningInternalObject = value; } }
 		protected internal IntPtr internalObject_ = IntPtr.Zero;
 		protected internal IntPtr csHandle_ = IntPtr.Zero;
 
