@@ -7,39 +7,6 @@ using Euresys.Open_eVision_1_2;
 namespace Euresys.Open_eVision_1_2.Internal {
     public partial class StringLegacyConvertion : System.IDisposable {
 
-        /// <summary>
-        /// Converts a native error handle into the managed exception to throw, or returns null when
-        /// the handle is zero, meaning the native call succeeded.
-        /// </summary>
-        private static EException ExceptionFromErrorHandle (IntPtr err) {
-            if (err == IntPtr.Zero) {
-                return null;
-            }
-            // Asks the native error object whether a managed EException is already attached to it,
-            // so the same error object maps back to the same managed instance rather than a second
-            // wrapper.
-            IntPtr external;
-            ExternC.Euresys_Open_eVision_EException_GetExternalObject(err, out external);
-            if (external != IntPtr.Zero) {
-                try {
-                    // The attached pointer is treated as a GCHandle. If it is stale or its target
-                    // is not an EException, the lookup falls through and a fresh wrapper is built
-                    // instead of failing while an error is already being reported.
-                    EException existing = GCHandle.FromIntPtr(external).Target as EException;
-                    if (existing != null) {
-                        return existing;
-                    }
-                } catch (Exception) {
-                }
-            }
-            // No managed object was attached, so a new EException is made through the internal
-            // constructor and bound to the native error handle. The binding is what a later call
-            // to this method would find through GetExternalObject.
-            EException created = new EException(InternalConstructor.Dummy);
-            ObjectBinder.BindUnbind(created, err);
-            return created;
-        }
-
         //PatternFinder convertion methode
         public static Euresys.Open_eVision_1_2.EReductionMode PatternFinder_GetReductionMode_Internal (IntPtr ptr) {
             // The out value is returned only when the native call reports no error; on error the

@@ -473,11 +473,5 @@ namespace Euresys.Open_eVision_1_2.Internal {
             return val;
         }
     }
-
-   /// <summary>
-   /// Set to true just before an exception is thrown, so the exception object records that it holds
-   /// the native error it wraps.
-   /// </summary>
-   internal bool IsOwningInternalObject = false;
   }
 }
