@@ -5,7 +5,9 @@ using System.Text;
 
 namespace CsWrapper_1_2
 {
-    class RabiDeleter : IDisposable
+    interface ISmartDeleter : IDisposable { }
+
+    class RabiDeleter : ISmartDeleter
     {
         public void AddForDeletion(IDisposable objectToDelete)
         {

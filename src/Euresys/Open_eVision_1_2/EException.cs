@@ -293,6 +293,26 @@ namespace Euresys.Open_eVision_1_2
 				}
 		    }
 		}
+		internal static EException CreateWithExternalException____(IntPtr exceptionInExternAndCallbacks)
+		{
+		    IntPtr exceptionCSHandle;
+		    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionInExternAndCallbacks, out exceptionCSHandle);
+		    if (exceptionCSHandle != System.IntPtr.Zero)
+		    {
+		        try
+		        {
+		            EException csObject = GCHandle.FromIntPtr(exceptionCSHandle).Target as EException;
+		            if (csObject != null)
+		                return csObject;
+		        }
+		        catch (System.Exception /* e */)
+		        {
+		        }
+		    }
+		    EException exceptionInCSharpAndCallbacks_EE = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+		    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionInCSharpAndCallbacks_EE, exceptionInExternAndCallbacks);
+		    return exceptionInCSharpAndCallbacks_EE;
+		}
 		#endregion
 		/////////////////////////////////////////////////////////////
 

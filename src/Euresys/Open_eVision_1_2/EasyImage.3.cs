@@ -297,53 +297,5 @@ namespace Euresys.Open_eVision_1_2
             // parameter does not update the message.
             return new ArgumentException("Invalid argument '" + argumentName + "'.  The object has been deleted inside Open_eVision");
         }
-
-        private static void ThrowIfNativeError(IntPtr errorHandle)
-        {
-            // A zero handle means the native call succeeded. Any other value is a native error
-            // object that must be turned into an exception.
-            if (errorHandle == IntPtr.Zero)
-                return;
-
-            // Null means no managed wrapper was found for the native error. The fallback below
-            // then creates one.
-            EException exception = null;
-            IntPtr externalObject;
-            // The native error may already carry a managed object. In that case the existing
-            // wrapper is rethrown instead of a second wrapper being built around the same native
-            // error.
-            CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(errorHandle, out externalObject);
-            if (externalObject != IntPtr.Zero)
-            {
-                try
-                {
-                    // GCHandle.FromIntPtr throws if the pointer is not a valid handle. Target may
-                    // also hold something other than an EException. Both cases are treated like
-                    // "no wrapper found" and fall through to building a new one.
-                    GCHandle handle = GCHandle.FromIntPtr(externalObject);
-                    exception = handle.Target as EException;
-                }
-                catch (Exception)
-                {
-                    exception = null;
-                }
-            }
-
-            if (exception == null)
-            {
-                // This constructor only makes an empty shell. It is usable only after the next
-                // line binds it to the native error.
-                exception = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                // This links the new wrapper to the native error handle, so the thrown exception
-                // reports the native engine's details.
-                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, errorHandle);
-            }
-
-            // This is set on both paths, so the thrown exception always owns the native error
-            // object. Clearing it would leave ownership of that native object undecided once the
-            // exception leaves this method.
-            exception.IsOwningInternalObject = true;
-            throw exception;
-        }
     }
 }
