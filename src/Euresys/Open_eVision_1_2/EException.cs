@@ -315,6 +315,10 @@ namespace Euresys.Open_eVision_1_2
 		    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(created, exceptionInExternAndCallbacks);
 		    return created;
 		}
+		internal static EException CreateWithExternalException____(IntPtr exceptionInExternAndCallbacks)
+		{
+		    return PointerToInstance(exceptionInExternAndCallbacks);
+		}
 		#endregion
 		/////////////////////////////////////////////////////////////
 
