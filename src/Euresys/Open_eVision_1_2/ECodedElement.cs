@@ -118,5 +118,199 @@ public class ECodedElement : System.IDisposable
         
     }
        
+    /// <summary>
+    /// .NET wrapper for Euresys::Open_eVision::ECodedElement::Area
+    /// </summary>
+    public int Area
+    {
+        get
+        {
+using (new CsWrapper_1_2.RabiDeleter ())
+{
+            if (internalObject_.Equals (System.IntPtr.Zero))
+            {
+                throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            }
+            int return_var;
+            System.IntPtr exceptPtr = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedElement_GetArea_UnsignedInteger32.Invoke(internalObject_, out return_var);
+            EException exceptObj;
+            if (exceptPtr != System.IntPtr.Zero)
+            {
+                System.IntPtr exceptExternalObjectPtr;
+                bool needToCreateEExceptionObj = true;
+                exceptObj = null;
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke (exceptPtr, out exceptExternalObjectPtr);
+                if (!exceptExternalObjectPtr.Equals (System.IntPtr.Zero)) // Check for non-nullptr
+                {
+                    try
+                    {
+                        System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
+                        System.Object tempObj = (System.Object)gh.Target;
+                        // target is alive - does it match expected type?
+                        exceptObj = tempObj as EException;
+                        if (exceptObj != null)
+                        {
+                            needToCreateEExceptionObj = false;
+                        }        
+                    }
+                    catch (System.Exception)
+                    {
+                        // The external object's type isn't a type of EException
+                        needToCreateEExceptionObj = true;
+                    }
+                }
+
+                if (needToCreateEExceptionObj)
+                {
+                    // The C++ returned a non-null exception pointer, but doesn't
+                    // have any external object attached to the C++ side.
+                    // Create an exception C# object that own the returned C++ exception object
+                    exceptObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (exceptObj, exceptPtr);
+                }
+            }
+            else
+            {
+                exceptObj = null;
+            }
+            if (exceptObj != null)
+            {
+                exceptObj.IsOwningInternalObject = true;
+                throw exceptObj;
+            }
+            return return_var;
+}
+        }
+    }
+    
+    /// <summary>
+    /// .NET wrapper for Euresys::Open_eVision::ECodedElement::GravityCenterX
+    /// </summary>
+    public float GravityCenterX
+    {
+        get
+        {
+using (new CsWrapper_1_2.RabiDeleter ())
+{
+            if (internalObject_.Equals (System.IntPtr.Zero))
+            {
+                throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            }
+            float return_var;
+            System.IntPtr exceptPtr = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedElement_GetGravityCenterX_Float32.Invoke(internalObject_, out return_var);
+            EException exceptObj;
+            if (exceptPtr != System.IntPtr.Zero)
+            {
+                System.IntPtr exceptExternalObjectPtr;
+                bool needToCreateEExceptionObj = true;
+                exceptObj = null;
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke (exceptPtr, out exceptExternalObjectPtr);
+                if (!exceptExternalObjectPtr.Equals (System.IntPtr.Zero)) // Check for non-nullptr
+                {
+                    try
+                    {
+                        System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
+                        System.Object tempObj = (System.Object)gh.Target;
+                        // target is alive - does it match expected type?
+                        exceptObj = tempObj as EException;
+                        if (exceptObj != null)
+                        {
+                            needToCreateEExceptionObj = false;
+                        }        
+                    }
+                    catch (System.Exception)
+                    {
+                        // The external object's type isn't a type of EException
+                        needToCreateEExceptionObj = true;
+                    }
+                }
+
+                if (needToCreateEExceptionObj)
+                {
+                    // The C++ returned a non-null exception pointer, but doesn't
+                    // have any external object attached to the C++ side.
+                    // Create an exception C# object that own the returned C++ exception object
+                    exceptObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (exceptObj, exceptPtr);
+                }
+            }
+            else
+            {
+                exceptObj = null;
+            }
+            if (exceptObj != null)
+            {
+                exceptObj.IsOwningInternalObject = true;
+                throw exceptObj;
+            }
+            return return_var;
+}
+        }
+    }
+    
+    /// <summary>
+    /// .NET wrapper for Euresys::Open_eVision::ECodedElement::GravityCenterY
+    /// </summary>
+    public float GravityCenterY
+    {
+        get
+        {
+using (new CsWrapper_1_2.RabiDeleter ())
+{
+            if (internalObject_.Equals (System.IntPtr.Zero))
+            {
+                throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            }
+            float return_var;
+            System.IntPtr exceptPtr = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedElement_GetGravityCenterY_Float32.Invoke(internalObject_, out return_var);
+            EException exceptObj;
+            if (exceptPtr != System.IntPtr.Zero)
+            {
+                System.IntPtr exceptExternalObjectPtr;
+                bool needToCreateEExceptionObj = true;
+                exceptObj = null;
+                CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke (exceptPtr, out exceptExternalObjectPtr);
+                if (!exceptExternalObjectPtr.Equals (System.IntPtr.Zero)) // Check for non-nullptr
+                {
+                    try
+                    {
+                        System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
+                        System.Object tempObj = (System.Object)gh.Target;
+                        // target is alive - does it match expected type?
+                        exceptObj = tempObj as EException;
+                        if (exceptObj != null)
+                        {
+                            needToCreateEExceptionObj = false;
+                        }        
+                    }
+                    catch (System.Exception)
+                    {
+                        // The external object's type isn't a type of EException
+                        needToCreateEExceptionObj = true;
+                    }
+                }
+
+                if (needToCreateEExceptionObj)
+                {
+                    // The C++ returned a non-null exception pointer, but doesn't
+                    // have any external object attached to the C++ side.
+                    // Create an exception C# object that own the returned C++ exception object
+                    exceptObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (exceptObj, exceptPtr);
+                }
+            }
+            else
+            {
+                exceptObj = null;
+            }
+            if (exceptObj != null)
+            {
+                exceptObj.IsOwningInternalObject = true;
+                throw exceptObj;
+            }
+            return return_var;
+}
+        }
+    }
 }  // end of class ECodedElement
 }
