@@ -411,7 +411,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void Draw(nint graphicContext, EDrawingMode drawingMode, bool daughters)
+        public override void Draw(IntPtr graphicContext, EDrawingMode drawingMode, bool daughters)
         {
             using (new RabiDeleter())
             {
@@ -430,7 +430,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void Draw(nint graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
+        public override void Draw(IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
         {
             using (new RabiDeleter())
             {
@@ -439,7 +439,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void DrawWithCurrentPen(nint graphicContext, EDrawingMode drawingMode, bool daughters)
+        public override void DrawWithCurrentPen(IntPtr graphicContext, EDrawingMode drawingMode, bool daughters)
         {
             using (new RabiDeleter())
             {
@@ -488,7 +488,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void Draw(nint graphicContext, EDrawingMode drawingMode)
+        public override void Draw(IntPtr graphicContext, EDrawingMode drawingMode)
         {
             using (new RabiDeleter())
             {
@@ -497,7 +497,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void Draw(nint graphicContext)
+        public override void Draw(IntPtr graphicContext)
         {
             using (new RabiDeleter())
             {
@@ -526,7 +526,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void Draw(nint graphicContext, ERGBColor color, EDrawingMode drawingMode)
+        public override void Draw(IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode)
         {
             using (new RabiDeleter())
             {
@@ -535,7 +535,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void Draw(nint graphicContext, ERGBColor color)
+        public override void Draw(IntPtr graphicContext, ERGBColor color)
         {
             using (new RabiDeleter())
             {
@@ -544,7 +544,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void DrawWithCurrentPen(nint graphicContext, EDrawingMode drawingMode)
+        public override void DrawWithCurrentPen(IntPtr graphicContext, EDrawingMode drawingMode)
         {
             using (new RabiDeleter())
             {
@@ -553,7 +553,7 @@ namespace Euresys.Open_eVision_1_2
             }
         }
 
-        public override void DrawWithCurrentPen(nint graphicContext)
+        public override void DrawWithCurrentPen(IntPtr graphicContext)
         {
             using (new RabiDeleter())
             {

@@ -432,9 +432,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        // The index is cast to unsigned without a range check, so a negative value wraps. For
-        // example, -1 becomes 4294967295, and the engine decides whether that index is valid.
-        IntPtr exceptionRef = ExternC.Euresys_Open_eVision_EOCV_GetTextPoint__UnsignedInteger32_SignedInteger32Ref_SignedInteger32Ref_Float32_Float32_Float32_Float32_Float32_Float32 ( internalObject_, (UInt32)(textIndex), out x, out y, reducedX, reducedY, zoomX, zoomY, panX, panY );
+        // The index is passed without a range check; the engine decides whether it is valid.
+        IntPtr exceptionRef = ExternC.Euresys_Open_eVision_EOCV_GetTextPoint__UnsignedInteger32_SignedInteger32Ref_SignedInteger32Ref_Float32_Float32_Float32_Float32_Float32_Float32 ( internalObject_, textIndex, out x, out y, reducedX, reducedY, zoomX, zoomY, panX, panY );
         EException exception;
         if ( exceptionRef != IntPtr.Zero )
         {
