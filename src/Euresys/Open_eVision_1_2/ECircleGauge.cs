@@ -1309,7 +1309,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// Overload taking a raw drawing-context handle, passed on without any check.
         /// </summary>
-        public override void Draw(nint graphicContext, EDrawingMode drawingMode, bool daughters)
+        public override void Draw(IntPtr graphicContext, EDrawingMode drawingMode, bool daughters)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -1355,7 +1355,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// color is a by-value copy, so the ref argument never points at the caller's variable.
         /// </summary>
-        public override void Draw(nint graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
+        public override void Draw(IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -1401,7 +1401,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// Draw variant through the native DrawWithCurrentPen entry. No colour argument is passed.
         /// </summary>
-        public override void DrawWithCurrentPen(nint graphicContext, EDrawingMode drawingMode, bool daughters)
+        public override void DrawWithCurrentPen(IntPtr graphicContext, EDrawingMode drawingMode, bool daughters)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -2370,7 +2370,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// Raw-context Draw with a drawing mode.
         /// </summary>
-        public override void Draw(nint graphicContext, EDrawingMode drawingMode)
+        public override void Draw(IntPtr graphicContext, EDrawingMode drawingMode)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -2416,7 +2416,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// Raw-context Draw with no further arguments.
         /// </summary>
-        public override void Draw(nint graphicContext)
+        public override void Draw(IntPtr graphicContext)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -2462,7 +2462,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// Coloured raw-context Draw with a drawing mode. color is this method's copy.
         /// </summary>
-        public override void Draw(nint graphicContext, ERGBColor color, EDrawingMode drawingMode)
+        public override void Draw(IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -2508,7 +2508,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// Coloured raw-context Draw without a drawing mode.
         /// </summary>
-        public override void Draw(nint graphicContext, ERGBColor color)
+        public override void Draw(IntPtr graphicContext, ERGBColor color)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -2554,7 +2554,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// DrawWithCurrentPen with a drawing mode.
         /// </summary>
-        public override void DrawWithCurrentPen(nint graphicContext, EDrawingMode drawingMode)
+        public override void DrawWithCurrentPen(IntPtr graphicContext, EDrawingMode drawingMode)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {
@@ -2600,7 +2600,7 @@ namespace Euresys.Open_eVision_1_2
         /// <summary>
         /// DrawWithCurrentPen with the context only.
         /// </summary>
-        public override void DrawWithCurrentPen(nint graphicContext)
+        public override void DrawWithCurrentPen(IntPtr graphicContext)
         {
             using (RabiDeleter rd = new RabiDeleter(  )) {
                 if (internalObject_ == System.IntPtr.Zero) {

@@ -40,6 +40,35 @@ namespace Euresys.Open_eVision_1_2
 			return 0;
 		}
 
+		// Turns a native exception handle into its .Net exception, reusing the bound instance if any.
+		internal static EException ExternTryGetWithCreate(IntPtr exception_)
+		{
+			EException exceptionObj = null;
+			bool mustCreate = true;
+			IntPtr externalObject_;
+			CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exception_, out externalObject_);
+			if (externalObject_ != IntPtr.Zero)
+			{
+				try
+				{
+					GCHandle gch = GCHandle.FromIntPtr(externalObject_);
+					exceptionObj = gch.Target as EException;
+					if (exceptionObj != null)
+						mustCreate = false;
+				}
+				catch (System.Exception)
+				{
+					mustCreate = true;
+				}
+			}
+			if (mustCreate)
+			{
+				exceptionObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+				CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionObj, exception_);
+			}
+			return exceptionObj;
+		}
+
 		internal bool IsOwningInternalObject = true;
 		protected internal IntPtr internalObject_ = IntPtr.Zero;
 		protected internal IntPtr csHandle_ = IntPtr.Zero;

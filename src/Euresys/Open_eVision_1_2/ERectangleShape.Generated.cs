@@ -218,7 +218,7 @@ namespace Euresys.Open_eVision_1_2
 			// managed exception is reused.
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				// Throwing a reused original EException object with throw ex replaces its stack
 				// trace with this point.
 				throw ex;
@@ -332,7 +332,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -438,7 +438,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -564,7 +564,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -688,7 +688,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 			}
@@ -752,7 +752,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -823,7 +823,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1014,7 +1014,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1135,7 +1135,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1263,7 +1263,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1350,7 +1350,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1489,7 +1489,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1505,7 +1505,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <param name="drawingMode">Specifies the drawing mode (default &quot;Unchanged&quot;)</param>
 		/// <param name="daughters">Specifies whether to draw the daughters (default true)</param>
 		/// <returns>void</returns>
-		public override void Draw (nint graphicContext, EDrawingMode drawingMode, bool daughters)
+		public override void Draw (System.IntPtr graphicContext, EDrawingMode drawingMode, bool daughters)
 		{
 			// graphicContext is a raw device-context handle and is passed on without any check.
 			// The Graphics overloads below obtain it with GetHdc.
@@ -1557,7 +1557,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1574,7 +1574,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <param name="drawingMode">Specifies the drawing mode (default &quot;Unchanged&quot;)</param>
 		/// <param name="daughters">Specifies whether to draw the daughters (default true)</param>
 		/// <returns>void</returns>
-		public override void Draw (nint graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
+		public override void Draw (System.IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
 		{
 			// color is passed by ref to match the native const-reference parameter. The ref points
 			// at this method's own parameter, so the caller's variable is never replaced.
@@ -1626,7 +1626,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1642,7 +1642,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <param name="drawingMode">Specifies the drawing mode (default &quot;Unchanged&quot;)</param>
 		/// <param name="daughters">Specifies whether to draw the daughters (default true)</param>
 		/// <returns>void</returns>
-		public override void DrawWithCurrentPen (nint graphicContext, EDrawingMode drawingMode, bool daughters)
+		public override void DrawWithCurrentPen (System.IntPtr graphicContext, EDrawingMode drawingMode, bool daughters)
 		{
 			using (new CsWrapper_1_2.RabiDeleter())
 			{
@@ -1692,7 +1692,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1755,7 +1755,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1822,7 +1822,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1890,7 +1890,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -1972,7 +1972,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2051,7 +2051,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2066,7 +2066,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <param name="graphicContext">Specifies the graphic output context</param>
 		/// <param name="drawingMode">Specifies the drawing mode (default &quot;Unchanged&quot;)</param>
 		/// <returns>void</returns>
-		public override void Draw (nint graphicContext, EDrawingMode drawingMode)
+		public override void Draw (System.IntPtr graphicContext, EDrawingMode drawingMode)
 		{
 			using (new CsWrapper_1_2.RabiDeleter())
 			{
@@ -2116,7 +2116,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2130,7 +2130,7 @@ namespace Euresys.Open_eVision_1_2
 	/// </summary>
 		/// <param name="graphicContext">Specifies the graphic output context.</param>
 		/// <returns>void</returns>
-		public override void Draw (nint graphicContext)
+		public override void Draw (System.IntPtr graphicContext)
 		{
 			using (new CsWrapper_1_2.RabiDeleter())
 			{
@@ -2180,7 +2180,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2196,7 +2196,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <param name="color">Specifies the drawing color</param>
 		/// <param name="drawingMode">Specifies the drawing mode (default &quot;Unchanged&quot;)</param>
 		/// <returns>void</returns>
-		public override void Draw (nint graphicContext, ERGBColor color, EDrawingMode drawingMode)
+		public override void Draw (System.IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode)
 		{
 			using (new CsWrapper_1_2.RabiDeleter())
 			{
@@ -2246,7 +2246,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2261,7 +2261,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <param name="graphicContext">Specifies the graphic output context</param>
 		/// <param name="color">Specifies the drawing color</param>
 		/// <returns>void</returns>
-		public override void Draw (nint graphicContext, ERGBColor color)
+		public override void Draw (System.IntPtr graphicContext, ERGBColor color)
 		{
 			using (new CsWrapper_1_2.RabiDeleter())
 			{
@@ -2311,7 +2311,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2326,7 +2326,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <param name="graphicContext">Specifies the graphic output context.</param>
 		/// <param name="drawingMode">Specifies the drawing mode (default &quot;Unchanged&quot;)</param>
 		/// <returns>void</returns>
-		public override void DrawWithCurrentPen (nint graphicContext, EDrawingMode drawingMode)
+		public override void DrawWithCurrentPen (System.IntPtr graphicContext, EDrawingMode drawingMode)
 		{
 			using (new CsWrapper_1_2.RabiDeleter())
 			{
@@ -2376,7 +2376,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2390,7 +2390,7 @@ namespace Euresys.Open_eVision_1_2
 	/// </summary>
 		/// <param name="graphicContext">Specifies the graphic output context.</param>
 		/// <returns>void</returns>
-		public override void DrawWithCurrentPen (nint graphicContext)
+		public override void DrawWithCurrentPen (System.IntPtr graphicContext)
 		{
 			using (new CsWrapper_1_2.RabiDeleter())
 			{
@@ -2440,7 +2440,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2506,7 +2506,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2576,7 +2576,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2716,7 +2716,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2784,7 +2784,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2853,7 +2853,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2921,7 +2921,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -2981,7 +2981,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -3051,7 +3051,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -3112,7 +3112,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -3202,7 +3202,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -3270,7 +3270,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -3339,7 +3339,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 
@@ -3409,7 +3409,7 @@ namespace Euresys.Open_eVision_1_2
 			}
 			if (ex != null)
 			{
-				((EObject)ex).IsOwningInternalObject = true;
+				ex.IsOwningInternalObject = true;
 				throw ex;
 			}
 

@@ -107,7 +107,7 @@ namespace Euresys.Open_eVision_1_2
                         
                         if (createObj) {
                             /// wrap precise type
-                            string typeName = ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(resultPtr);
+                            AllClassesOrInterfaces typeName = ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(resultPtr);
                             // The native concrete type decides which wrapper class is built, so a
                             // center held natively as an EFrame comes back as an EFrame rather
                             // than a plain EPoint. Only these six names are recognised. Any other
