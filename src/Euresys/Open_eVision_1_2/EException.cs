@@ -40,35 +40,6 @@ namespace Euresys.Open_eVision_1_2
 			return 0;
 		}
 
-		// Turns a native exception handle into its .Net exception, reusing the bound instance if any.
-		internal static EException ExternTryGetWithCreate(IntPtr exception_)
-		{
-			EException exceptionObj = null;
-			bool mustCreate = true;
-			IntPtr externalObject_;
-			CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exception_, out externalObject_);
-			if (externalObject_ != IntPtr.Zero)
-			{
-				try
-				{
-					GCHandle gch = GCHandle.FromIntPtr(externalObject_);
-					exceptionObj = gch.Target as EException;
-					if (exceptionObj != null)
-						mustCreate = false;
-				}
-				catch (System.Exception)
-				{
-					mustCreate = true;
-				}
-			}
-			if (mustCreate)
-			{
-				exceptionObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-				CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionObj, exception_);
-			}
-			return exceptionObj;
-		}
-
 		internal bool IsOwningInternalObject = true;
 		bool CsWrapper_1_2.Internals.IBoundObject.IsOwningInternalObject { get { return IsOwningInternalObject; } set { IsOwningInternalObject = value; } }
 		protected internal IntPtr internalObject_ = IntPtr.Zero;
@@ -345,6 +316,10 @@ namespace Euresys.Open_eVision_1_2
 		    return created;
 		}
 		internal static EException CreateWithExternalException____(IntPtr exceptionInExternAndCallbacks)
+		{
+		    return PointerToInstance(exceptionInExternAndCallbacks);
+		}
+		internal static EException ExternTryGetWithCreate(IntPtr exceptionInExternAndCallbacks)
 		{
 		    return PointerToInstance(exceptionInExternAndCallbacks);
 		}
