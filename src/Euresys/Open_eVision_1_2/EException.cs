@@ -319,6 +319,10 @@ namespace Euresys.Open_eVision_1_2
 		{
 		    return PointerToInstance(exceptionInExternAndCallbacks);
 		}
+		internal static EException ExternTryGetWithCreate(IntPtr exceptionInExternAndCallbacks)
+		{
+		    return PointerToInstance(exceptionInExternAndCallbacks);
+		}
 		#endregion
 		/////////////////////////////////////////////////////////////
 
