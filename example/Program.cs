@@ -10,7 +10,7 @@ class Program
         using (EImageBW8 image = new EImageBW8(640, 480))
         {
             Console.WriteLine("Width: " + image.Width + ", Height: " + image.Height);
-            image.SetPixel(new EBW8(200), 10, 20);
+            image.SetPixel(new EBW8 { Value = 200 }, 10, 20);
             Console.WriteLine("Pixel (10, 20): " + image.GetPixel(10, 20).Value);
         }
         try

@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using CsWrapper_1_2;
+using Euresys.Open_eVision_1_2;
+using Internal_Open_eVision_1_2_1_2;
+using Xunit;
+
+// One native library per process: the tests that unload it or end the module must not overlap others.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Open_eVision_NetApi_1_2.Tests
+{
+    public class CoreTests
+    {
+        static readonly Assembly Library = typeof(EImageBW8).Assembly;
+        static readonly Type ExternC = Library.GetType("CsWrapper_1_2.ExternC");
+        const BindingFlags Internal = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static object Call(Type type, string name, params object[] args)
+        {
+            return type.GetMethods(Internal).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(null, args);
+        }
+
+        [Fact]
+        public void FirstUseBindsEveryEntryPoint()
+        {
+            using (new EImageBW8(2, 2)) { }
+            PropertyInfo[] entries = ExternC.GetProperties(Internal).Where(p => typeof(Delegate).IsAssignableFrom(p.PropertyType)).ToArray();
+            Assert.True(entries.Length > 5000);
+            Assert.Empty(entries.Where(p => p.GetValue(null, null) == null).Select(p => p.Name));
+        }
+
+        [Fact]
+        public void ImageKeepsItsSizeAndPixelAndLeadsBackToItsWrapper()
+        {
+            EImageBW8 image = new EImageBW8(640, 480);
+            Assert.Equal(640, image.Width);
+            Assert.Equal(480, image.Height);
+            image.SetPixel(new EBW8 { Value = 200 }, 10, 20);
+            Assert.Equal(200, image.GetPixel(10, 20).Value);
+
+            IntPtr native = (IntPtr)typeof(EROIBW8).GetField("internalObject_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(image);
+            object[] args = { native, IntPtr.Zero };
+            ((Delegate)ExternC.GetProperty("Euresys_Open_eVision_EImageBW8_GetExternalObject", Internal).GetValue(null, null)).DynamicInvoke(args);
+            Assert.Same(image, GCHandle.FromIntPtr((IntPtr)args[1]).Target);
+
+            image.Dispose();
+            Assert.Throws<AccessViolationException>(() => image.Width);
+        }
+
+        [Fact]
+        public void NativeErrorReachesTheCallerAsEException()
+        {
+            EException refusal = Assert.Throws<EException>(() => LicensingHelpers.Validate());
+            Assert.Equal(EError.LicenseMissing, refusal.Error);
+        }
+
+        [Fact]
+        public void UnLoadLibraryUnloadsTheNativeLibrary()
+        {
+            using (new EImageBW8(2, 2)) { }
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            DynamicLoading.UnLoadLibrary();
+            try
+            {
+                Assert.Equal(IntPtr.Zero, Call(ExternC, "GetModuleHandle", "Open_eVision_1_2.dll"));
+            }
+            finally
+            {
+                Call(typeof(DynamicLoading), "LoadLibrary");
+                Call(typeof(DynamicLoading), "Initialize");
+            }
+            Assert.NotEqual(IntPtr.Zero, Call(ExternC, "GetModuleHandle", "Open_eVision_1_2.dll"));
+            using (EImageBW8 image = new EImageBW8(3, 4))
+                Assert.Equal(4, image.Height);
+        }
+    }
+}
