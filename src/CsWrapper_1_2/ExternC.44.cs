@@ -24,6 +24,7 @@ namespace CsWrapper_1_2 {
         internal static Euresys_Open_eVision_EKernel_CTor_EKernel__SignedInteger16_SignedInteger16_Float32_UnsignedInteger32_Euresys_Open_eVision_EKernelRectifier_UnsignedInteger32_Delegate Euresys_Open_eVision_EKernel_CTor_EKernel__SignedInteger16_SignedInteger16_Float32_UnsignedInteger32_Euresys_Open_eVision_EKernelRectifier_UnsignedInteger32 { get; set; }
         internal static Euresys_Open_eVision_EKernel_CTor_EKernel__Euresys_Open_eVision_EKernelType_Delegate Euresys_Open_eVision_EKernel_CTor_EKernel__Euresys_Open_eVision_EKernelType { get; set; }
         internal static Euresys_Open_eVision_EKernel_CTor_EKernel__Delegate Euresys_Open_eVision_EKernel_CTor_EKernel_ { get; set; }
+        internal static Euresys_Open_eVision_EKernel_SetExternalObject_Delegate Euresys_Open_eVision_EKernel_SetExternalObject { get; set; }
         internal static ExternC.Euresys_Open_eVision_ELandmark_GetExternalObject_Delegate Euresys_Open_eVision_ELandmark_GetExternalObject { get; set; }
         internal static ExternC.Euresys_Open_eVision_ELandmark_SetExternalObject_Delegate Euresys_Open_eVision_ELandmark_SetExternalObject { get; set; }
         internal static ExternC.Euresys_Open_eVision_ELandmark_GetConcreteTypeName_Delegate Euresys_Open_eVision_ELandmark_GetConcreteTypeName { get; set; }
