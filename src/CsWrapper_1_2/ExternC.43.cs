@@ -712,6 +712,10 @@ namespace CsWrapper_1_2
 			get;
 			set;
 		}
+		internal static Euresys_Open_eVision_EImageC15_SetExternalObject_Delegate Euresys_Open_eVision_EImageC15_SetExternalObject {
+			get;
+			set;
+		}
 		#endregion
 
 

@@ -547,6 +547,7 @@ namespace CsWrapper_1_2
       /// 
       internal delegate IntPtr Euresys_Open_eVision_DimensionalValue_Load__Euresys_Open_eVision_ESerializerPtr_Delegate(IntPtr this_, IntPtr serializer);
       internal static Euresys_Open_eVision_DimensionalValue_Load__Euresys_Open_eVision_ESerializerPtr_Delegate Euresys_Open_eVision_DimensionalValue_Load__Euresys_Open_eVision_ESerializerPtr { get; set; }
+      internal static Euresys_Open_eVision_DimensionalValue_SetExternalObject_Delegate Euresys_Open_eVision_DimensionalValue_SetExternalObject { get; set; }
 
 
       ///

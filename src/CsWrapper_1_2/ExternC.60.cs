@@ -755,6 +755,7 @@ internal sealed partial class ExternC
         Int32 from,
         Int32 to);
     internal static Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EBW32Vector_SetExternalObject_Delegate Euresys_Open_eVision_EBW32Vector_SetExternalObject { get; set; }
 
     /// <summary>
     /// As with the 1-bit constructor, a native unsigned 32-bit value travels as Int32. Values at or

@@ -382,6 +382,7 @@ namespace CsWrapper_1_2
                IntPtr internalObject,
             out IntPtr externalObject);
         internal static Euresys_Open_eVision_EImageC16_GetExternalObject_Delegate Euresys_Open_eVision_EImageC16_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EImageC16_SetExternalObject_Delegate Euresys_Open_eVision_EImageC16_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_SetExternalObject_Delegate(
@@ -425,6 +426,7 @@ namespace CsWrapper_1_2
                IntPtr internalObject,
             out IntPtr externalObject);
         internal static Euresys_Open_eVision_EImageC24A_GetExternalObject_Delegate Euresys_Open_eVision_EImageC24A_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EImageC24A_SetExternalObject_Delegate Euresys_Open_eVision_EImageC24A_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_SetExternalObject_Delegate(
@@ -468,6 +470,7 @@ namespace CsWrapper_1_2
                IntPtr internalObject,
             out IntPtr externalObject);
         internal static Euresys_Open_eVision_EImageC24_GetExternalObject_Delegate Euresys_Open_eVision_EImageC24_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EImageC24_SetExternalObject_Delegate Euresys_Open_eVision_EImageC24_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_SetExternalObject_Delegate(
@@ -706,6 +709,7 @@ namespace CsWrapper_1_2
                IntPtr this_,
                global::Euresys.Open_eVision_1_2.ESegmentationMethod value);
         internal static Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod_Delegate Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod { get; set; }
+        internal static Euresys_Open_eVision_EImageEncoder_SetExternalObject_Delegate Euresys_Open_eVision_EImageEncoder_SetExternalObject { get; set; }
 
         #endregion // Euresys_Open_eVision_EImageEncoder methods
 

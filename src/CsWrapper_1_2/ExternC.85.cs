@@ -143,6 +143,7 @@ namespace CsWrapper_1_2
         internal static Euresys_Open_eVision_EROIC16_GetExternalObject_Delegate Euresys_Open_eVision_EROIC16_GetExternalObject { get; set; }
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EROIC16_GetConcreteTypeName_Delegate(IntPtr internalObject);
         internal static Euresys_Open_eVision_EROIC16_GetConcreteTypeName_Delegate Euresys_Open_eVision_EROIC16_GetConcreteTypeName { get; set; }
+        internal static Euresys_Open_eVision_EROIC16_SetExternalObject_Delegate Euresys_Open_eVision_EROIC16_SetExternalObject { get; set; }
 
         /// <summary>
         /// The C24A group has the same layout, with EC24A as the pixel struct. Its size must match
@@ -179,6 +180,7 @@ namespace CsWrapper_1_2
         internal static Euresys_Open_eVision_EROIC24A_GetExternalObject_Delegate Euresys_Open_eVision_EROIC24A_GetExternalObject { get; set; }
         internal delegate AllClassesOrInterfaces Euresys_Open_eVision_EROIC24A_GetConcreteTypeName_Delegate(IntPtr internalObject);
         internal static Euresys_Open_eVision_EROIC24A_GetConcreteTypeName_Delegate Euresys_Open_eVision_EROIC24A_GetConcreteTypeName { get; set; }
+        internal static Euresys_Open_eVision_EROIC24A_SetExternalObject_Delegate Euresys_Open_eVision_EROIC24A_SetExternalObject { get; set; }
         
         /// <summary>
         /// The C24 group has the same layout, with EC24 as the pixel struct passed by value.

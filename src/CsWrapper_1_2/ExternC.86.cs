@@ -298,6 +298,7 @@ namespace CsWrapper_1_2
         /// </summary>
         internal delegate nint Euresys_Open_eVision_EVector_SetNumElements__UnsignedInteger32_Delegate(nint this_, int value);
         internal static Euresys_Open_eVision_EVector_SetNumElements__UnsignedInteger32_Delegate Euresys_Open_eVision_EVector_SetNumElements__UnsignedInteger32 { get; set; }
+        internal static Euresys_Open_eVision_EVector_SetExternalObject_Delegate Euresys_Open_eVision_EVector_SetExternalObject { get; set; }
         /// <summary>
         /// start and end mark out a range to skip. The returned int identifies the new range. Both
         /// bounds are unsigned natively.
