@@ -626,6 +626,7 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetExternalObject_Delegate(
                IntPtr internalObject,
             out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EImageEncoder_GetExternalObject_Delegate Euresys_Open_eVision_EImageEncoder_GetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef_Delegate(
@@ -700,6 +701,7 @@ namespace CsWrapper_1_2
             IntPtr externalObject,
             CsWrapper_1_2.Internals.DestructionCallbackFunction callback,
                string currentModule);
+        internal static Euresys_Open_eVision_EImageEncoder_SetExternalObject_Delegate Euresys_Open_eVision_EImageEncoder_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod_Delegate(
