@@ -711,7 +711,6 @@ namespace CsWrapper_1_2
                IntPtr this_,
                global::Euresys.Open_eVision_1_2.ESegmentationMethod value);
         internal static Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod_Delegate Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod { get; set; }
-        internal static Euresys_Open_eVision_EImageEncoder_SetExternalObject_Delegate Euresys_Open_eVision_EImageEncoder_SetExternalObject { get; set; }
 
         #endregion // Euresys_Open_eVision_EImageEncoder methods
 
