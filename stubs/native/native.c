@@ -180,7 +180,7 @@ char *rt_get_cstr(intptr_t self, const char *key)
 intptr_t rt_refuse(void)
 {
     static const char what[] = "License missing";
-    intptr_t e = rt_new("Euresys_Open_eVision_EException");
+    intptr_t e = rt_new(rt_exception_class);
     rt_set(e, "Error", &rt_license_missing, sizeof rt_license_missing);
     rt_set(e, "What", what, sizeof what - 1);
     return e;

@@ -11,6 +11,7 @@
 /* Tables the generator writes from the wrapper assembly. */
 extern const char *const rt_class_names[];   /* AllClassesOrInterfaces names, 0-terminated */
 extern const int64_t rt_class_values[];
+extern const char rt_exception_class[];      /* the EException class name */
 extern const int32_t rt_license_missing;     /* EError.LicenseMissing */
 
 intptr_t rt_new(const char *cls);

@@ -1,7 +1,7 @@
 // Stand-in generator: not part of the wrapper. It reads the built wrapper assembly by reflection
 // and writes the C exports of the stand-in native library (one C function per delegate property
 // of CsWrapper_1_2.ExternC), each calling the hand-written runtime in ../native.c.
-// Usage: mono gen.exe <Open_eVision_NetApi_1_2.dll> <out.c>
+// Usage: mono gen.exe <the built library assembly> <out.c>
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -58,7 +58,11 @@ static class Gen
         o.Append("    0 };\nconst int64_t rt_class_values[] = {\n");
         foreach (object v in Enum.GetValues(all)) o.Append("    " + Convert.ToInt64(v) + ",\n");
         o.Append("    0 };\n");
-        Type error = asm.GetType("Euresys.Open_eVision_1_2.EError", true);
+        // The exception class, and its Error's enum type as the GetError entry hands it back.
+        string exception = Enum.GetNames(all).First(n => n.EndsWith("_EException", StringComparison.Ordinal));
+        Type error = props.First(p => p.Name.StartsWith(exception + "_GetError_", StringComparison.Ordinal))
+            .PropertyType.GetMethod("Invoke").GetParameters()[1].ParameterType.GetElementType();
+        o.Append("const char rt_exception_class[] = \"" + exception + "\";\n");
         o.Append("const int32_t rt_license_missing = " + Convert.ToInt64(Enum.Parse(error, "LicenseMissing")) + ";\n\n");
         o.Append(structs).Append(body);
         File.WriteAllText(args[1], o.ToString());
