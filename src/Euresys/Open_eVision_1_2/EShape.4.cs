@@ -238,6 +238,90 @@ if(needNewObject2) {
  return resultWrapped;}}
 }
 /// <summary>
+/// Makes this shape a daughter of mother, so it follows mother when mother is moved.
+/// </summary>
+public void Attach(EShape mother)
+{using (new CsWrapper_1_2.RabiDeleter()) {
+if (object.Equals(mother, null)) {throw new System.ArgumentException("Invalid argument 'mother'.  The object must be initialized");}
+if (mother.internalObject_ == System.IntPtr.Zero) {throw new System.ArgumentException("Invalid argument 'mother'.  The object has been deleted inside Open_eVision");}
+if (internalObject_ == System.IntPtr.Zero) {throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");}
+IntPtr retException = ExternC.Euresys_Open_eVision_EShape_Attach__Euresys_Open_eVision_EShapePtr(internalObject_,mother.internalObject_);
+EException exc;
+if (retException != IntPtr.Zero) {
+IntPtr externalObject; bool needNewObject=true; exc=null;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(retException, out externalObject);
+if(externalObject!=IntPtr.Zero) {
+   try { System.Runtime.InteropServices.GCHandle r = GCHandle.FromIntPtr(externalObject); object exc2=r.Target; exc=exc2 as EException;  if(exc!=null) { needNewObject=false;} }
+   catch(Exception ) { needNewObject=true; }
+}
+if(needNewObject) { exc=new  EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy) ; CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exc, retException); }
+} else { exc=null; }
+if (exc != null) { exc.IsOwningInternalObject = true; throw exc;}
+}}
+/// <summary>
+/// Returns the daughter at index (0 to NumDaughters - 1) wrapped in its concrete managed subclass,
+/// or null when the native side gives none.
+/// </summary>
+public EShape GetDaughter(int index)
+{
+using (new CsWrapper_1_2.RabiDeleter()) {
+if (internalObject_ == System.IntPtr.Zero) {throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");}
+EShape resultWrapped ;
+IntPtr result;
+// Any error is raised before result is read, so an invalid pointer is never wrapped.
+IntPtr retException = ExternC.Euresys_Open_eVision_EShape_GetDaughter_Euresys_Open_eVision_EShapePtr_UnsignedInteger32(internalObject_,out result,index);
+EException exc;
+if (retException != IntPtr.Zero) {
+IntPtr externalObject; bool needNewObject=true; exc=null;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(retException, out externalObject);
+if(externalObject!=IntPtr.Zero) {
+   try { System.Runtime.InteropServices.GCHandle r = GCHandle.FromIntPtr(externalObject); object exc2=r.Target; exc=exc2 as EException;  if(exc!=null) { needNewObject=false;} }
+   catch(Exception ) { needNewObject=true; }
+}
+if(needNewObject) { exc=new  EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy) ; CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exc, retException); }
+} else { exc=null; }
+if (exc != null) { exc.IsOwningInternalObject = true; throw exc;}
+if (result != IntPtr.Zero) {
+IntPtr externalObject2; bool needNewObject2=true; resultWrapped=null;
+ExternC.Euresys_Open_eVision_EShape_GetExternalObject(result, out externalObject2);
+if(externalObject2!=IntPtr.Zero) {
+   // A live GCHandle means a managed wrapper already exists for this native shape, so it is reused
+   // and callers get the same instance each time instead of a duplicate.
+   try { System.Runtime.InteropServices.GCHandle r = GCHandle.FromIntPtr(externalObject2); object type=r.Target; resultWrapped=type as EShape;  if(resultWrapped!=null) { needNewObject2=false;} }
+   catch(Exception ) {needNewObject2=true;}
+}
+// Reached when no wrapper exists yet or the handle no longer resolves to an EShape; a fresh
+// wrapper is built around the native pointer and bound to it.
+if(needNewObject2) {
+// map classes to their instantiable subclasses and call their internal constructor
+  AllClassesOrInterfaces cn;
+  // The native side reports the most-derived type so the managed wrapper matches it; a base-class
+  // wrapper would lose subclass members.
+  cn = ExternC.Euresys_Open_eVision_EShape_GetConcreteTypeName(result);
+  switch (cn) {
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EBarCode : resultWrapped =new EBarCode(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_ECircleShape : resultWrapped =new ECircleShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_ECircleGauge : resultWrapped =new ECircleGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EFrameShape : resultWrapped =new EFrameShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_ELineShape : resultWrapped =new ELineShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_ELineGauge : resultWrapped =new ELineGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EPointShape : resultWrapped =new EPointShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EPatternFinder : resultWrapped =new EPatternFinder(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EPointGauge : resultWrapped =new EPointGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleShape : resultWrapped =new ERectangleShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_ERectangleGauge : resultWrapped =new ERectangleGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeShape : resultWrapped =new EWedgeShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EWedgeGauge : resultWrapped =new EWedgeGauge(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    case AllClassesOrInterfaces.Euresys_Open_eVision_EWorldShape : resultWrapped =new EWorldShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy); CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultWrapped, result); break;
+    // Any concrete type not listed here throws InvalidCastException rather than returning a
+    // wrapper of the wrong class; a new shape subclass needs its own case.
+    default : throw new InvalidCastException("unknown concrete type");
+  }
+}
+} else { resultWrapped=null; }
+ return resultWrapped;}
+}
+/// <summary>
 /// Returns the world calibration linked to this shape, reusing an existing managed wrapper when one
 /// is bound.
 /// </summary>
