@@ -273,17 +273,23 @@ namespace Open_eVision_NetApi_1_2.Tests
             }
         }
 
+        // A null shape or point is refused; a null image is passed on as a zero pointer, but a
+        // disposed image is refused.
         [Fact]
-        public void NullImageOrShapeArgument_RaisesArgumentException()
+        public void NullShapeOrDisposedImageArgument_RaisesArgumentException()
         {
             using (var gauge = new ELineGauge())
             using (var world = new EWorldShape())
             using (var point = new EPoint())
+            using (var destination = new EImageBW8(4, 4))
             {
+                var disposed = new EImageBW8(4, 4);
+                disposed.Dispose();
                 Assert.Throws<ArgumentException>(() => gauge.GetSample(null, 0));
                 Assert.Throws<ArgumentException>(() => gauge.Attach(null));
                 Assert.Throws<ArgumentException>(() => world.AddLandmark(point, null));
-                Assert.Throws<ArgumentException>(() => world.Unwarp(null, new EImageBW8(4, 4), false));
+                Assert.Throws<ArgumentException>(() => gauge.Measure(disposed));
+                Assert.Throws<ArgumentException>(() => world.Unwarp(disposed, destination, false));
             }
         }
     }
