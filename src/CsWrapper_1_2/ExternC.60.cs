@@ -30,7 +30,6 @@ internal sealed partial class ExternC
         nint externalObject,
         Internals.DestructionCallbackFunction callback,
         string currentModule);
-    internal static Euresys_Open_eVision_DimensionalValue_SetExternalObject_Delegate Euresys_Open_eVision_DimensionalValue_SetExternalObject { get; set; }
 
     /// <summary>
     /// The unit is passed as a pointer, so a zero handle is passed through unchanged. How a zero
