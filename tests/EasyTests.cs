@@ -58,13 +58,23 @@ namespace Open_eVision_NetApi_1_2.Tests
         [Fact]
         public void TerminateTellsTheNativeSideTheModuleIsDying()
         {
-            Type externC = typeof(EImageBW8).Assembly.GetType("CsWrapper_1_2.ExternC");
-            Func<bool> alive = () => (bool)externC.GetProperty("ModuleIsAlive", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null, null);
-            using (new EImageBW8(2, 2)) { }
-            Euresys.Open_eVision_1_2.Tools.Initialize();
-            Assert.True(alive());
-            Euresys.Open_eVision_1_2.Tools.Terminate();
-            Assert.False(alive());
+            // The module's notice to the native side is seen where it crosses over: IAmDying.
+            System.Reflection.PropertyInfo iAmDying = typeof(EImageBW8).Assembly.GetType("CsWrapper_1_2.ExternC").GetProperty("IAmDying", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            Delegate native = (Delegate)iAmDying.GetValue(null, null);
+            string dyingModule = null;
+            Action<string> record = module => { dyingModule = module; native.DynamicInvoke(module); };
+            iAmDying.SetValue(null, Delegate.CreateDelegate(iAmDying.PropertyType, record.Target, record.Method), null);
+            try
+            {
+                using (new EImageBW8(2, 2)) { }
+                Euresys.Open_eVision_1_2.Tools.Initialize();
+                Euresys.Open_eVision_1_2.Tools.Terminate();
+            }
+            finally
+            {
+                iAmDying.SetValue(null, native, null);
+            }
+            Assert.Equal("Open_eVision_NetApi_1_2.dll", dyingModule);
         }
     }
 }

@@ -238,7 +238,15 @@ static class Gen
                     b = "*a" + o + " = rt_new(\"" + cls + "\"); " + zero;
             }
         }
-        else if (!self) { }
+        else if (!self)
+        {
+            // A factory makes a record as a constructor does, of the class its name gives
+            // (ESerializer_CreateFileWriter: EFileSerializer), else of its own class.
+            int o = Array.FindIndex(ps, p => p.ParameterType.IsByRef && p.ParameterType.GetElementType() == typeof(IntPtr));
+            string kind = m.StartsWith("Create", StringComparison.Ordinal) ? m.Substring(6).Split('_')[0].Replace("Reader", "").Replace("Writer", "") : null;
+            string made = kind == null ? null : cls.Substring(0, cls.LastIndexOf('_') + 2) + kind + cls.Substring(cls.LastIndexOf('_') + 2);
+            if (o >= 0 && kind != null) b = "*a" + o + " = rt_new(\"" + (classes.Contains(made) ? made : cls) + "\"); " + zero;
+        }
         else if (m.StartsWith("DTor_", StringComparison.Ordinal)) b = "rt_delete(a0); " + zero;
         else if (m == "GetConcreteTypeName") b = retArg + "rt_type(a0);";
         else if (m == "SetExternalObject" && ps.Length >= 3) b = "rt_set_external(a0, (intptr_t)a1, (void*)a2); " + zero;
@@ -255,6 +263,9 @@ static class Gen
             else if (ret != "void" && inv.ReturnType != typeof(IntPtr))   // an IntPtr result is the exception
                 b = ret + " r; rt_get(a0, \"" + key + "\", &r, sizeof r); return r;";
         }
+        // Any other string result comes back empty: the wrapper reads it from the buffer handed back.
+        int s = Array.FindIndex(ps, p => p.ParameterType.IsByRef && p.ParameterType.GetElementType().Name == "InternalString");
+        if (b == zero && s >= 0) b = "rt_get_str(0, \"\", a" + s + ", 1); " + zero;
         return sig + "\n{\n    " + b + "\n}\n\n";
     }
 
