@@ -382,6 +382,7 @@ namespace CsWrapper_1_2
                IntPtr internalObject,
             out IntPtr externalObject);
         internal static Euresys_Open_eVision_EImageC16_GetExternalObject_Delegate Euresys_Open_eVision_EImageC16_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EImageC16_SetExternalObject_Delegate Euresys_Open_eVision_EImageC16_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC16_SetExternalObject_Delegate(
@@ -425,6 +426,7 @@ namespace CsWrapper_1_2
                IntPtr internalObject,
             out IntPtr externalObject);
         internal static Euresys_Open_eVision_EImageC24A_GetExternalObject_Delegate Euresys_Open_eVision_EImageC24A_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EImageC24A_SetExternalObject_Delegate Euresys_Open_eVision_EImageC24A_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24A_SetExternalObject_Delegate(
@@ -468,6 +470,7 @@ namespace CsWrapper_1_2
                IntPtr internalObject,
             out IntPtr externalObject);
         internal static Euresys_Open_eVision_EImageC24_GetExternalObject_Delegate Euresys_Open_eVision_EImageC24_GetExternalObject { get; set; }
+        internal static Euresys_Open_eVision_EImageC24_SetExternalObject_Delegate Euresys_Open_eVision_EImageC24_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageC24_SetExternalObject_Delegate(
@@ -626,6 +629,7 @@ namespace CsWrapper_1_2
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetExternalObject_Delegate(
                IntPtr internalObject,
             out IntPtr externalObject);
+        internal static Euresys_Open_eVision_EImageEncoder_GetExternalObject_Delegate Euresys_Open_eVision_EImageEncoder_GetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_GetGrayscaleDoubleThresholdSegmenter_Euresys_Open_eVision_Segmenters_EGrayscaleDoubleThresholdSegmenterRef_Delegate(
@@ -700,6 +704,7 @@ namespace CsWrapper_1_2
             IntPtr externalObject,
             CsWrapper_1_2.Internals.DestructionCallbackFunction callback,
                string currentModule);
+        internal static Euresys_Open_eVision_EImageEncoder_SetExternalObject_Delegate Euresys_Open_eVision_EImageEncoder_SetExternalObject { get; set; }
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Auto)]
         internal delegate IntPtr Euresys_Open_eVision_EImageEncoder_SetSegmentationMethod__Euresys_Open_eVision_ESegmentationMethod_Delegate(

@@ -9,7 +9,7 @@ namespace Euresys.Open_eVision_1_2
 	/// A managed exception that wraps a native exception object; Message and Error read from the
 	/// native object, so both throw once that object is deleted.
 	/// </summary>
-	public class EException : System.Exception, IDisposable
+	public class EException : System.Exception, IDisposable, CsWrapper_1_2.Internals.IBoundObject
 	{
 		/// <summary>
 		/// Native-side destruction hook; clearing the pointer before Dispose stops a second native
@@ -41,6 +41,7 @@ namespace Euresys.Open_eVision_1_2
 		}
 
 		internal bool IsOwningInternalObject = true;
+		bool CsWrapper_1_2.Internals.IBoundObject.IsOwningInternalObject { get { return IsOwningInternalObject; } set { IsOwningInternalObject = value; } }
 		protected internal IntPtr internalObject_ = IntPtr.Zero;
 		protected internal IntPtr csHandle_ = IntPtr.Zero;
 
@@ -292,6 +293,35 @@ namespace Euresys.Open_eVision_1_2
 					return csRetVal;
 				}
 		    }
+		}
+		// The managed EException of a native exception object: the one already bound to it, else a new binding.
+		internal static EException PointerToInstance (IntPtr exceptionInExternAndCallbacks)
+		{
+		    IntPtr exceptionCSHandle;
+		    CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionInExternAndCallbacks, out exceptionCSHandle);
+		    if (exceptionCSHandle != System.IntPtr.Zero)
+		    {
+		        try
+		        {
+		            EException exceptionInCSharpAndCallbacks_EE = GCHandle.FromIntPtr(exceptionCSHandle).Target as EException;
+		            if (exceptionInCSharpAndCallbacks_EE != null)
+		                return exceptionInCSharpAndCallbacks_EE;
+		        }
+		        catch (System.Exception /* e */)
+		        {
+		        }
+		    }
+		    EException created = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+		    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(created, exceptionInExternAndCallbacks);
+		    return created;
+		}
+		internal static EException CreateWithExternalException____(IntPtr exceptionInExternAndCallbacks)
+		{
+		    return PointerToInstance(exceptionInExternAndCallbacks);
+		}
+		internal static EException ExternTryGetWithCreate(IntPtr exceptionInExternAndCallbacks)
+		{
+		    return PointerToInstance(exceptionInExternAndCallbacks);
 		}
 		#endregion
 		/////////////////////////////////////////////////////////////
