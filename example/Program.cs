@@ -12,6 +12,13 @@ class Program
             Console.WriteLine("Width: " + image.Width + ", Height: " + image.Height);
             image.SetPixel(new EBW8(200), 10, 20);
             Console.WriteLine("Pixel (10, 20): " + image.GetPixel(10, 20).Value);
+            using (EImageBW8 pattern = new EImageBW8(32, 32))
+            using (EMatcher matcher = new EMatcher())
+            {
+                matcher.LearnPattern(pattern);
+                matcher.Match(image);
+                Console.WriteLine("Matches found: " + matcher.NumPositions);
+            }
         }
         try
         {
