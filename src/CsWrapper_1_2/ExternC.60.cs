@@ -30,6 +30,7 @@ internal sealed partial class ExternC
         nint externalObject,
         Internals.DestructionCallbackFunction callback,
         string currentModule);
+    internal static Euresys_Open_eVision_DimensionalValue_SetExternalObject_Delegate Euresys_Open_eVision_DimensionalValue_SetExternalObject { get; set; }
 
     /// <summary>
     /// The unit is passed as a pointer, so a zero handle is passed through unchanged. How a zero
@@ -755,6 +756,7 @@ internal sealed partial class ExternC
         Int32 from,
         Int32 to);
     internal static Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32_Delegate Euresys_Open_eVision_EBW32Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32 { get; set; }
+    internal static Euresys_Open_eVision_EBW32Vector_SetExternalObject_Delegate Euresys_Open_eVision_EBW32Vector_SetExternalObject { get; set; }
 
     /// <summary>
     /// As with the 1-bit constructor, a native unsigned 32-bit value travels as Int32. Values at or
