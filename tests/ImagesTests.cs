@@ -67,13 +67,17 @@ namespace Open_eVision_NetApi_1_2.Tests
         }
 
         [Fact]
-        public void ImageIsSavedToAFileAndLoaded()
+        public void ImageIsSavedToAFileAndAStreamAndLoaded()
         {
             string path = Path.Combine(Path.GetTempPath(), "ImagesTests.bmp");
             using (var image = new EImageC24(8, 8))
+            using (var stream = new MemoryStream())
             {
                 image.Save(path, EImageFileType.Bmp);
                 image.Load(path);
+                image.Save(stream);
+                stream.Position = 0;
+                image.Load(stream);
                 Assert.Equal(8, image.Width);
             }
         }

@@ -96,9 +96,7 @@ namespace Open_eVision_NetApi_1_2.Tests
             }
         }
 
-        // The path forms make their file serializer through ESerializer.CreateFileWriter/Reader,
-        // which the stand-in answers with no serializer object, so the wrapper meets a null there.
-        [Fact(Skip = "stand-in: ESerializer.CreateFileWriter/CreateFileReader hand back no serializer")]
+        [Fact]
         public void MatcherFinderAndCheckerAreSavedAndLoadedThroughAFilePath()
         {
             using (var matcher = new EMatcher())

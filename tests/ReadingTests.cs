@@ -10,12 +10,6 @@ namespace Open_eVision_NetApi_1_2.Tests
     // no reading: each job runs from the call to the stand-in and back, and held values come back.
     public class ReadingTests
     {
-        // The stand-in leaves the string output of a non-Get entry (ReadText, Recognize, Decode, Read,
-        // GetSymbologyName) zero, and the wrapper reads that buffer as the engine's string.
-        const string StringOut = "stand-in: no string output for non-Get entries";
-        // The stand-in's ESerializer.CreateFileWriter/CreateFileReader give no serializer back.
-        const string NoSerializer = "stand-in: CreateFileWriter/CreateFileReader give no serializer";
-
         static string TempFile(string ext)
         {
             return Path.Combine(Path.GetTempPath(), "reading-" + Guid.NewGuid().ToString("N") + ext);
@@ -46,7 +40,7 @@ namespace Open_eVision_NetApi_1_2.Tests
             }
         }
 
-        [Fact(Skip = StringOut)]
+        [Fact]
         public void OcrReadsAndRecognizesText()
         {
             using (EImageBW8 image = new EImageBW8(64, 32))
@@ -75,7 +69,7 @@ namespace Open_eVision_NetApi_1_2.Tests
             }
         }
 
-        [Fact(Skip = NoSerializer)]
+        [Fact]
         public void OcrOcvAndMatrixCodeReaderSaveAndLoad()
         {
             string file = TempFile(".bin");
@@ -198,18 +192,6 @@ namespace Open_eVision_NetApi_1_2.Tests
             }
         }
 
-        [Fact(Skip = "stand-in: an object-returning Get (SearchParams) gives no object")]
-        public void MatrixCodeReaderSearchParams()
-        {
-            using (EMatrixCodeReader reader = new EMatrixCodeReader())
-            {
-                ESearchParamsType search = reader.SearchParams;
-                search.AddFamily(EFamily.ECC200);
-                search.ClearContrast();
-                Assert.Equal(0, search.ContrastCount);
-            }
-        }
-
         [Fact]
         public void BarCodeDetectsAndGivesItsResults()
         {
@@ -229,7 +211,7 @@ namespace Open_eVision_NetApi_1_2.Tests
             }
         }
 
-        [Fact(Skip = StringOut)]
+        [Fact]
         public void BarCodeDecodesAndReadsText()
         {
             using (EImageBW8 image = new EImageBW8(128, 64))

@@ -264,8 +264,9 @@ static class Gen
                 b = ret + " r; rt_get(a0, \"" + key + "\", &r, sizeof r); return r;";
         }
         // Any other string result comes back empty: the wrapper reads it from the buffer handed back.
-        int s = Array.FindIndex(ps, p => p.ParameterType.IsByRef && p.ParameterType.GetElementType().Name == "InternalString");
-        if (b == zero && s >= 0) b = "rt_get_str(0, \"\", a" + s + ", 1); " + zero;
+        int s = Array.FindIndex(ps, p => p.ParameterType.IsByRef && p.ParameterType.GetElementType().Name.StartsWith("Internal", StringComparison.Ordinal)
+            && p.ParameterType.GetElementType().Name.EndsWith("String", StringComparison.Ordinal));
+        if (b == zero && s >= 0) b = "rt_get_str(0, \"\", a" + s + ", " + (ps[s].ParameterType.GetElementType().Name == "InternalWString" ? 2 : 1) + "); " + zero;
         return sig + "\n{\n    " + b + "\n}\n\n";
     }
 
