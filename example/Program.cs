@@ -19,7 +19,28 @@ class Program
                 matcher.Match(image);
                 Console.WriteLine("Matches found: " + matcher.NumPositions);
             }
+            using (EImageBW8 binary = new EImageBW8(640, 480))
+            using (EImageEncoder encoder = new EImageEncoder())
+            using (ECodedImage2 coded = new ECodedImage2())
+            {
+                EasyImage.Threshold(image, binary, 128);
+                encoder.Encode(binary, coded);
+                Console.WriteLine("Objects: " + coded.GetObjCount());
+            }
+            using (ELineGauge gauge = new ELineGauge())
+            {
+                gauge.SetCenterXY(320, 240);
+                gauge.Length = 200;
+                gauge.Measure(image);
+                Console.WriteLine("Gauge length: " + gauge.Length);
+            }
+            using (EOCR ocr = new EOCR())
+                Console.WriteLine("Text read: '" + ocr.ReadText(image, 4, 1) + "'");
         }
+        ELAB lab;
+        EasyColor.RgbToLab(new ERGB { R = 1f, G = 0.5f, B = 0f }, out lab);
+        Console.WriteLine("Lab: " + lab.L + ", " + lab.A + ", " + lab.B);
+        Console.WriteLine("Version: '" + Easy.Version + "'");
         try
         {
             LicensingHelpers.Validate();
