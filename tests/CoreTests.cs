@@ -23,6 +23,15 @@ namespace Open_eVision_NetApi_1_2.Tests
             return type.GetMethods(Internal).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(null, args);
         }
 
+        // The wrapper that the native object's external object leads back to.
+        static object ExternalObject(EImageBW8 image)
+        {
+            IntPtr native = (IntPtr)typeof(EROIBW8).GetField("internalObject_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(image);
+            object[] args = { native, IntPtr.Zero };
+            ((Delegate)ExternC.GetProperty("Euresys_Open_eVision_EImageBW8_GetExternalObject", Internal).GetValue(null, null)).DynamicInvoke(args);
+            return GCHandle.FromIntPtr((IntPtr)args[1]).Target;
+        }
+
         [Fact]
         public void FirstUseBindsEveryEntryPoint()
         {
@@ -41,12 +50,33 @@ namespace Open_eVision_NetApi_1_2.Tests
             image.SetPixel(new EBW8 { Value = 200 }, 10, 20);
             Assert.Equal(200, image.GetPixel(10, 20).Value);
 
-            IntPtr native = (IntPtr)typeof(EROIBW8).GetField("internalObject_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(image);
-            object[] args = { native, IntPtr.Zero };
-            ((Delegate)ExternC.GetProperty("Euresys_Open_eVision_EImageBW8_GetExternalObject", Internal).GetValue(null, null)).DynamicInvoke(args);
-            Assert.Same(image, GCHandle.FromIntPtr((IntPtr)args[1]).Target);
+            Assert.Same(image, ExternalObject(image));
 
             image.Dispose();
+            Assert.Throws<AccessViolationException>(() => image.Width);
+        }
+
+        class UserImage : EImageBW8
+        {
+            public UserImage() : base(5, 7) { }
+        }
+
+        [Fact]
+        public void ClassDerivedByAUserIsBoundThroughItsWrapperClass()
+        {
+            using (UserImage image = new UserImage())
+            {
+                Assert.Equal(7, image.Height);
+                Assert.Same(image, ExternalObject(image));
+            }
+        }
+
+        [Fact]
+        public void NativeDestructionLeavesTheWrapperUnbound()
+        {
+            EImageBW8 image = new EImageBW8(2, 2);
+            IntPtr handle = (IntPtr)typeof(EImageBW8).GetField("csHandle_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(image);
+            Assert.Equal(0, typeof(EImageBW8).GetMethod("DestructionCallback", Internal).Invoke(null, new object[] { handle }));
             Assert.Throws<AccessViolationException>(() => image.Width);
         }
 

@@ -23,29 +23,32 @@ namespace CsWrapper_1_2.Internals
         {
             const BindingFlags fieldFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
             Type boundType = wrapper.GetType();
-            string nativeName = null;
-            PropertyInfo setExternalObject = null;
+            string nativeName;
+            PropertyInfo setExternalObject;
             // A class derived outside the wrapper has no entry of its own: the nearest wrapper class
             // in the chain names the native class.
-            for (; boundType != null && setExternalObject == null; boundType = setExternalObject == null ? boundType.BaseType : boundType)
+            while (true)
             {
                 nativeName = boundType.FullName.Replace("Open_eVision_1_2", "Open_eVision").Replace('.', '_');
                 setExternalObject = typeof(ExternC).GetProperty(nativeName + "_SetExternalObject", BindingFlags.Static | BindingFlags.NonPublic);
+                if (setExternalObject != null) break;
+                boundType = boundType.BaseType;
             }
             FieldInfo callbackField = typeof(DestructionCBacks).GetField(nativeName);
-            IntPtr previousObject = IntPtr.Zero;
-            IntPtr previousHandle = IntPtr.Zero;
+            // The previous binding is read at the wrapper's own level, whose internalObject_ the
+            // destruction callback zeroes before the native object goes.
+            FieldInfo ownObject = null, ownHandle = null;
+            for (Type level = boundType; ownObject == null || ownHandle == null; level = level.BaseType)
+            {
+                ownObject = ownObject ?? level.GetField("internalObject_", fieldFlags);
+                ownHandle = ownHandle ?? level.GetField("csHandle_", fieldFlags);
+            }
+            IntPtr previousObject = (IntPtr)ownObject.GetValue(wrapper);
+            IntPtr previousHandle = (IntPtr)ownHandle.GetValue(wrapper);
             for (Type level = wrapper.GetType(); level != null; level = level.BaseType)
             {
                 FieldInfo objectField = level.GetField("internalObject_", fieldFlags);
-                FieldInfo handleField = level.GetField("csHandle_", fieldFlags);
-                if (objectField != null)
-                {
-                    if (previousObject == IntPtr.Zero) previousObject = (IntPtr)objectField.GetValue(wrapper);
-                    objectField.SetValue(wrapper, internalObject);
-                }
-                if (handleField != null && previousHandle == IntPtr.Zero)
-                    previousHandle = (IntPtr)handleField.GetValue(wrapper);
+                if (objectField != null) objectField.SetValue(wrapper, internalObject);
             }
             IntPtr newHandle = IntPtr.Zero;
             if (internalObject != IntPtr.Zero)
