@@ -48,6 +48,11 @@ namespace Open_eVision_NetApi_1_2.Tests
             using (EImageC24 histogram = new EImageC24(8, 8))
             {
                 Easy.Resize(source, destination);
+                using (EImageBW16 bw16 = new EImageBW16(8, 8)) Easy.Resize(bw16, bw16);
+                using (EImageC15 c15 = new EImageC15(8, 8)) Easy.Resize(c15, c15);
+                using (EImageC16 c16 = new EImageC16(8, 8)) Easy.Resize(c16, c16);
+                using (EImageC24A c24a = new EImageC24A(8, 8)) Easy.Resize(c24a, c24a);
+                Easy.Resize(colour, histogram);
                 Easy.Render3D(source, destination, 0f, 0f);
                 Easy.RenderColorHistogram(colour, histogram, 0f, 0f);
                 Easy.CloseImageGraphicContext(source, Easy.OpenImageGraphicContext(source));
