@@ -58,58 +58,7 @@ namespace Euresys.Open_eVision_1_2
 		// Turns a native point handle into its .Net object of the matching concrete type, reusing the bound instance if any.
 		internal static EPoint TryGetExternAndCreate(IntPtr point_)
 		{
-			EPoint pointObj = null;
-			bool mustCreate = true;
-			IntPtr externalObject_;
-			ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(point_, out externalObject_);
-			if (externalObject_ != IntPtr.Zero)
-			{
-				try
-				{
-					GCHandle gch = GCHandle.FromIntPtr(externalObject_);
-					pointObj = gch.Target as EPoint;
-					if (pointObj != null)
-						mustCreate = false;
-				}
-				catch (System.Exception)
-				{
-					mustCreate = true;
-				}
-			}
-			if (mustCreate)
-			{
-				switch (ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(point_))
-				{
-					case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
-						pointObj = new EPoint(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(pointObj, point_);
-						break;
-					case AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
-						pointObj = new EFrame(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(pointObj, point_);
-						break;
-					case AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
-						pointObj = new ECircle(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(pointObj, point_);
-						break;
-					case AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
-						pointObj = new ELine(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(pointObj, point_);
-						break;
-					case AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
-						pointObj = new ERectangle(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(pointObj, point_);
-						break;
-					case AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
-						pointObj = new EWedge(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(pointObj, point_);
-						break;
-					default:
-						throw new System.InvalidCastException("unknown concrete type");
-				}
-				pointObj.IsOwningInternalObject = true;
-			}
-			return pointObj;
+			return EQuadrangle.EncapsulateEPoint(point_);
 		}
 
 		/// <summary>

@@ -265,7 +265,7 @@ namespace Euresys.Open_eVision_1_2
 		}
 
 		// Turns a native point handle into its .Net object of the matching concrete type, reusing the bound instance if any.
-		private static EPoint EncapsulateEPoint(IntPtr point_)
+		internal static EPoint EncapsulateEPoint(IntPtr point_)
 		{
 			if (point_ == IntPtr.Zero)
 				return null;
