@@ -81,6 +81,42 @@ namespace Open_eVision_NetApi_1_2.Tests
         }
 
         [Fact]
+        public void UndisposedImageThatNothingHoldsIsFinalizedAndDestroyed()
+        {
+            // The native image's destruction is seen where it crosses over: the class's DTor entry.
+            PropertyInfo dtor = ExternC.GetProperty("Euresys_Open_eVision_EImageBW8_DTor_Euresys_Open_eVision_EImageBW8", Internal);
+            Delegate native = (Delegate)dtor.GetValue(null, null);
+            var destroyed = new System.Collections.Concurrent.ConcurrentBag<IntPtr>();
+            Func<IntPtr, IntPtr> record = p => { destroyed.Add(p); return (IntPtr)native.DynamicInvoke(p); };
+            dtor.SetValue(null, Delegate.CreateDelegate(dtor.PropertyType, record.Target, record.Method), null);
+            try
+            {
+                IntPtr dropped = IntPtr.Zero;
+                WeakReference weak = null;
+                // Made on another thread, so no stale slot of this one's stack still holds it.
+                var maker = new System.Threading.Thread(() =>
+                {
+                    EImageBW8 image = new EImageBW8(2, 2);
+                    dropped = (IntPtr)typeof(EROIBW8).GetField("internalObject_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(image);
+                    weak = new WeakReference(image);
+                });
+                maker.Start();
+                maker.Join();
+                for (int i = 0; i < 3 && weak.IsAlive; i++)
+                {
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
+                Assert.False(weak.IsAlive);
+                Assert.Contains(dropped, destroyed);
+            }
+            finally
+            {
+                dtor.SetValue(null, native, null);
+            }
+        }
+
+        [Fact]
         public void NativeErrorReachesTheCallerAsEException()
         {
             EException refusal = Assert.Throws<EException>(() => LicensingHelpers.Validate());

@@ -13,9 +13,10 @@ namespace CsWrapper_1_2.Internals
 
         /// <summary>
         /// Binds a wrapper to a native object, or unbinds it when internalObject is zero. Binding
-        /// sets internalObject_ at every level of the wrapper's class chain, keeps a GCHandle of the
-        /// wrapper in csHandle_ and registers that handle, with the class's destruction callback,
-        /// through the native SetExternalObject of the wrapper's class. Unbinding unregisters the
+        /// sets internalObject_ at every level of the wrapper's class chain, keeps a weak GCHandle of
+        /// the wrapper in csHandle_ (so a wrapper that nothing else holds can be finalized) and
+        /// registers that handle, with the class's destruction callback, through the native
+        /// SetExternalObject of the wrapper's class. Unbinding unregisters the
         /// handle, frees it and zeroes both fields; internalObject_ may already be zero when the
         /// destruction callback got there first.
         /// </summary>
@@ -53,7 +54,7 @@ namespace CsWrapper_1_2.Internals
             IntPtr newHandle = IntPtr.Zero;
             if (internalObject != IntPtr.Zero)
             {
-                newHandle = GCHandle.ToIntPtr(GCHandle.Alloc(wrapper));
+                newHandle = GCHandle.ToIntPtr(GCHandle.Alloc(wrapper, GCHandleType.Weak));
                 ((Delegate)setExternalObject.GetValue(null, null)).DynamicInvoke(internalObject, newHandle, callbackField.GetValue(DestructionCBacks.Instance), ExternC.CurrentModule);
             }
             else if (previousObject != IntPtr.Zero)
