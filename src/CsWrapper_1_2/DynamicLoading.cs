@@ -7,15 +7,15 @@ namespace CsWrapper_1_2
 {
     public sealed class DynamicLoading
     {
-        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError=true, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError=true, CallingConvention = CallingConvention.Winapi)]
         internal static extern IntPtr LoadLibraryExA ([In] [MarshalAs (UnmanagedType.LPStr)] string moduleName,IntPtr chouldBeNull, [MarshalAs(UnmanagedType.U4)] uint flags);
-        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError=true, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError=true, CallingConvention = CallingConvention.Winapi)]
 		internal static extern IntPtr LoadLibrary ([In] [MarshalAs (UnmanagedType.LPStr)] string moduleName);     
-        [DllImport("kernel32", EntryPoint = "GetProcAddress", CharSet = CharSet.Ansi, SetLastError=true, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", EntryPoint = "GetProcAddress", CharSet = CharSet.Ansi, SetLastError=true, CallingConvention = CallingConvention.Winapi)]
         internal static extern IntPtr GetFunctionPtr(IntPtr module, string functionName);
-        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError = true, CallingConvention = CallingConvention.Winapi)]
         internal static extern IntPtr FreeLibrary(IntPtr module);
-        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError =true, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", CharSet = CharSet.Ansi, SetLastError =true, CallingConvention = CallingConvention.Winapi)]
         internal static extern     long     GetCurrentProcessId();
         private const uint LOAD_WITH_ALTERED_SEARCH_PATH = 0x00000008;
         static IntPtr library_ = System.IntPtr.Zero;
@@ -76,7 +76,7 @@ namespace CsWrapper_1_2
             {
                 searchPath = (string)Microsoft.Win32.Registry.GetValue(x64RegPath, regEntry, string.Empty);
             }
-            long pid = GetCurrentProcessId();
+            long pid = GetCurrentProcessId() & 0xFFFFFFFFL;
             string mutexName = "IntraProcess_Unload_Protection_Mutex_" + pid.ToString();
             bool createdNew;
             // Named with the process id, so every thread in this process shares one mutex while
@@ -107,11 +107,17 @@ namespace CsWrapper_1_2
         }
         public static void UnLoadLibrary()
         {
-            long pid = GetCurrentProcessId();
+            long pid = GetCurrentProcessId() & 0xFFFFFFFFL;
             string mutexName = "IntraProcess_Unload_Protection_Mutex_" + pid.ToString();
-            Mutex killSwitch = new Mutex(true, mutexName);
+            bool createdNew;
+            Mutex killSwitch = new Mutex(true, mutexName, out createdNew);
+            if (!createdNew)
+            {
+                killSwitch.WaitOne();
+            }
             if (library_ == System.IntPtr.Zero)
             {
+                killSwitch.ReleaseMutex();
                 return;
             }
             // Native cleanup runs before the module is freed, while its code is still mapped.
