@@ -29,11 +29,17 @@ namespace CsWrapper_1_2
         private static bool moduleIsAlive_;
 
         /// <summary>
+        /// The lifetime callback delegate is held here for the life of the process, so the thunk
+        /// handed to the native side stays valid.
+        /// </summary>
+        private static readonly ModuleLifeTimeDelegate moduleLifeTimeDelegate_ = new ModuleLifeTimeDelegate(ModuleLifeTimeCallback);
+
+        /// <summary>
         /// The ANSI export is bound, so the module name is marshalled as an 8-bit string.
         /// GetModuleHandle only looks up a module that is already loaded. It returns zero when none
         /// matches, and it does not load the module or add a reference to it.
         /// </summary>
-        [DllImport("kernel32", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="GetModuleHandleA")]
+        [DllImport("kernel32", CallingConvention=System.Runtime.InteropServices.CallingConvention.Winapi, CharSet=System.Runtime.InteropServices.CharSet.Ansi, EntryPoint="GetModuleHandleA")]
         internal extern static System.IntPtr GetModuleHandle(System.String moduleName);
 
         /// <summary>
@@ -95,7 +101,7 @@ namespace CsWrapper_1_2
                     // IAmAlive must be assigned before the first read of this property. It is a
                     // plain auto-property, so reading it before assignment yields null, and
                     // invoking it throws a NullReferenceException. The flag then stays false.
-                    IAmAlive(new ModuleLifeTimeDelegate(ModuleLifeTimeCallback), "Open_eVision_NetApi_1_2.dll");
+                    IAmAlive(moduleLifeTimeDelegate_, "Open_eVision_NetApi_1_2.dll");
                     // The flag is set only after the registration call returns. If IAmAlive
                     // throws, the flag stays false and the next read tries to register again.
                     ModuleIsAlive = true;
