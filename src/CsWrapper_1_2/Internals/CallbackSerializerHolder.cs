@@ -77,7 +77,16 @@ namespace CsWrapper_1_2.Internals
                 }
                 else
                 {
-                    stream.Read(buffer, 0, (int)dataSize);
+                    int total = 0;
+                    while(total < (int)dataSize)
+                    {
+                        int n = stream.Read(buffer, total, (int)dataSize - total);
+                        if(n <= 0)
+                        {
+                            throw new EndOfStreamException();
+                        }
+                        total += n;
+                    }
                     Marshal.Copy(buffer, 0, data, (int)dataSize);
                 }
             }
