@@ -45,7 +45,7 @@ namespace Euresys.Open_eVision_1_2
 		public void Dispose()
 		{
 			// Locking on this serialises with DestructionCallback, which locks the same object
-			// before clearing internalObject_ and calling Dispose.
+			// before calling Dispose and clearing internalObject_.
 			lock (this)
 			{
 				// A zero pointer means the object is already released, either by an earlier
@@ -104,8 +104,9 @@ namespace Euresys.Open_eVision_1_2
                         {
                             if (obj != null)
                             {
+                                (obj as EBaseROI).IsOwningInternalObject = false;
+                                (obj as EBaseROI).Dispose();
                                 (obj as EBaseROI).internalObject_ = System.IntPtr.Zero;
-                                (obj as EBaseROI).Dispose();  
                             }
                         }
                     }
