@@ -407,9 +407,9 @@ public class ECircleShape : Euresys.Open_eVision_1_2.EShape, System.IDisposable
                    createIfNull = true;
                 }
             }
-            // Unlike GetPoint and the EPoint getters, no ownership is claimed after creating the
-            // wrapper. A newly created ECircleShape wrapper therefore keeps the false set by the
-            // internal constructor, and its Dispose leaves the native object alive.
+            // As in GetPoint and the EPoint getters, ownership is claimed after creating the
+            // wrapper. A newly created ECircleShape wrapper therefore destroys the native object
+            // in its Dispose; a reused wrapper keeps its existing ownership.
             if ( createIfNull == true )
             {
              
@@ -431,6 +431,7 @@ public class ECircleShape : Euresys.Open_eVision_1_2.EShape, System.IDisposable
                default:
                  throw new System.InvalidCastException( "unknown concrete type" );
               }
+              outExternalObject.IsOwningInternalObject = true;
              
           }
           }
