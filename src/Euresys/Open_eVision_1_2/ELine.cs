@@ -261,9 +261,9 @@ namespace Euresys.Open_eVision_1_2 {
 							wrapperNotFound = true;
 						}
 					}
-					// A line wrapped here is not marked as owning, unlike the points returned by
-					// GetPoint, Org and End, so disposing it never destroys the native line.
-					if (wrapperNotFound) { result = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy); ObjectBinder.BindUnbind(result, internalValue); }
+					// A line wrapped here is marked as owning, like the points returned by
+					// GetPoint, Org and End, so disposing it destroys the native line.
+					if (wrapperNotFound) { result = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy); ObjectBinder.BindUnbind(result, internalValue); result.IsOwningInternalObject = true; }
 				} else result = null;
 				return result;
 			}
