@@ -1397,12 +1397,15 @@ namespace Euresys.Open_eVision_1_2
 						default:
 							throw new System.InvalidCastException ("unknown concrete type");
 					}
-					// Unlike GetPoint and Center, this new wrapper is not marked as owning. It
-					// keeps the non-owning flag set by its internal constructor, so disposing it
-					// never calls the native destructor for the copy.
+					// When no dest was given, the copy is newly created by the native side, so
+					// the new wrapper is marked as owning it, as GetPoint and Center do.
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (_Euresys_Open_eVision_EShape__3_cs, _Euresys_Open_eVision_EShape__3);
 					// no need to recall the external object destructor.  Since it was created 
 					// by the callee, it is the calee responsibility to free it (observer pattern).  
+					if (dest_ == System.IntPtr.Zero)
+					{
+						_Euresys_Open_eVision_EShape__3_cs.IsOwningInternalObject = true;
+					}
 				}
 		
 				return _Euresys_Open_eVision_EShape__3_cs;
