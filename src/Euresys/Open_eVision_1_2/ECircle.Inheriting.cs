@@ -581,10 +581,11 @@ namespace Euresys.Open_eVision_1_2 {
 						} catch (Exception) { ok = true; }
 					}
 					if (ok) {
-						// A new wrapper built here comes from the internal constructor and is not
-						// marked as owning. Disposing it leaves the native circle alive.
+						// A new wrapper built here comes from the internal constructor and is then
+						// marked as owning. Disposing it destroys the native circle.
 						returnObject_ = new ECircle(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(returnObject_, returnValue);
+						returnObject_.IsOwningInternalObject = true;
 					}
 				} else { returnObject_ = null; }
 				return returnObject_;

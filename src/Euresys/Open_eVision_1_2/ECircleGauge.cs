@@ -808,10 +808,11 @@ namespace Euresys.Open_eVision_1_2
                     }
                     if (isUnknownExternalObject) 
                     {
-                        // A wrapper created here keeps IsOwningInternalObject false from the
-                        // internal constructor, so disposing it does not destroy the native gauge.
+                        // A wrapper created here is given IsOwningInternalObject true after
+                        // binding, so disposing it destroys the native gauge.
                         outThis_Box = new Euresys.Open_eVision_1_2.ECircleGauge(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(outThis_Box, outThis);
+                        outThis_Box.IsOwningInternalObject = true;
                     }
                 }
                 else

@@ -477,9 +477,10 @@ namespace Euresys.Open_eVision_1_2
 						default:
 							throw new System.InvalidCastException("unknown concrete type");
 						}
-						// This wrapper is not marked as owning, unlike the results of the
-						// conversion methods, so disposing it leaves the native object alive.
+						// This wrapper is marked as owning, like the results of the
+						// conversion methods, so disposing it destroys the native object.
 						Intern.ObjectBinder.BindUnbind(retObj, retrievedInternal);
+						retObj.IsOwningInternalObject = true;
 					}
 					
 				} // if(retrievedInternal != System.IntPtr.Zero)

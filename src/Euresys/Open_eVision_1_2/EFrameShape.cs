@@ -324,10 +324,11 @@ namespace Euresys.Open_eVision_1_2
 						}
 					} 
 					if ( useUnboundResultClassObject) {
-						// The fallback wrapper is made with the non-owning constructor, so the
-						// returned object does not free the native copy.
+						// The fallback wrapper is made with the non-owning constructor and then
+						// given ownership, so the returned object frees the native copy.
 						nwResultClassObject = new EFrameShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(nwResultClassObject,nwInternalObject);
+						nwResultClassObject.IsOwningInternalObject=true;
 					}
 				}
 				else {

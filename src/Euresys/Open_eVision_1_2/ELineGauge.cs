@@ -1049,10 +1049,11 @@ public class ELineGauge : ELineShape {
           
           if(cs_excInstantiation == true)
           {
-            // A fresh wrapper here comes from the internal constructor and never takes ownership,
-            // unlike the results of GetMeasuredPoint, Shape and MeasuredLine.
+            // A fresh wrapper here comes from the internal constructor and then takes ownership,
+            // like the results of GetMeasuredPoint, Shape and MeasuredLine.
             cs_unnamed = new ELineGauge(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(cs_unnamed, cs_out_unnamed);
+            cs_unnamed.IsOwningInternalObject = true;
           }
         } else
         {

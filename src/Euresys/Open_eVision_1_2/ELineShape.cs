@@ -270,6 +270,7 @@ namespace Euresys.Open_eVision_1_2
                 // being returned under the wrong type.
                 throw new InvalidCastException("unknown concrete type");
             }
+            result.IsOwningInternalObject = true;
           }
         }
         return result;

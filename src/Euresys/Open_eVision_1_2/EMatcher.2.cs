@@ -871,10 +871,11 @@ public Euresys.Open_eVision_1_2.EMatcher CopyTo()
       }
       if (bCreateNewObject)
         {
-          // The new wrapper is bound to the copy, but IsOwningInternalObject is not set here.
-          // Whether disposing it destroys the copy depends on that property's initial value.
+          // The new wrapper is bound to the copy and IsOwningInternalObject is set here, so
+          // disposing it destroys the copy.
           _retVal = new Euresys.Open_eVision_1_2.EMatcher(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(_retVal, _out1);
+          _retVal.IsOwningInternalObject = true;
         }
     }
     else

@@ -316,12 +316,12 @@ namespace Euresys.Open_eVision_1_2 {
                             }
                         }
                     }
-                    // A fresh wrapper is made only when no bound EMatcher exists; it is created
-                    // with the non-owning constructor so disposing it does not free the native
-                    // object.
+                    // A fresh wrapper is made only when no bound EMatcher exists; it is then
+                    // given ownership so disposing it frees the native object.
                     if (throwNativeException) {
                         retTmp = new EMatcher(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retTmp, remoteObj);
+                        retTmp.IsOwningInternalObject = true;
                     }
                 }
                 else {

@@ -387,9 +387,10 @@ namespace Euresys.Open_eVision_1_2
 							// already succeeded.
 							throw new System.InvalidCastException("unknown concrete type");
 					}
+					outParam_value.IsOwningInternalObject = true;
 				} 
-				// Unlike the operators, CopyTo leaves a wrapper created here with
-				// IsOwningInternalObject false, so disposing it never frees the native object.
+				// Like the operators, CopyTo sets IsOwningInternalObject on a wrapper created
+				// here, so disposing it frees the native object.
 				return outParam_value;
 			} else return null;
 			}

@@ -789,10 +789,11 @@ namespace Euresys.Open_eVision_1_2
           }
           if (createNewObjectFlag_0)
           {
-            // A fresh wrapper made here comes from the internal constructor and does not own the
-            // native result, so disposing it leaves that native gauge alive.
+            // A fresh wrapper made here comes from the internal constructor and then owns the
+            // native result, so disposing it destroys that native gauge.
             managed_result = new EPointGauge(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind((EPointGauge)managed_result, result);
+            managed_result.IsOwningInternalObject = true;
           }
         } 
         else 

@@ -231,8 +231,8 @@ namespace Euresys.Open_eVision_1_2 {
           if (createConcreteObject) {
             switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPointShape_GetConcreteTypeName.Invoke(ret_cxx)) {
               case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPointShape:
-                // Wrappers created here use the non-owning constructor and are not given ownership
-                // afterwards. The native object's lifetime stays with its existing owner.
+                // Wrappers created here use the non-owning constructor and are given ownership
+                // after the switch, so disposing them destroys the native object.
                 ret = new EPointShape(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                 CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(ret, ret_cxx);
                 break;
@@ -248,6 +248,7 @@ namespace Euresys.Open_eVision_1_2 {
               // result is reported as an InvalidCastException.
               default: throw new System.InvalidCastException("unknown concrete type");
             }
+            ret.IsOwningInternalObject = true;
           }
         }
         else {

@@ -595,10 +595,11 @@ namespace Euresys.Open_eVision_1_2
 					}
 					if (result_Allocation_Failure)
 					{
-						// A wrapper built here uses the internal constructor, so it does not own
-						// the native copy and disposing it leaves the native object alive.
+						// A wrapper built here uses the internal constructor and then takes
+						// ownership, so disposing it destroys the native copy.
 						return_temporaryVariable = new ERectangle(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(return_temporaryVariable, result);
+						return_temporaryVariable.IsOwningInternalObject = true;
 					}
 				}
 				else

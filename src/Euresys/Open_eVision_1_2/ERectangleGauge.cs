@@ -646,11 +646,12 @@ namespace Euresys.Open_eVision_1_2
 					}
 					if (instanciateOrUnboxing)
 					{
-						// This constructor leaves IsOwningInternalObject false, so disposing the
-						// wrapper returned by CopyTo detaches it and leaves the native object
-						// alive.
+						// This constructor leaves IsOwningInternalObject false, so it is set after
+						// binding and disposing the wrapper returned by CopyTo destroys the native
+						// object.
 						retConverted = new ERectangleGauge(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(retConverted, returned);
+						retConverted.IsOwningInternalObject = true;
 					}
 				}
 				else

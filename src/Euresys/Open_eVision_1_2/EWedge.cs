@@ -1048,15 +1048,16 @@ namespace Euresys.Open_eVision_1_2
                   }
                   if (needToCreateNewOne) {
                     // Fallback wrapper for a native wedge with no registered managed wrapper.
-                    // IsOwningInternalObject is not set on this path, so disposing the returned
-                    // object leaves the native wedge alive.
+                    // IsOwningInternalObject is set on this path, so disposing the returned
+                    // object destroys the native wedge.
                     destinationImage_return = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                     CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(destinationImage_return, destinationImageExternal);
+                    destinationImage_return.IsOwningInternalObject = true;
                   }
                 }
                 else
                   destinationImage_return = null;
-                // May be the destination passed in, a new non-owning wrapper, or null.
+                // May be the destination passed in, a new owning wrapper, or null.
                 return destinationImage_return;
               }
         }

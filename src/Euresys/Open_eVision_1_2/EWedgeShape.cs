@@ -246,8 +246,8 @@ namespace Euresys.Open_eVision_1_2
 				}
 				}
 				// A wrapper is created only when no live managed wrapper is bound to the returned
-				// pointer. Unlike the point getters, this path does not set IsOwningInternalObject
-				// on the new wrapper.
+				// pointer. Like the point getters, this path sets IsOwningInternalObject on the
+				// new wrapper.
 				if (trouble1)
 				{
 			    	concreteType2 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedgeShape_GetConcreteTypeName.Invoke(result);
@@ -270,6 +270,7 @@ namespace Euresys.Open_eVision_1_2
 				  		default:
 							throw new InvalidCastException("unknown concrete type");
 					}
+					dest_internalObject.IsOwningInternalObject = true;
 				}
 				}
 				else
