@@ -8,9 +8,10 @@ namespace Euresys {
     public partial class EOCVText : System.IDisposable {
 
     /// <summary>
-    /// Called from the native side when it destroys the object it wraps. Clearing internalObject_
-    /// before Dispose means the wrapper never calls the native destructor on an object that is
-    /// already being destroyed; every later member access then throws AccessViolationException.
+    /// Called from the native side when it destroys the object it wraps. Marking the wrapper
+    /// non-owning before Dispose means it never calls the native destructor on an object that is
+    /// already being destroyed; clearing internalObject_ after Dispose makes every later member
+    /// access throw AccessViolationException.
     /// </summary>
     internal unsafe static int DestructionCallback(IntPtr externalObject) {
       try {
@@ -21,8 +22,9 @@ namespace Euresys {
           lock (target) {
             if( target != null)
             {
-              (target as EOCVText).internalObject_ = IntPtr.Zero;
+              (target as EOCVText).IsOwningInternalObject = false;
               (target as EOCVText).Dispose();
+              (target as EOCVText).internalObject_ = IntPtr.Zero;
             }
           }
         }

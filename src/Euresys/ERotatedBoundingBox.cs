@@ -8,10 +8,9 @@ namespace Euresys
 		{
 			/// <summary>
 			/// Callback that receives a GCHandle to a box wrapper, not the native object itself. It
-			/// clears internalObject_ before it calls Dispose. Dispose then finds a zero handle,
-			/// skips Dispose(true) and never reaches the native destructor. Every exception is
-			/// swallowed and 0 is always returned, so nothing escapes back to whoever invokes this
-			/// callback.
+			/// marks the wrapper non-owning, calls Dispose, then clears internalObject_. Dispose
+			/// unbinds it but never reaches the native destructor. Every exception is swallowed and
+			/// 0 is always returned, so nothing escapes back to whoever invokes this callback.
 			/// </summary>
 			internal static int DestructionCallback(IntPtr externalObject)
 			{
@@ -30,8 +29,9 @@ namespace Euresys
 						{
 							if (target != null)
 							{
-								(target as Euresys.Open_eVision_1_2.ERotatedBoundingBox).internalObject_ = IntPtr.Zero;
+								(target as Euresys.Open_eVision_1_2.ERotatedBoundingBox).IsOwningInternalObject = false;
 								(target as Euresys.Open_eVision_1_2.ERotatedBoundingBox).Dispose();
+								(target as Euresys.Open_eVision_1_2.ERotatedBoundingBox).internalObject_ = IntPtr.Zero;
 							}
 						}
 					}

@@ -34,8 +34,8 @@ namespace Euresys.Open_eVision_1_2
 
         /// <summary>
         /// Called from native code when the native object is destroyed on that side. The pointer
-        /// passed in is a GCHandle to this wrapper; zeroing internalObject_ first makes Dispose
-        /// skip the native destructor, so the object is not deleted twice. Always returns 0.
+        /// passed in is a GCHandle to this wrapper; marking it non-owning first makes Dispose skip
+        /// the native destructor, so the object is not deleted twice. Always returns 0.
         /// </summary>
         internal static int DestructionCallback(IntPtr externalObject) 
         {
@@ -53,8 +53,9 @@ namespace Euresys.Open_eVision_1_2
                     {
                         if (obj != null)
                         {
-                           (obj as DimensionalValue).internalObject_ = IntPtr.Zero;
+                           (obj as DimensionalValue).IsOwningInternalObject = false;
                            (obj as DimensionalValue).Dispose ();
+                           (obj as DimensionalValue).internalObject_ = IntPtr.Zero;
                         }
                     }//=========LOCK=================
                 }

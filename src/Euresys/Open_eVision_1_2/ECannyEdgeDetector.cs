@@ -36,11 +36,12 @@ namespace Euresys.Open_eVision_1_2
           lock (cSharpObject) {
             if (cSharpObject != null) {
                              
-              // unbind the OpenEVIsion object and the C# object
-              (cSharpObject as ECannyEdgeDetector).internalObject_ = IntPtr.Zero;
+              (cSharpObject as ECannyEdgeDetector).IsOwningInternalObject = false;
               
               // release the C# object
               (cSharpObject as ECannyEdgeDetector).Dispose();              
+              // unbind the OpenEVIsion object and the C# object
+              (cSharpObject as ECannyEdgeDetector).internalObject_ = IntPtr.Zero;
             }
           }
         }

@@ -22,13 +22,14 @@ namespace Euresys.Open_eVision_1_2 {
 					System.Runtime.InteropServices.GCHandle GCH = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 					object obj = GCH.Target;
 					// This takes the same lock as Dispose(), so a managed Dispose and a native
-					// destruction cannot interleave on one wrapper. Inside, internalObject_ is
-					// cleared before Dispose() runs, so Dispose() sees zero and skips the native
-					// destructor for an object that no longer exists.
+					// destruction cannot interleave on one wrapper. Inside, the wrapper is marked
+					// non-owning before Dispose() runs, so Dispose() skips the native destructor
+					// for an object that no longer exists.
 					lock (obj) {
 						if (obj != null) {
-							(obj as EChecker).internalObject_ = IntPtr.Zero;
+							(obj as EChecker).IsOwningInternalObject = false;
 							(obj as EChecker).Dispose();
+							(obj as EChecker).internalObject_ = IntPtr.Zero;
 						}
 					}
 				}

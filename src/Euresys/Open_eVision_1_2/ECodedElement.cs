@@ -31,9 +31,10 @@ public class ECodedElement : System.IDisposable
                 {
                     if (lockedObject != null)
                     {
-                        (lockedObject as ECodedElement).internalObject_ = System.IntPtr.Zero;
+                        (lockedObject as ECodedElement).IsOwningInternalObject = false;
                         // Invoke any wrapper added code to finalize
                         (lockedObject as ECodedElement).Dispose ();
+                        (lockedObject as ECodedElement).internalObject_ = System.IntPtr.Zero;
                     }
                 }
             }

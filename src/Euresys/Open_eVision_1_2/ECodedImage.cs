@@ -180,8 +180,9 @@ namespace Euresys.Open_eVision_1_2
                     {
                         if(target != null)
                         {
-                            (target as ECodedImage).internalObject_ =  System.IntPtr.Zero;
+                            (target as ECodedImage).IsOwningInternalObject = false;
                             (target as ECodedImage).Dispose();
+                            (target as ECodedImage).internalObject_ =  System.IntPtr.Zero;
                         }
                     }
                 }

@@ -8,7 +8,7 @@ namespace Euresys.Open_eVision_1_2
 public partial class ECodedImage2 : System.IDisposable
 {
     /// <summary>
-    /// Clearing internalObject_ before Dispose marks the native object as already gone, so later
+    /// Clearing internalObject_ after Dispose marks the native object as already gone, so later
     /// calls on this wrapper fail with the "deleted inside Open_eVision" check instead of reaching
     /// freed memory.
     /// </summary>
@@ -30,8 +30,9 @@ public partial class ECodedImage2 : System.IDisposable
                         // leaves nothing to detach.
                         if (instance != null)
                         {
-                            (instance as ECodedImage2).internalObject_ = IntPtr.Zero;
+                            (instance as ECodedImage2).IsOwningInternalObject = false;
                             (instance as ECodedImage2).Dispose();
+                            (instance as ECodedImage2).internalObject_ = IntPtr.Zero;
                         }
 
                     }

@@ -30,15 +30,16 @@ namespace Euresys.Open_eVision_1_2
                     object thisObject = gCHandle.Target;
                     // This locks the same object that Dispose() locks, so this callback and an
                     // explicit Dispose or the finalizer cannot interleave their checks of
-                    // internalObject_. Inside the lock the pointer is zeroed before Dispose()
-                    // runs. Dispose() acts only on a nonzero pointer, so this path never calls the
-                    // native destructor on an object native code is already deleting.
+                    // internalObject_. Inside the lock the wrapper is marked non-owning before
+                    // Dispose() runs, so this path never calls the native destructor on an object
+                    // native code is already deleting.
                     lock(thisObject)
                     {
                         if(thisObject != null)
                         {
-                            (thisObject as EColorLookup).internalObject_ = System.IntPtr.Zero;
+                            (thisObject as EColorLookup).IsOwningInternalObject = false;
                             (thisObject as EColorLookup).Dispose();
+                            (thisObject as EColorLookup).internalObject_ = System.IntPtr.Zero;
                         }
                     }
                 }

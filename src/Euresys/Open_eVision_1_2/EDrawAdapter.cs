@@ -15,8 +15,8 @@ namespace Euresys.Open_eVision_1_2
 		#endregion
 
 		/// <summary>
-		/// Native-side destruction hook; it clears the pointer first so that Dispose does not
-		/// destroy the native adapter again.
+		/// Native-side destruction hook; it marks the wrapper non-owning first so that Dispose does
+		/// not destroy the native adapter again.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity()]
 		internal static int DestructionCallback(IntPtr externalObject)
@@ -31,8 +31,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						if (csObject != null)
 						{
-							(csObject as EDrawAdapter).internalObject_ = IntPtr.Zero;
+							(csObject as EDrawAdapter).IsOwningInternalObject = false;
 							(csObject as EDrawAdapter).Dispose();
+							(csObject as EDrawAdapter).internalObject_ = IntPtr.Zero;
 						}
 					}
 				}

@@ -12,8 +12,8 @@ namespace Euresys.Open_eVision_1_2
 	public class EException : System.Exception, IDisposable, CsWrapper_1_2.Internals.IBoundObject
 	{
 		/// <summary>
-		/// Native-side destruction hook; clearing the pointer before Dispose stops a second native
-		/// destruction.
+		/// Native-side destruction hook; marking the wrapper non-owning before Dispose stops a
+		/// second native destruction.
 		/// </summary>
 		[SuppressUnmanagedCodeSecurity()]
 		internal static int DestructionCallback(IntPtr externalObject)
@@ -28,8 +28,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						if (csObject != null)
 						{
-							(csObject as EException).internalObject_ = IntPtr.Zero;
+							(csObject as EException).IsOwningInternalObject = false;
 							(csObject as EException).Dispose();
+							(csObject as EException).internalObject_ = IntPtr.Zero;
 						}
 					}
 				}

@@ -6,9 +6,8 @@ namespace Euresys.Open_eVision_1_2 {
     public class EFoundPattern : System.IDisposable {
         /// <summary>
         /// Called from native code when the native object is destroyed on that side. The argument
-        /// is a GCHandle to the managed proxy. The pointer is zeroed before Dispose, so Dispose
-        /// sees nothing to release and never calls the native destructor for an object that is
-        /// already gone.
+        /// is a GCHandle to the managed proxy. The proxy is marked non-owning before Dispose, so
+        /// Dispose never calls the native destructor for an object that is already gone.
         /// </summary>
         internal static int DestructionCallback(System.IntPtr /* Object* */ externalObject)
         {
@@ -21,8 +20,9 @@ namespace Euresys.Open_eVision_1_2 {
                     lock( o ) {
                         if (o != null)
                         {
-                            (o as EFoundPattern).internalObject_ = System.IntPtr.Zero;
+                            (o as EFoundPattern).IsOwningInternalObject = false;
                             (o as EFoundPattern).Dispose();
+                            (o as EFoundPattern).internalObject_ = System.IntPtr.Zero;
                         }
                     }
                 }

@@ -29,11 +29,12 @@ namespace Euresys.Open_eVision_1_2
           lock (cSharpObject) {
             if (cSharpObject != null) {
                              
-              // unbind the OpenEVIsion object and the C# object
-              (cSharpObject as EHarrisCornerDetector).internalObject_ = IntPtr.Zero;
+              (cSharpObject as EHarrisCornerDetector).IsOwningInternalObject = false;
               
               // release the C# object
               (cSharpObject as EHarrisCornerDetector).Dispose();              
+              // unbind the OpenEVIsion object and the C# object
+              (cSharpObject as EHarrisCornerDetector).internalObject_ = IntPtr.Zero;
             }
           }
         }

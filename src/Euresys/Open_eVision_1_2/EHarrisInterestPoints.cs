@@ -1741,19 +1741,19 @@ public class EHarrisInterestPoints : IDisposable
         // catch block below.
         System.Runtime.InteropServices.GCHandle weakRef = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
         object csObj = weakRef.Target;
-        // This is the same object that Dispose locks on. Zeroing the pointer and disposing
+        // This is the same object that Dispose locks on. Disposing and zeroing the pointer
         // therefore cannot interleave with a Dispose call running on another thread.
         lock (csObj)
         {
-          // internalObject_ is zeroed before Dispose runs, so Dispose finds nothing to release and
-          // does not call the native destructor for an object that is being destroyed on the
-          // native side. The managed peer is only detached. Because Dispose skips its whole body,
-          // GC.SuppressFinalize is not called either; the later finalizer run also sees a zero
-          // pointer and does nothing.
+          // The peer is marked non-owning before Dispose runs, so Dispose does not call the native
+          // destructor for an object that is being destroyed on the native side. The managed peer
+          // is only detached, and Dispose also calls GC.SuppressFinalize; internalObject_ is zeroed
+          // afterwards.
           if (csObj != null)
           {
-            (csObj as EHarrisInterestPoints).internalObject_ = IntPtr.Zero;
+            (csObj as EHarrisInterestPoints).IsOwningInternalObject = false;
             (csObj as EHarrisInterestPoints).Dispose();
+            (csObj as EHarrisInterestPoints).internalObject_ = IntPtr.Zero;
           }
         }
       }
@@ -1787,8 +1787,8 @@ public class EHarrisInterestPoints : IDisposable
   public void Dispose()
   {
     // Dispose and DestructionCallback lock the same managed object, so they cannot interleave.
-    // DestructionCallback zeroes internalObject_ while holding that lock and then calls back into
-    // this method; the lock is re-entrant for the same thread, so that inner call does not block.
+    // DestructionCallback calls back into this method while holding that lock; the lock is
+    // re-entrant for the same thread, so that inner call does not block.
     // Whichever path runs second finds IntPtr.Zero and does nothing.
     lock (this)
     {

@@ -15,9 +15,9 @@ namespace Euresys.Open_eVision_1_2
     public class EHitAndMissKernel : IDisposable
     {
         /// <summary>
-        /// Called when the native kernel is destroyed from the native side. Zeroing internalObject_
-        /// first turns the Dispose below into a no-op, because Dispose(bool) runs only while the
-        /// pointer is non-zero, so no double native destruction happens.
+        /// Called when the native kernel is destroyed from the native side. Marking the wrapper
+        /// non-owning first keeps the Dispose below from calling the native destructor, so no
+        /// double native destruction happens.
         /// </summary>
         static internal int DestructionCallback(IntPtr externalObject)
         {
@@ -33,8 +33,9 @@ namespace Euresys.Open_eVision_1_2
                     {
                         if (tempTarget != null)
                         {
-                            (tempTarget as EHitAndMissKernel).internalObject_ = IntPtr.Zero;
+                            (tempTarget as EHitAndMissKernel).IsOwningInternalObject = false;
                             (tempTarget as EHitAndMissKernel).Dispose();
+                            (tempTarget as EHitAndMissKernel).internalObject_ = IntPtr.Zero;
                         }
                     }
                 }

@@ -40,8 +40,9 @@ namespace Euresys.Open_eVision_1_2
                     	{
 		                    if (obj != null)
 		                    {
-		                        (obj as EImageEncoder).internalObject_ = System.IntPtr.Zero;
+		                        (obj as EImageEncoder).IsOwningInternalObject = false;
 		                        (obj as EImageEncoder).Dispose();
+		                        (obj as EImageEncoder).internalObject_ = System.IntPtr.Zero;
 		                    }
                     	}
                 }
@@ -176,8 +177,7 @@ namespace Euresys.Open_eVision_1_2
 
         /// <summary>
         /// Releases the native encoder once a pointer is bound. If internalObject_ is already zero,
-        /// for example after DestructionCallback, this does nothing and the finalizer stays
-        /// registered.
+        /// this does nothing and the finalizer stays registered.
         /// </summary>
         public void Dispose()
         {

@@ -36,14 +36,15 @@ namespace Euresys.Open_eVision_1_2
                // interleave with a concurrent Dispose of the same instance.
                lock ( cs)
                {
-                  // internalObject_ is cleared before Dispose is called. Dispose() acts only on a
-                  // non-zero pointer, so the call that follows does nothing and the native
-                  // destructor is never run for an object that is already being destroyed. Later
-                  // member calls on this wrapper then throw AccessViolationException.
+                  // The wrapper is marked non-owning before Dispose is called, so the native
+                  // destructor is never run for an object that is already being destroyed.
+                  // internalObject_ is cleared after Dispose, so later member calls on this wrapper
+                  // throw AccessViolationException.
                   if ( cs != null    )
                   {
-                     (cs as EKernel).internalObject_ = System.IntPtr.Zero;
+                     (cs as EKernel).IsOwningInternalObject = false;
                      (cs as EKernel).Dispose();
+                     (cs as EKernel).internalObject_ = System.IntPtr.Zero;
                   }
                   
                }

@@ -12,7 +12,7 @@ namespace Euresys.Open_eVision_1_2
   {
     /// <summary>
     /// Called from native code when the native landmark is destroyed on its own side. Zeroing
-    /// internalObject_ before Dispose keeps later member calls from reaching freed memory; they
+    /// internalObject_ after Dispose keeps later member calls from reaching freed memory; they
     /// throw AccessViolationException instead.
     /// </summary>
     internal static System.Int32 DestructionCallback(System.IntPtr externalObject)
@@ -32,8 +32,9 @@ namespace Euresys.Open_eVision_1_2
             // ELandmark.
             if (obj != null)
             {
-              (obj as ELandmark).internalObject_ = IntPtr.Zero;
+              (obj as ELandmark).IsOwningInternalObject = false;
               (obj as ELandmark).Dispose();
+              (obj as ELandmark).internalObject_ = IntPtr.Zero;
             }
           }
         }

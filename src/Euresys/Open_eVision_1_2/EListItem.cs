@@ -87,8 +87,9 @@ namespace Euresys.Open_eVision_1_2 {
                     lock (target) // Be multithread proof.
                     {
                         if (target != null) {
-                            (target as EListItem).internalObject_ = IntPtr.Zero;
+                            (target as EListItem).IsOwningInternalObject = false;
                             (target as EListItem).Dispose();
+                            (target as EListItem).internalObject_ = IntPtr.Zero;
                         }
                     }
                 }

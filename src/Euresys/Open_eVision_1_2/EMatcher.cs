@@ -25,12 +25,14 @@ namespace Euresys.Open_eVision_1_2 {
                     // Locking on the wrapper serialises this detach with other code that locks the
                     // same instance.
                     lock (temporaryExternalObject) {
-                        // The wrapper's native pointer is cleared before Dispose so that Dispose
-                        // does not try to free a native object that is already being destroyed,
-                        // and later calls fail the zero check instead of touching freed memory.
+                        // The wrapper is marked non-owning before Dispose so that Dispose does not
+                        // try to free a native object that is already being destroyed; its pointer
+                        // is cleared after, so later calls fail the zero check instead of touching
+                        // freed memory.
                         if (temporaryExternalObject != null) {
-                            (temporaryExternalObject as EMatcher).internalObject_ = System.IntPtr.Zero;
+                            (temporaryExternalObject as EMatcher).IsOwningInternalObject = false;
                             (temporaryExternalObject as EMatcher).Dispose();
+                            (temporaryExternalObject as EMatcher).internalObject_ = System.IntPtr.Zero;
                         }
                     }
                 }

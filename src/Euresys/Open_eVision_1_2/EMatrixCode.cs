@@ -22,14 +22,14 @@ namespace Euresys.Open_eVision_1_2 {
 					// thread, therefore never interleave.
 					lock( GCH_.Target )
 					{
-						// internalObject_ is zeroed before Dispose() runs, so Dispose() finds no
-						// pointer and skips Dispose(true). No native destructor is called from
-						// here and GC.SuppressFinalize is not called. Afterwards every member that
-						// checks internalObject_ throws AccessViolationException.
+						// The wrapper is marked non-owning before Dispose() runs, so no native
+						// destructor is called from here. internalObject_ is zeroed afterwards, so
+						// every member that checks it throws AccessViolationException.
 						if ( GCH_.Target != null )
 						{
-							( GCH_.Target as Euresys.Open_eVision_1_2.EMatrixCode ).internalObject_ = System.IntPtr.Zero ;
+							( GCH_.Target as Euresys.Open_eVision_1_2.EMatrixCode ).IsOwningInternalObject = false ;
 							( GCH_.Target as Euresys.Open_eVision_1_2.EMatrixCode ).Dispose() ;
+							( GCH_.Target as Euresys.Open_eVision_1_2.EMatrixCode ).internalObject_ = System.IntPtr.Zero ;
 						}
 					}
 				}
@@ -213,9 +213,7 @@ namespace Euresys.Open_eVision_1_2 {
 				// bound. A second Dispose() call does nothing.
 				if (internalObject_ != System.IntPtr.Zero)	{
 					Dispose( true );
-					// Finalization is suppressed only after a real release. A wrapper detached by
-					// DestructionCallback keeps its finalizer, and that finalizer then finds
-					// nothing to do.
+					// Finalization is suppressed only after a real release.
 					System.GC.SuppressFinalize( this );
 				}
 			}

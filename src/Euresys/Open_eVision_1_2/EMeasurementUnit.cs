@@ -25,11 +25,11 @@ namespace Euresys.Open_eVision_1_2
                         {
                           EMeasurementUnit localRef = (target as EMeasurementUnit);
                           // Needed for Explicit Dispose() as new instance of this object will register the DTOR, that will invoke this.Dispose() hence core api dtor will be called twice
-                          localRef.internalObject_=System.IntPtr.Zero;
-                          // Internal object was zeroed just above, so Dispose() skips
-                          // Dispose(true) and the native destructor is not called a second time
-                          // from managed code.
+                          localRef.IsOwningInternalObject=false;
+                          // The wrapper was marked non-owning just above, so Dispose(true) does not
+                          // call the native destructor a second time from managed code.
                           localRef.Dispose();
+                          localRef.internalObject_=System.IntPtr.Zero;
                         }
                     }
                 }

@@ -187,10 +187,10 @@ namespace Euresys.Open_eVision_1_2
             }
         }
         /// <summary>
-        /// Runs when the native side destroys the object on its own. It clears internalObject_
-        /// before calling Dispose, so Dispose finds a zero pointer and does not call the native
-        /// destructor a second time. Any exception is swallowed and the result is always 0, so
-        /// nothing propagates back into native code.
+        /// Runs when the native side destroys the object on its own. It marks the wrapper
+        /// non-owning before calling Dispose, so Dispose does not call the native destructor a
+        /// second time. Any exception is swallowed and the result is always 0, so nothing
+        /// propagates back into native code.
         /// </summary>
         internal static int DestructionCallback(IntPtr externalObject)
         {
@@ -206,8 +206,9 @@ namespace Euresys.Open_eVision_1_2
                     {
                         if (obj != null)
                         {
-                            (obj as EMovingAverage).internalObject_ = IntPtr.Zero;
+                            (obj as EMovingAverage).IsOwningInternalObject = false;
                             (obj as EMovingAverage).Dispose();
+                            (obj as EMovingAverage).internalObject_ = IntPtr.Zero;
                         }
                     }
                 }

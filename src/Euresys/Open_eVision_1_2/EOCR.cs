@@ -28,8 +28,9 @@ public partial class EOCR : IDisposable
         // cannot interleave on one wrapper.
         lock (targetObject) {
           if (targetObject != null) {
-            (targetObject as EOCR).internalObject_ = System.IntPtr.Zero;
+            (targetObject as EOCR).IsOwningInternalObject = false;
             (targetObject as EOCR).Dispose();
+            (targetObject as EOCR).internalObject_ = System.IntPtr.Zero;
           }
         }
       }

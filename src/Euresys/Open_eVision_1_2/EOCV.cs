@@ -29,9 +29,10 @@ namespace Euresys.Open_eVision_1_2
 							{
 							EOCV proxy = proxyObject as EOCV;
 
-							proxy.internalObject_ = IntPtr.Zero;
+							proxy.IsOwningInternalObject = false;
 							
 							proxy.Dispose();
+							proxy.internalObject_ = IntPtr.Zero;
 							}
 						}
 					}

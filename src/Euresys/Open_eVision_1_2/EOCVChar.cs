@@ -22,13 +22,15 @@ namespace Euresys.Open_eVision_1_2
           // concurrent Dispose on the same wrapper.
           lock (target)
           {
-            // Clearing internalObject_ before calling Dispose makes Dispose skip Dispose(true).
-            // The native destructor is therefore not invoked for an object the native side is
-            // already tearing down, and any later member call throws AccessViolationException.
+            // Marking the wrapper non-owning before calling Dispose keeps Dispose(true) from
+            // invoking the native destructor for an object the native side is already tearing down.
+            // internalObject_ is cleared after, so any later member call throws
+            // AccessViolationException.
             if(target != null)
             {
-              (target as EOCVChar).internalObject_ = IntPtr.Zero;
+              (target as EOCVChar).IsOwningInternalObject = false;
               (target as EOCVChar).Dispose();
+              (target as EOCVChar).internalObject_ = IntPtr.Zero;
             }
           }
         }

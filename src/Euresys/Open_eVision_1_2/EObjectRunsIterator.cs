@@ -23,13 +23,13 @@ namespace Euresys.Open_eVision_1_2
 					object tmp = handle.Target;
 					lock (tmp)
 					{
-						// internalObject_ is cleared before Dispose runs, so Dispose sees zero and
-						// never calls the native destructor on an object that is already being
-						// destroyed.
+						// The wrapper is marked non-owning before Dispose runs, so Dispose never
+						// calls the native destructor on an object that is already being destroyed.
 						if (tmp != null)
 						{
-							(tmp as Euresys.Open_eVision_1_2.EObjectRunsIterator).internalObject_ = IntPtr.Zero;
+							(tmp as Euresys.Open_eVision_1_2.EObjectRunsIterator).IsOwningInternalObject = false;
 							(tmp as Euresys.Open_eVision_1_2.EObjectRunsIterator).Dispose();
+							(tmp as Euresys.Open_eVision_1_2.EObjectRunsIterator).internalObject_ = IntPtr.Zero;
 						}
 					}
 				}

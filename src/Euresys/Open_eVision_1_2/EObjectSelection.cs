@@ -31,19 +31,19 @@ namespace Euresys.Open_eVision_1_2
           System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
           object target = gch.Target;
           // The lock is taken on the wrapper itself, the same monitor Dispose takes with
-          // lock(this). A concurrent Dispose or the finalizer cannot run between clearing the
-          // handle and the Dispose call below.
+          // lock(this). A concurrent Dispose or the finalizer cannot run between the Dispose call
+          // below and clearing the handle.
           lock (target)
           {
-            // The handle is zeroed before Dispose on purpose. Dispose then sees a zero handle and
-            // skips Dispose(true), so the native destructor is never called for the object this
-            // callback reports on. A target of another type makes the cast yield null; the
-            // exception that follows ends in the catch. After this block, every member of the
-            // wrapper throws AccessViolationException.
+            // The wrapper is marked non-owning before Dispose on purpose, so Dispose(true) never
+            // calls the native destructor for the object this callback reports on. A target of
+            // another type makes the cast yield null; the exception that follows ends in the catch.
+            // After this block, every member of the wrapper throws AccessViolationException.
             if (target != null)
             {
-              (target as EObjectSelection).internalObject_ = System.IntPtr.Zero;
+              (target as EObjectSelection).IsOwningInternalObject = false;
               (target as EObjectSelection).Dispose();
+              (target as EObjectSelection).internalObject_ = System.IntPtr.Zero;
             }
           }
         }

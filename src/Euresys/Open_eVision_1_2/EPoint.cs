@@ -37,14 +37,15 @@ namespace Euresys.Open_eVision_1_2
 					// Dispose on the same wrapper run one after the other.
 					lock (target)
 					{
-						// internalObject_ is zeroed before Dispose() runs. Dispose() then finds it
-						// zero, so it neither unbinds nor calls the native destructor on an object
-						// that is already being destroyed. Any later member call on this wrapper
-						// throws AccessViolationException instead.
+						// The wrapper is marked non-owning before Dispose() runs, so Dispose()
+						// unbinds it but does not call the native destructor on an object that is
+						// already being destroyed. internalObject_ is zeroed after, so any later
+						// member call on this wrapper throws AccessViolationException instead.
 						if (target != null)
 						{
-							(target as EPoint).internalObject_ = IntPtr.Zero;
+							(target as EPoint).IsOwningInternalObject = false;
 							(target as EPoint).Dispose();
+							(target as EPoint).internalObject_ = IntPtr.Zero;
 						}
 					}
 				}

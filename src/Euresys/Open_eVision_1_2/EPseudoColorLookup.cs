@@ -20,8 +20,9 @@ namespace Euresys.Open_eVision_1_2
                     {
             			if (csObj != null)
             			{
-            			    (csObj as EPseudoColorLookup).internalObject_ = IntPtr.Zero;
+            			    (csObj as EPseudoColorLookup).IsOwningInternalObject = false;
             				(csObj as EPseudoColorLookup).Dispose();
+            			    (csObj as EPseudoColorLookup).internalObject_ = IntPtr.Zero;
             			}
                     }
 				}

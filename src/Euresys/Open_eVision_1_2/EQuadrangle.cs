@@ -33,10 +33,11 @@ namespace Euresys.Open_eVision_1_2
 						// Test if it hasn't been finalized yet...
 						if (cs != null)
 						{
-							// Unbind the class instance...
-							(cs as EQuadrangle).internalObject_=IntPtr.Zero;
+							(cs as EQuadrangle).IsOwningInternalObject=false;
 							// Call the instance Dispose() method.
 							(cs as EQuadrangle).Dispose();
+							// Unbind the class instance...
+							(cs as EQuadrangle).internalObject_=IntPtr.Zero;
 						}
 					}
 				}

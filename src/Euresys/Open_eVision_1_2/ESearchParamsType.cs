@@ -29,13 +29,14 @@ namespace Euresys.Open_eVision_1_2
                     // time.
                     lock (target)
                     {
-                        // internalObject_ is cleared before Dispose, so Dispose skips the native
-                        // destructor because it only acts on a nonzero pointer. After this, every
-                        // member throws AccessViolationException.
+                        // The wrapper is marked non-owning before Dispose, so Dispose skips the
+                        // native destructor. internalObject_ is cleared after it, so every member
+                        // then throws AccessViolationException.
                         if (target != null)
                         {
-                            ((ESearchParamsType)target).internalObject_ = IntPtr.Zero;
+                            ((ESearchParamsType)target).IsOwningInternalObject = false;
                             ((ESearchParamsType)target).Dispose();
+                            ((ESearchParamsType)target).internalObject_ = IntPtr.Zero;
                         }
                     }
                 }

@@ -47,8 +47,9 @@ namespace Euresys.Open_eVision_1_2
                             // if the ESerializer were using anything but a smart pointer
                             // we would need to dispose our member object.  Since we just use
                             // a smart pointer, the native C++ object takes care of itself automatically
-                            (pThis as ESerializer).internalObject_ = IntPtr.Zero;
+                            (pThis as ESerializer).IsOwningInternalObject = false;
                             (pThis as ESerializer).Dispose();
+                            (pThis as ESerializer).internalObject_ = IntPtr.Zero;
                         }
                     }
                 }

@@ -39,13 +39,14 @@ public abstract partial class EShape : System.IDisposable
             System.Threading.Monitor.Enter(obj);
             try
             {
-                // The native handle is zeroed before Dispose runs. Dispose then finds no handle
-                // and skips the native destructor, so an object the engine is already destroying
-                // is not destroyed a second time from here.
+                // The wrapper is marked non-owning before Dispose runs. Dispose then skips the
+                // native destructor, so an object the engine is already destroying is not destroyed
+                // a second time from here.
                 if(obj != null)
                 {
-                    (obj as EShape).internalObject_ = System.IntPtr.Zero;
+                    (obj as EShape).IsOwningInternalObject = false;
                     (obj as EShape).Dispose();
+                    (obj as EShape).internalObject_ = System.IntPtr.Zero;
                 }
             }
             finally { System.Threading.Monitor.Exit(obj); }

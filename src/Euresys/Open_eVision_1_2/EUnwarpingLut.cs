@@ -11,9 +11,9 @@ namespace Euresys.Open_eVision_1_2
   {
     #region callbacks
     /// <summary>
-    /// Called from native code when the native object is destroyed there. It clears internalObject_
-    /// before Dispose so the native destructor is not run a second time, and it swallows every
-    /// exception because none may cross back into native code.
+    /// Called from native code when the native object is destroyed there. It marks the wrapper
+    /// non-owning before Dispose so the native destructor is not run a second time, and it swallows
+    /// every exception because none may cross back into native code.
     /// </summary>
     internal static int DestructionCallback(nint externalObject)
     {
@@ -27,8 +27,9 @@ namespace Euresys.Open_eVision_1_2
           {
             if (obj != null)
             {
-              (obj as EUnwarpingLut).internalObject_ = IntPtr.Zero;
+              (obj as EUnwarpingLut).IsOwningInternalObject = false;
               (obj as EUnwarpingLut).Dispose();
+              (obj as EUnwarpingLut).internalObject_ = IntPtr.Zero;
             }
           }
         }

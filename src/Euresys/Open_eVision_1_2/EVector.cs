@@ -31,9 +31,10 @@ public class EVector : System.IDisposable
                 {
                     if (lockedObject != null)
                     {
-                        (lockedObject as EVector).internalObject_ = System.IntPtr.Zero;
+                        (lockedObject as EVector).IsOwningInternalObject = false;
                         // Invoke any wrapper added code to finalize
                         (lockedObject as EVector).Dispose ();
+                        (lockedObject as EVector).internalObject_ = System.IntPtr.Zero;
                     }
                 }
             }

@@ -422,8 +422,9 @@ Pointer to the external object which will be bound to the internal object.
        {
          if (me != null)
          {
-           (me as OcvObject).internalObject_ = IntPtr.Zero;
+           (me as OcvObject).IsOwningInternalObject = false;
            (me as OcvObject).Dispose();
+           (me as OcvObject).internalObject_ = IntPtr.Zero;
          }
        }
      }

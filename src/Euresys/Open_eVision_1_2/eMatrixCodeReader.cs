@@ -21,8 +21,9 @@ namespace Euresys.Open_eVision_1_2 {
         // Dispose on another thread.
         lock (target) {
           if (target != null) {
-            (target as EMatrixCodeReader).internalObject_ = IntPtr.Zero;
+            (target as EMatrixCodeReader).IsOwningInternalObject = false;
             (target as EMatrixCodeReader).Dispose();
+            (target as EMatrixCodeReader).internalObject_ = IntPtr.Zero;
           }
         }
       }} catch(Exception){}

@@ -29,8 +29,9 @@ namespace Euresys.Open_eVision_1_2.Internal
 					{
 						if (target != null)
 						{
-							(target as StringLegacyConvertion).internalObject_ = IntPtr.Zero;
+							(target as StringLegacyConvertion).IsOwningInternalObject = false;
 							(target as StringLegacyConvertion).Dispose();
+							(target as StringLegacyConvertion).internalObject_ = IntPtr.Zero;
 						}
 					}
 				}

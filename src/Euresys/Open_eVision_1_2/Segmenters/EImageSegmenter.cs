@@ -18,8 +18,9 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					object ___obj = ___h.Target;
 					lock(___obj) {
 						if ((___obj != null)) {
-							(___obj as EImageSegmenter).internalObject_ = System.IntPtr.Zero;
+							(___obj as EImageSegmenter).IsOwningInternalObject = false;
 							(___obj as EImageSegmenter).Dispose();
+							(___obj as EImageSegmenter).internalObject_ = System.IntPtr.Zero;
 						}
 					}
 				}
