@@ -78,6 +78,11 @@ namespace Open_eVision_NetApi_1_2.Tests
             IntPtr handle = (IntPtr)typeof(EImageBW8).GetField("csHandle_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(image);
             Assert.Equal(0, typeof(EImageBW8).GetMethod("DestructionCallback", Internal).Invoke(null, new object[] { handle }));
             Assert.Throws<AccessViolationException>(() => image.Width);
+            // A class whose own Dispose checks the pointer its callback clears is unbound too.
+            EPoint point = new EPoint(1, 2);
+            FieldInfo pointHandle = typeof(EPoint).GetField("csHandle_", BindingFlags.Instance | BindingFlags.NonPublic);
+            typeof(EPoint).GetMethod("DestructionCallback", Internal).Invoke(null, new[] { pointHandle.GetValue(point) });
+            Assert.Equal(IntPtr.Zero, pointHandle.GetValue(point));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using Euresys.Open_eVision_1_2;
 using Xunit;
 
@@ -214,6 +215,31 @@ namespace Open_eVision_NetApi_1_2.Tests
                     Assert.IsAssignableFrom<EShape>(frame.GetDaughter(i));
                 Assert.Null(frame.GetDaughter(0)); // the stand-in keeps no daughter list
             }
+        }
+
+        // A copy that CopyTo makes with no destination belongs to its new wrapper: disposing the
+        // wrapper destroys the native copy, which the stand-in then knows no type for.
+        [Fact]
+        public void Shapes_CopyWithoutDestinationIsDestroyedWithItsWrapper()
+        {
+            using (var circle = new ECircleGauge())
+            using (var rectangle = new ERectangleGauge())
+            using (var line = new ELine())
+            {
+                AssertDestroyedWithItsWrapper(circle.CopyTo((ECircleShape)null, false), "ECircleShape");
+                AssertDestroyedWithItsWrapper(rectangle.CopyTo((ERectangleShape)null, false), "ERectangleShape");
+                AssertDestroyedWithItsWrapper(line.CopyTo(null), "ELine");
+            }
+        }
+
+        static void AssertDestroyedWithItsWrapper(IDisposable copy, string nativeClass)
+        {
+            IntPtr native = (IntPtr)copy.GetType().GetField("internalObject_", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(copy);
+            var concreteType = (Delegate)typeof(EShape).Assembly.GetType("CsWrapper_1_2.ExternC")
+                .GetProperty("Euresys_Open_eVision_" + nativeClass + "_GetConcreteTypeName", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
+            Assert.NotEqual(0, Convert.ToInt32(concreteType.DynamicInvoke(native)));
+            copy.Dispose();
+            Assert.Equal(0, Convert.ToInt32(concreteType.DynamicInvoke(native)));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Runtime.InteropServices;
 using Euresys.Open_eVision_1_2;
 using Xunit;
 
@@ -80,6 +81,28 @@ namespace Open_eVision_NetApi_1_2.Tests
                 image.Load(stream);
                 Assert.Equal(8, image.Width);
             }
+            // Native code reads a stream through the serializer's callback; a stream that hands
+            // back fewer bytes a call than asked for is read on until all have come.
+            var readMemory = (Delegate)typeof(EImageBW8).Assembly.GetType("CsWrapper_1_2.Internals.CallbackSerializerHolder")
+                .GetField("SerializeMemory").GetValue(null);
+            GCHandle cookie = GCHandle.Alloc(new ByteAtATimeStream(new byte[] { 1, 2, 3, 4 }));
+            IntPtr data = Marshal.AllocHGlobal(4);
+            try
+            {
+                Assert.Equal(0, readMemory.DynamicInvoke(data, 4u, "pixels", 0, GCHandle.ToIntPtr(cookie)));
+                Assert.Equal(0x04030201, Marshal.ReadInt32(data));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(data);
+                cookie.Free();
+            }
+        }
+
+        class ByteAtATimeStream : MemoryStream
+        {
+            public ByteAtATimeStream(byte[] bytes) : base(bytes) { }
+            public override int Read(byte[] buffer, int offset, int count) => base.Read(buffer, offset, Math.Min(count, 1));
         }
 
         [Fact]

@@ -74,6 +74,18 @@ intptr_t rt_copy(intptr_t other, const char *cls)
     return (intptr_t)r;
 }
 
+/* CopyTo: the values go into dest, or into a new record when there is no dest. */
+intptr_t rt_copy_to(intptr_t self, intptr_t dest, const char *cls)
+{
+    if (!dest) return rt_copy(self, cls);
+    pthread_mutex_lock(&mu);
+    rec *o = find(self), *r = find(dest);
+    for (val *v = o && r ? o->vals : 0; v; v = v->next)
+        put(r, v->key, v->data, v->size);
+    pthread_mutex_unlock(&mu);
+    return dest;
+}
+
 void rt_delete(intptr_t self)
 {
     pthread_mutex_lock(&mu);

@@ -16,6 +16,7 @@ extern const int32_t rt_license_missing;     /* EError.LicenseMissing */
 
 intptr_t rt_new(const char *cls);
 intptr_t rt_copy(intptr_t other, const char *cls);
+intptr_t rt_copy_to(intptr_t self, intptr_t dest, const char *cls);
 void rt_delete(intptr_t self);
 int64_t rt_type(intptr_t self);
 void rt_set_external(intptr_t self, intptr_t external, void *callback);

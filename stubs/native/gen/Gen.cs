@@ -247,6 +247,8 @@ static class Gen
             string made = kind == null ? null : cls.Substring(0, cls.LastIndexOf('_') + 2) + kind + cls.Substring(cls.LastIndexOf('_') + 2);
             if (o >= 0 && kind != null) b = "*a" + o + " = rt_new(\"" + (classes.Contains(made) ? made : cls) + "\"); " + zero;
         }
+        else if (m.StartsWith("CopyTo", StringComparison.Ordinal) && firstOut == 1)
+            b = "*a1 = rt_copy_to(a0, " + (ps.Length > 2 && IsPtr(ct[2]) ? "a2" : "0") + ", \"" + cls + "\"); " + zero;
         else if (m.StartsWith("DTor_", StringComparison.Ordinal)) b = "rt_delete(a0); " + zero;
         else if (m == "GetConcreteTypeName") b = retArg + "rt_type(a0);";
         else if (m == "SetExternalObject" && ps.Length >= 3) b = "rt_set_external(a0, (intptr_t)a1, (void*)a2); " + zero;
