@@ -1,6 +1,0 @@
-namespace CsWrapper_1_2
-{
-    sealed partial class ExternC
-    {
-    }
-}
