@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Open_eVision_NetApi_1_2.Tests
 {
-    // The colour layer (issue 6) through the stand-in: each job runs from the wrapper to the native
+    // The colour layer through the stand-in: each job runs from the wrapper to the native
     // entry and back with no error; values the stand-in keeps come back as they were given.
     public class ColourTests
     {

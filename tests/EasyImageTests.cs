@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Open_eVision_NetApi_1_2.Tests
 {
-    // EasyImage and its helper classes (issue 5), through the stand-in: each job runs from the
+    // EasyImage and its helper classes, through the stand-in: each job runs from the
     // call to the stand-in and back with no error; values the stand-in holds come back as given.
     public class EasyImageTests
     {

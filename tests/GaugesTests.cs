@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Open_eVision_NetApi_1_2.Tests
 {
-    // Issue 8: gauges, shapes and calibration, through the public classes against the stand-in.
+    // Gauges, shapes and calibration, through the public classes against the stand-in.
     // The stand-in measures nothing: a job works when the call goes to the stand-in and back with
     // no error, and settings held natively come back as they were given.
     public class GaugesTests

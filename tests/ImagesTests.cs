@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Open_eVision_NetApi_1_2.Tests
 {
-    // Issue 4: images, ROIs, pixel types, vectors, files, drawing; through the stand-in native library.
+    // Images, ROIs, pixel types, vectors, files, drawing; through the stand-in native library.
     public class ImagesTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Open_eVision_NetApi_1_2.Tests
 {
-    // EMatcher, EPatternFinder and EChecker (issue 9), through the stand-in: each job runs from the
+    // EMatcher, EPatternFinder and EChecker, through the stand-in: each job runs from the
     // call to the stand-in and back with no error; values the stand-in holds come back as given.
     public class MatchingTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Open_eVision_NetApi_1_2.Tests
 {
-    // Reading (issue 10): OCR, OCV, matrix codes and bar codes, run through the stand-in, which does
+    // Reading: OCR, OCV, matrix codes and bar codes, run through the stand-in, which does
     // no reading: each job runs from the call to the stand-in and back, and held values come back.
     public class ReadingTests
     {
