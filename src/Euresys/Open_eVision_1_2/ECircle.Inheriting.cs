@@ -40,7 +40,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				// This asks whether a managed wrapper already exists for the native exception. If
 				// one does, pCSObj holds a GCHandle to it, and the same EException object is
@@ -49,17 +49,16 @@ namespace Euresys.Open_eVision_1_2 {
 				if (pCSObj != IntPtr.Zero) {
 					try {
 						// FromIntPtr or the cast can fail on a handle that no longer resolves. The
-						// catch then leaves ok true, so a fresh wrapper is built rather than the
+						// catch then leaves mustCreateWrapper true, so a fresh wrapper is built rather than the
 						// failure escaping.
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						// Here ok means "a new wrapper is still needed". It turns false only when
-						// an existing EException was found.
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						// mustCreateWrapper turns false only when an existing EException was found.
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					// The new exception wrapper is created unbound and then attached to the native
 					// exception pointer.
 					exc = new EException(InternalConstructor.Dummy);
@@ -107,7 +106,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -115,10 +114,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -156,7 +155,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -164,10 +163,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -197,7 +196,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -205,10 +204,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -248,7 +247,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -256,10 +255,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -292,7 +291,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -300,10 +299,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -343,7 +342,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -351,10 +350,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -401,7 +400,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -409,10 +408,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -448,7 +447,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -456,10 +455,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -492,7 +491,7 @@ namespace Euresys.Open_eVision_1_2 {
 			EException exc = null;
 			if (e != IntPtr.Zero) {
 				IntPtr pCSObj;
-				bool ok = true;
+				bool mustCreateWrapper = true;
 				exc = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 				if (pCSObj != IntPtr.Zero) {
@@ -500,10 +499,10 @@ namespace Euresys.Open_eVision_1_2 {
 						System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 						Object o = h.Target;
 						exc = o as EException;
-						if (exc != null) { ok = false; }
-					} catch (Exception) { ok = true; }
+						if (exc != null) { mustCreateWrapper = false; }
+					} catch (Exception) { mustCreateWrapper = true; }
 				}
-				if (ok) {
+				if (mustCreateWrapper) {
 					exc = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exc, e);
 				}
@@ -542,7 +541,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -550,10 +549,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -565,7 +564,7 @@ namespace Euresys.Open_eVision_1_2 {
 				// A zero return maps to a null result instead of a wrapper around nothing.
 				if (returnValue != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					returnObject_ = null;
 					// If the returned native circle already has a managed wrapper, such as other
 					// itself, that same instance is returned.
@@ -575,12 +574,12 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							returnObject_ = o as ECircle;
-							// ok false means an existing ECircle wrapper was found and is reused
+							// mustCreateWrapper false means an existing ECircle wrapper was found and is reused
 							// as is.
-							if (returnObject_ != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (returnObject_ != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						// A new wrapper built here comes from the internal constructor and is then
 						// marked as owning. Disposing it destroys the native circle.
 						returnObject_ = new ECircle(InternalConstructor.Dummy);
@@ -623,7 +622,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -631,10 +630,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -667,7 +666,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -675,10 +674,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -720,7 +719,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -728,10 +727,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -766,7 +765,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -774,10 +773,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -809,7 +808,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -817,10 +816,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -832,7 +831,7 @@ namespace Euresys.Open_eVision_1_2 {
 				// A zero pointer from the native side maps to a null point.
 				if (returnValue != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					returnObject_ = null;
 					// An existing managed wrapper for the returned point is reused, so the same
 					// native point never gets two wrappers.
@@ -842,10 +841,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							returnObject_ = o as EPoint;
-							if (returnObject_ != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (returnObject_ != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						// The wrapper type follows the native concrete type, so a derived shape
 						// comes back as its own managed class and can be downcast.
 						switch (ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(returnValue)) {
@@ -891,7 +890,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -899,10 +898,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -937,7 +936,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException exc = null;
 				if (e != IntPtr.Zero) {
 					IntPtr pCSObj;
-					bool ok = true;
+					bool mustCreateWrapper = true;
 					exc = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 					if (pCSObj != IntPtr.Zero) {
@@ -945,10 +944,10 @@ namespace Euresys.Open_eVision_1_2 {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 							Object o = h.Target;
 							exc = o as EException;
-							if (exc != null) { ok = false; }
-						} catch (Exception) { ok = true; }
+							if (exc != null) { mustCreateWrapper = false; }
+						} catch (Exception) { mustCreateWrapper = true; }
 					}
-					if (ok) {
+					if (mustCreateWrapper) {
 						exc = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exc, e);
 					}
@@ -978,7 +977,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -986,10 +985,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1011,7 +1010,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1019,10 +1018,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1049,7 +1048,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1057,10 +1056,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1083,7 +1082,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1091,10 +1090,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1121,7 +1120,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1129,10 +1128,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1161,7 +1160,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1169,10 +1168,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1200,7 +1199,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1208,10 +1207,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1240,7 +1239,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1248,10 +1247,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1282,7 +1281,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1290,10 +1289,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1304,7 +1303,7 @@ namespace Euresys.Open_eVision_1_2 {
 					}
 					if (returnValue != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						returnObject_ = null;
 						ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(returnValue, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1312,10 +1311,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								returnObject_ = o as EPoint;
-								if (returnObject_ != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (returnObject_ != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							// The concrete type is chosen from the native type name, as in
 							// GetPoint.
 							switch (ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(returnValue)) {
@@ -1353,7 +1352,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1361,10 +1360,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1375,7 +1374,7 @@ namespace Euresys.Open_eVision_1_2 {
 					}
 					if (returnValue != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						returnObject_ = null;
 						ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(returnValue, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1383,10 +1382,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								returnObject_ = o as EPoint;
-								if (returnObject_ != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (returnObject_ != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							// The dispatch to a concrete managed type matches Org and GetPoint. An
 							// unknown type throws InvalidCastException.
 							switch (ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(returnValue)) {
@@ -1423,7 +1422,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1431,10 +1430,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1445,7 +1444,7 @@ namespace Euresys.Open_eVision_1_2 {
 					}
 					if (returnValue != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						returnObject_ = null;
 						ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(returnValue, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1453,10 +1452,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								returnObject_ = o as EPoint;
-								if (returnObject_ != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (returnObject_ != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							switch (ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(returnValue)) {
 							case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint: returnObject_ = new EPoint(InternalConstructor.Dummy); break;
 							case AllClassesOrInterfaces.Euresys_Open_eVision_EFrame: returnObject_ = new EFrame(InternalConstructor.Dummy); break;
@@ -1491,7 +1490,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1499,10 +1498,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1530,7 +1529,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1538,10 +1537,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1569,7 +1568,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1577,10 +1576,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1607,7 +1606,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1615,10 +1614,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}
@@ -1640,7 +1639,7 @@ namespace Euresys.Open_eVision_1_2 {
 					EException exc = null;
 					if (e != IntPtr.Zero) {
 						IntPtr pCSObj;
-						bool ok = true;
+						bool mustCreateWrapper = true;
 						exc = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(e, out pCSObj);
 						if (pCSObj != IntPtr.Zero) {
@@ -1648,10 +1647,10 @@ namespace Euresys.Open_eVision_1_2 {
 								System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(pCSObj);
 								Object o = h.Target;
 								exc = o as EException;
-								if (exc != null) { ok = false; }
-							} catch (Exception) { ok = true; }
+								if (exc != null) { mustCreateWrapper = false; }
+							} catch (Exception) { mustCreateWrapper = true; }
 						}
-						if (ok) {
+						if (mustCreateWrapper) {
 							exc = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exc, e);
 						}

@@ -52,7 +52,7 @@ public partial class ECodedImage : System.IDisposable
          {
             // The flag starts true, which means "build a new managed exception". It is cleared
             // only when an existing EException is recovered from the native side.
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             // The native exception may carry a GCHandle to a managed EException that was raised
             // earlier and passed through native code. Looking it up rethrows that same object,
             // with its type and data, instead of a generic copy.
@@ -68,16 +68,16 @@ public partial class ECodedImage : System.IDisposable
                   // A target that is not an EException gives null here, and the error is then
                   // rebuilt from the native object.
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
             // The Dummy constructor skips native allocation. BindUnbind then ties the managed
             // exception to the native exception returned by the call.
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -113,7 +113,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -122,14 +122,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -152,7 +152,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -161,14 +161,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -201,7 +201,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -210,14 +210,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -232,7 +232,7 @@ public partial class ECodedImage : System.IDisposable
             // The flag starts true so that a wrapper is built whenever no live managed object can
             // be recovered from the native image. The flag's name is shared with the exception
             // path.
-            bool cSharpExceptionHasBeenReconstructed = true; ret_value = null;
+            bool mustCreateException = true; ret_value = null;
             global::System.IntPtr ptrCSharp_Object;
             // A native image created through managed code keeps a GCHandle to its managed wrapper.
             // Reusing that wrapper keeps one managed object per native image, so reference
@@ -249,14 +249,14 @@ public partial class ECodedImage : System.IDisposable
                   // The 'as' cast yields null if the handle targets some other type, and that case
                   // also falls through to building a wrapper.
                   ret_value = tgt as EROIBW8;
-                  if ( ret_value != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( ret_value != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {
                // Note: For a virtual base interface or an abstract base class we would need to find the derived concrete type
                               AllClassesOrInterfaces concreteClassType = ExternC.Euresys_Open_eVision_EROIBW8_GetConcreteTypeName( out_value );
@@ -307,7 +307,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -316,14 +316,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -353,7 +353,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -362,14 +362,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -389,7 +389,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -398,14 +398,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -433,7 +433,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -442,14 +442,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -460,7 +460,7 @@ public partial class ECodedImage : System.IDisposable
          // Zero means no high image is set, and null is returned.
          if ( out_value != global::System.IntPtr.Zero )
          {
-            bool cSharpExceptionHasBeenReconstructed = true; ret_value = null;
+            bool mustCreateException = true; ret_value = null;
             global::System.IntPtr ptrCSharp_Object;
             // Existing managed wrappers are reused when the native image still holds a valid
             // handle to one.
@@ -472,14 +472,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Object );
                   object tgt = gch.Target;
                   ret_value = tgt as EROIBW8;
-                  if ( ret_value != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( ret_value != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {
                // Note: For a virtual base interface or an abstract base class we would need to find the derived concrete type
                               AllClassesOrInterfaces concreteClassType = ExternC.Euresys_Open_eVision_EROIBW8_GetConcreteTypeName( out_value );
@@ -524,7 +524,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -533,14 +533,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -570,7 +570,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -579,14 +579,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -606,7 +606,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -615,14 +615,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -651,7 +651,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -660,14 +660,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -687,7 +687,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -696,14 +696,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -733,7 +733,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -742,14 +742,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -769,7 +769,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -778,14 +778,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -815,7 +815,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -824,14 +824,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -851,7 +851,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -860,14 +860,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else
@@ -896,7 +896,7 @@ public partial class ECodedImage : System.IDisposable
          EException xcptn;
          if (out_exception != global::System.IntPtr.Zero )
          {
-            global::System.IntPtr ptrCSharp_Exception; bool cSharpExceptionHasBeenReconstructed = true; xcptn = null;
+            global::System.IntPtr ptrCSharp_Exception; bool mustCreateException = true; xcptn = null;
             ExternC.Euresys_Open_eVision_EException_GetExternalObject( out_exception, out ptrCSharp_Exception);
             if ( ptrCSharp_Exception != global::System.IntPtr.Zero )
             {
@@ -905,14 +905,14 @@ public partial class ECodedImage : System.IDisposable
                   System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr( ptrCSharp_Exception );
                   object tgt = gch.Target;
                   xcptn = tgt as EException;
-                  if ( xcptn != null ) cSharpExceptionHasBeenReconstructed = false;
+                  if ( xcptn != null ) mustCreateException = false;
                }
                catch ( System.Exception )
                {
-                  cSharpExceptionHasBeenReconstructed = true;
+                  mustCreateException = true;
                }
             }
-            if ( cSharpExceptionHasBeenReconstructed )
+            if ( mustCreateException )
             {                                       xcptn = new EException( CsWrapper_1_2.Internals.InternalConstructor.Dummy );                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind( xcptn, out_exception );             }
          }
          else

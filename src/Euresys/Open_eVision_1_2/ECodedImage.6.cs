@@ -34,7 +34,7 @@ namespace Euresys.Open_eVision_1_2
         // call wrote to result.
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           // A non-zero internalEx is a native exception. This asks it for a managed object already
@@ -49,16 +49,16 @@ namespace Euresys.Open_eVision_1_2
               GCHandle gch = GCHandle.FromIntPtr(exObj);
               Object obj = gch.Target;
               exception = obj as EException;
-              // createSucceed starts true and is cleared only when the target really is an
+              // mustCreateException starts true and is cleared only when the target really is an
               // EException. A null target or any other type still leads to a new wrapper.
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
               // An unreadable handle is not allowed to escape. It would hide the native error, so
               // the code falls back to building a fresh EException.
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             // The Dummy constructor gives an empty wrapper, and BindUnbind ties it to internalEx.
             // Without the bind, the thrown exception would carry nothing from the native side.
             exception = new EException(InternalConstructor.Dummy);
@@ -94,7 +94,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           // The same reuse-or-create lookup is used as in the Int32 overload. A native exception
@@ -106,11 +106,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -142,7 +142,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -152,11 +152,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -181,7 +181,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -191,11 +191,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -229,7 +229,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -239,11 +239,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -277,7 +277,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -287,11 +287,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -324,7 +324,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -334,11 +334,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -370,7 +370,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -380,11 +380,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -417,7 +417,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -427,11 +427,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -449,7 +449,7 @@ namespace Euresys.Open_eVision_1_2
         if (result_ != IntPtr.Zero) {
           IntPtr result__Local = result_;
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           result = null;
           // An EListItem already bound to this native item is returned as is. Repeated calls for
           // one native item then give the same managed instance while that binding lasts.
@@ -460,13 +460,13 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               result = obj as Euresys.Open_eVision_1_2.EListItem;
               if (result != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
               // An unreadable handle falls back to a new wrapper instead of surfacing the lookup
               // error to the caller.
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             // Unlike the exception path, nothing here sets IsOwningInternalObject on the returned
             // item.
             result = new Euresys.Open_eVision_1_2.EListItem(InternalConstructor.Dummy);
@@ -499,7 +499,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -509,11 +509,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -528,7 +528,7 @@ namespace Euresys.Open_eVision_1_2
         if (result_ != IntPtr.Zero) {
           IntPtr result__Local = result_;
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           result = null;
           // An existing wrapper for the next hole is reused, so a hole seen earlier in a walk
           // comes back as the same managed object if still bound.
@@ -539,11 +539,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               result = obj as Euresys.Open_eVision_1_2.EListItem;
               if (result != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             result = new Euresys.Open_eVision_1_2.EListItem(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(result, result__Local);
           }
@@ -573,7 +573,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -583,11 +583,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -602,7 +602,7 @@ namespace Euresys.Open_eVision_1_2
         if (result_ != IntPtr.Zero) {
           IntPtr result__Local = result_;
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           result = null;
           // An already bound EListItem for the parent is reused rather than wrapped again.
           ExternC.Euresys_Open_eVision_EListItem_GetExternalObject.Invoke(result__Local, out exObj);
@@ -612,11 +612,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               result = obj as Euresys.Open_eVision_1_2.EListItem;
               if (result != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             result = new Euresys.Open_eVision_1_2.EListItem(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(result, result__Local);
           }
@@ -647,7 +647,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -657,11 +657,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -696,7 +696,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -706,11 +706,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -738,7 +738,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -748,11 +748,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -779,7 +779,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -789,11 +789,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }
@@ -818,7 +818,7 @@ namespace Euresys.Open_eVision_1_2
         EException exception;
         if (internalEx != IntPtr.Zero) {
           IntPtr exObj;
-          bool createSucceed = true;
+          bool mustCreateException = true;
           exception = null;
           IntPtr internalEx_Local = internalEx;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalEx_Local, out exObj);
@@ -828,11 +828,11 @@ namespace Euresys.Open_eVision_1_2
               Object obj = gch.Target;
               exception = obj as EException;
               if (exception != null)
-                createSucceed = false;
+                mustCreateException = false;
             } catch (Exception) {
-              createSucceed = true;
+              mustCreateException = true;
             }
-          if (createSucceed) {
+          if (mustCreateException) {
             exception = new EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(exception, internalEx);
           }

@@ -43,7 +43,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -58,7 +58,7 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
@@ -66,10 +66,10 @@ public partial class EOCR : IDisposable
 						// Any failure to resolve the handle (a freed or invalid handle) is treated
 						// as "no managed object", and the code falls through to build a fresh
 						// wrapper.
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					// A new wrapper is created only when no existing EException could be
 					// recovered. Both a zero handle and a handle whose target is some other type
@@ -105,7 +105,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -117,15 +117,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -156,7 +156,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -168,15 +168,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -208,7 +208,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -220,15 +220,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -261,7 +261,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -273,15 +273,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -313,7 +313,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -325,15 +325,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -365,7 +365,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -377,15 +377,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -417,7 +417,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -429,15 +429,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -456,7 +456,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_retVal != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				return_v = null;
 				ExternC.Euresys_Open_eVision_EImageBW8_GetExternalObject.Invoke(tmp__r_retVal, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -468,15 +468,15 @@ public partial class EOCR : IDisposable
 						return_v = ob2 as EImageBW8;
 						if (return_v != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					// A fresh wrapper is made only when no EImageBW8 could be recovered from the
 					// handle.
@@ -506,7 +506,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -518,15 +518,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -558,7 +558,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -570,15 +570,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -612,7 +612,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -624,15 +624,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -668,7 +668,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -680,15 +680,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -726,7 +726,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -738,15 +738,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -797,7 +797,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -809,15 +809,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -853,7 +853,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -865,15 +865,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -907,7 +907,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -919,15 +919,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -963,7 +963,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -975,15 +975,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -1031,7 +1031,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -1043,15 +1043,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
@@ -1085,7 +1085,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_OK != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				r_OK = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -1097,15 +1097,15 @@ public partial class EOCR : IDisposable
 						r_OK = ob2 as EException;
 						if (r_OK != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					r_OK = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);

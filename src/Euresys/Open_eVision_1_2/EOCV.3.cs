@@ -26,10 +26,10 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					// boundToCs stays true unless an existing managed EException is found for this
+					// mustCreateException stays true unless an existing managed EException is found for this
 					// native exception. Here true means a fresh wrapper must be created and bound,
 					// so the name does not describe the current binding state.
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					// A native exception may already hold a GCHandle to a managed EException. When
 					// it does, that same managed object is thrown instead of a second wrapper
@@ -44,16 +44,16 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							// If the handle's target is not an EException, oEException stays null
-							// and boundToCs stays true, so the unrelated object is never thrown.
+							// and mustCreateException stays true, so the unrelated object is never thrown.
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						// This binds the new wrapper to the native result pointer, so the thrown
 						// exception refers to the error object the native call returned.
@@ -86,7 +86,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -94,14 +94,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -128,7 +128,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -136,14 +136,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -170,7 +170,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -178,14 +178,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -212,7 +212,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -220,14 +220,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -266,7 +266,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -274,14 +274,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -318,7 +318,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -326,14 +326,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -371,7 +371,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -379,14 +379,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -422,7 +422,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -430,14 +430,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -475,7 +475,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -483,14 +483,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -518,7 +518,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -526,14 +526,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -570,7 +570,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -578,14 +578,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -623,7 +623,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -631,14 +631,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -674,7 +674,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -682,14 +682,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -727,7 +727,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -735,14 +735,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -781,7 +781,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -789,14 +789,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}
@@ -834,7 +834,7 @@ namespace Euresys.Open_eVision_1_2 {
 				EException oEException;
 				if (eResult != IntPtr.Zero) {
 					IntPtr exceptionExternalObject;
-					bool boundToCs = true;
+					bool mustCreateException = true;
 					oEException = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eResult, out exceptionExternalObject);
 					if (exceptionExternalObject != IntPtr.Zero) {
@@ -842,14 +842,14 @@ namespace Euresys.Open_eVision_1_2 {
 							GCHandle handle = GCHandle.FromIntPtr(exceptionExternalObject);
 							object o = handle.Target;
 							if ((oEException = o as EException) != null) {
-								boundToCs = false;
+								mustCreateException = false;
 							}
 						}
 						catch (Exception) {
-							boundToCs = true;
+							mustCreateException = true;
 						}
 					}
-					if (boundToCs) {
+					if (mustCreateException) {
 						oEException = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(oEException, eResult);
 					}

@@ -173,9 +173,9 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				// isUserException stays true unless the native error already carries a managed
+				// mustCreateException stays true unless the native error already carries a managed
 				// EException. True means a new EException wrapper is built below.
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				// Asks the native error for the GCHandle of the managed exception it came from.
 				// Zero means there is none, so a fresh wrapper is made.
@@ -193,16 +193,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					// The new EException is bound to the native error handle that the call
 					// returned.
@@ -299,7 +299,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -311,16 +311,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -405,7 +405,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -417,16 +417,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -531,7 +531,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -543,16 +543,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -656,7 +656,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -668,15 +668,15 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -719,7 +719,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -731,16 +731,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -790,7 +790,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -802,16 +802,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -981,7 +981,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -993,16 +993,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1102,7 +1102,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1114,16 +1114,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1230,7 +1230,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1242,16 +1242,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1317,7 +1317,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1329,16 +1329,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1459,7 +1459,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1471,16 +1471,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1527,7 +1527,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1539,16 +1539,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1596,7 +1596,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1608,16 +1608,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1662,7 +1662,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1674,16 +1674,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1725,7 +1725,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1737,16 +1737,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1792,7 +1792,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1804,16 +1804,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1860,7 +1860,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1872,16 +1872,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -1942,7 +1942,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -1954,16 +1954,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2021,7 +2021,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2033,16 +2033,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2086,7 +2086,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2098,16 +2098,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2150,7 +2150,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2162,16 +2162,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2216,7 +2216,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2228,16 +2228,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2281,7 +2281,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2293,16 +2293,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2346,7 +2346,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2358,16 +2358,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2410,7 +2410,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2422,16 +2422,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2476,7 +2476,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2488,16 +2488,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2546,7 +2546,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2558,16 +2558,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2686,7 +2686,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2698,16 +2698,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2754,7 +2754,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2766,16 +2766,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2823,7 +2823,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2835,16 +2835,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2891,7 +2891,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2903,16 +2903,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -2951,7 +2951,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -2963,16 +2963,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -3021,7 +3021,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -3033,16 +3033,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -3082,7 +3082,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -3094,16 +3094,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -3172,7 +3172,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -3184,16 +3184,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -3240,7 +3240,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -3252,16 +3252,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -3309,7 +3309,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -3321,16 +3321,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);
@@ -3379,7 +3379,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exception != System.IntPtr.Zero)
 			{
 				nint eOExceptionhandle;
-				bool isUserException = true;
+				bool mustCreateException = true;
 				ex = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject (exception, out eOExceptionhandle);
 				if (eOExceptionhandle != System.IntPtr.Zero)
@@ -3391,16 +3391,16 @@ namespace Euresys.Open_eVision_1_2
 						ex = csException as EException;
 						if (ex != null)
 						{
-							isUserException = false;
+							mustCreateException = false;
 							// User exception detected.  Lets give back to the user the original CS exception object.
 						}
 					}
 					catch (System.Exception) 
 					{ 
-						isUserException = true;
+						mustCreateException = true;
 					}	
 				}
-				if (isUserException)
+				if (mustCreateException)
 				{
 					ex = new EException (CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind (ex, exception);

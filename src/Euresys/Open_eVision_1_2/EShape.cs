@@ -155,7 +155,7 @@ public abstract partial class EShape : System.IDisposable
                 // A zero return means the native call succeeded and there is nothing to throw.
                 if(__retVal != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     // Asks the native exception whether a managed EException is already bound to
@@ -174,15 +174,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         // No usable existing wrapper was found, so a new EException is created
                         // through the non-owning constructor and bound to the native exception
@@ -377,7 +377,7 @@ public abstract partial class EShape : System.IDisposable
                 // there is one, otherwise wrap the native one, then throw it as owner.
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -390,15 +390,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -445,7 +445,7 @@ public abstract partial class EShape : System.IDisposable
                 // Zero means success. Any other value is a native exception and is thrown below.
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -458,15 +458,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -505,7 +505,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -518,15 +518,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -570,7 +570,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -583,15 +583,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -630,7 +630,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -643,15 +643,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -695,7 +695,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -708,15 +708,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -755,7 +755,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -768,15 +768,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -819,7 +819,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -832,15 +832,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -878,7 +878,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -891,15 +891,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -942,7 +942,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -955,15 +955,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1001,7 +1001,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1014,15 +1014,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1065,7 +1065,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1078,15 +1078,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1125,7 +1125,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1138,15 +1138,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1189,7 +1189,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1202,15 +1202,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);

@@ -72,7 +72,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr exceptionObject;
 					// True means no usable managed EException was attached, so a new wrapper must
 					// be built. It becomes false only when the handle resolves to an EException.
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					// A native exception may carry a GCHandle to a managed object attached to it
@@ -91,15 +91,15 @@ namespace Euresys.Open_eVision_1_2
 							// EException. That instance is thrown as is, not wrapped a second
 							// time. Any other target type leaves exception null and the flag set.
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						// A new wrapper is built only when no managed exception could be
 						// recovered. BindUnbind then ties it to ptrException.
@@ -142,7 +142,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -153,15 +153,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -199,7 +199,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -210,15 +210,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -258,7 +258,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -269,15 +269,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -313,7 +313,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -324,15 +324,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -370,7 +370,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -381,15 +381,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -424,7 +424,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -435,15 +435,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -498,7 +498,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -509,15 +509,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -569,7 +569,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -580,15 +580,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -624,7 +624,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -635,15 +635,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -678,7 +678,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -689,15 +689,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -738,7 +738,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -749,15 +749,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -792,7 +792,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -803,15 +803,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -846,7 +846,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -857,15 +857,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -901,7 +901,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -912,15 +912,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -955,7 +955,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -966,15 +966,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -1010,7 +1010,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -1021,15 +1021,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -1068,7 +1068,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -1079,15 +1079,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -1122,7 +1122,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -1133,15 +1133,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);
@@ -1178,7 +1178,7 @@ namespace Euresys.Open_eVision_1_2
 				if (ptrException != IntPtr.Zero)
 				{
 					IntPtr exceptionObject;
-					bool isExceptionDerivedFromTheGoodType = true;
+					bool mustCreateException = true;
 					exception = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(ptrException, out exceptionObject);
@@ -1189,15 +1189,15 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle exeptionObjectHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(exceptionObject);
 							System.Object exceptionObjectAsObject = exeptionObjectHandle.Target;
 							exception = exceptionObjectAsObject as EException;
-							if (exception != null) isExceptionDerivedFromTheGoodType = false;
+							if (exception != null) mustCreateException = false;
 						}
 						catch (Exception)
 						{
-							isExceptionDerivedFromTheGoodType = true;
+							mustCreateException = true;
 						}
 					}
 
-					if (isExceptionDerivedFromTheGoodType)
+					if (mustCreateException)
 					{
 						exception = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception, ptrException);

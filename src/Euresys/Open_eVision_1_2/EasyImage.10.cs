@@ -61,7 +61,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr allocatedSpace;
 					// This starts as true so that every path that fails to recover a live managed
 					// EException ends up wrapping the native object instead.
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					// allocatedSpace receives a GCHandle value that may lead back to a managed
@@ -78,27 +78,27 @@ namespace Euresys.Open_eVision_1_2
 							GCHandle handle=GCHandle.FromIntPtr(allocatedSpace);
 							Object target=handle.Target;
 							// The "as" cast gives null for a target of any other type, which also
-							// leaves useNativeImplementation set to true.
+							// leaves mustCreateException set to true.
 							exception__ = target as EException;
 							
 							///The ArgumentNullException is thrown when the handle can not return an alive .Net object
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
 							// Any failure while recovering the managed object is swallowed. This
 							// way the native error is still reported, now through a wrapper built
 							// around the native object.
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						// This fallback wrapper is created here, at the point of forwarding. As
 						// the comment above says, it carries no .Net call stack from where the
@@ -173,7 +173,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -189,17 +189,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -259,7 +259,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -275,17 +275,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -345,7 +345,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -361,17 +361,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -429,7 +429,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -445,17 +445,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -514,7 +514,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -530,17 +530,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -596,7 +596,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -612,17 +612,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -678,7 +678,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -694,17 +694,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -761,7 +761,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -777,17 +777,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -842,7 +842,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -858,17 +858,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -923,7 +923,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -939,17 +939,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -1006,7 +1006,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -1022,17 +1022,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -1087,7 +1087,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -1103,17 +1103,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);
@@ -1168,7 +1168,7 @@ namespace Euresys.Open_eVision_1_2
 				if (eException_intPtr != IntPtr.Zero)
 				{
 					IntPtr allocatedSpace;
-					bool useNativeImplementation=true;
+					bool mustCreateException=true;
 					exception__ = null;
 
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(eException_intPtr, out allocatedSpace);
@@ -1184,17 +1184,17 @@ namespace Euresys.Open_eVision_1_2
 							///The NullReferenceException is thrown when a not assigned object is transmited from .Net to native code
 							///The ArgumentException is thrown when the handle can return an alive .Net object but whose type is different than expected
 							if(exception__ != null)
-								useNativeImplementation=false;
+								mustCreateException=false;
 						}
 						catch (Exception )
 						{
-							useNativeImplementation=true;
+							mustCreateException=true;
 						}
 					}
 					
 					///For backward compatibility of version 1.0, the object is created during the exception forwarding to the current context.
 					///So the .Net callstack is not retrieved.
-					if (useNativeImplementation)
+					if (mustCreateException)
 					{
 						exception__ = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(exception__, eException_intPtr);

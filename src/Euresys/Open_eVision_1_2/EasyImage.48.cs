@@ -52,7 +52,7 @@ public partial class EasyImage
 		    System.IntPtr wrapperExtPointer;
 		    // This stays true unless an existing managed EException is recovered below. While it
 		    // is true, a new wrapper has to be built around resultObj.
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -73,20 +73,20 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
 		            // Any failure during recovery is swallowed so that the caller still receives
 		            // an EException for the original engine error.
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
 		    // Reached when there was no handle, the handle was invalid, or its target was null or
 		    // not an EException.
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        // Built with the internal constructor and then bound to the native pointer, so its
 		        // content comes from resultObj and not from managed arguments.
@@ -139,7 +139,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -152,16 +152,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -214,7 +214,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -227,16 +227,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -280,7 +280,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -293,16 +293,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -355,7 +355,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -368,16 +368,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -421,7 +421,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -434,16 +434,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -495,7 +495,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -508,16 +508,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -561,7 +561,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -574,16 +574,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -633,7 +633,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -646,16 +646,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -699,7 +699,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -712,16 +712,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -771,7 +771,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -784,16 +784,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -837,7 +837,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -850,16 +850,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -912,7 +912,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -925,16 +925,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -978,7 +978,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -991,16 +991,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -1053,7 +1053,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -1066,16 +1066,16 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);
@@ -1119,7 +1119,7 @@ public partial class EasyImage
 		if (resultObj != System.IntPtr.Zero)
 		{
 		    System.IntPtr wrapperExtPointer;
-		    bool interfaceOnlyMode = true;
+		    bool mustCreateWrapper = true;
 		    result_ = null;
 		    // try to up cast to EException
 		    ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resultObj, out wrapperExtPointer);
@@ -1132,19 +1132,19 @@ public partial class EasyImage
 		            result_ = obj as EException;              
 		            if (result_ != null) 
 		            {
-		                interfaceOnlyMode = false;
+		                mustCreateWrapper = false;
 		            }
 		        }
 		        catch (System.Exception)
 		        {
-		            interfaceOnlyMode = true;
+		            mustCreateWrapper = true;
 		        }
 		    }
 		    
 		    // This fallback is also taken when the handle target has been collected or is of
 		    // another type. The caller always receives an EException, never a null or a wrong
 		    // type.
-		    if (interfaceOnlyMode)
+		    if (mustCreateWrapper)
 		    {
 		        result_ = new EException(Internals.InternalConstructor.Dummy);
 		        ObjectBinder.BindUnbind(result_, resultObj);

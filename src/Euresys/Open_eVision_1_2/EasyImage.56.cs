@@ -57,7 +57,7 @@ namespace Euresys.Open_eVision_1_2
 						// A nonzero return is a handle to a native error object; zero means the
 						// call succeeded and nothing is thrown. Whichever branch runs below, this
 						// handle ends up owned by the exception that is thrown.
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						// This asks the native error whether a managed exception was attached to
 						// it. The out pointer is either zero or a GCHandle that was turned into an
 						// IntPtr, and the lines below rely on it being one of those two.
@@ -71,20 +71,20 @@ namespace Euresys.Open_eVision_1_2
 								GCHandle gch = GCHandle.FromIntPtr( userExceptionPtr );
 								Object o = gch.Target;
 								// Only an EException target is reused. Any other managed object
-								// leaves isCSharpException_ true, so the native error is wrapped
+								// leaves mustCreateException true, so the native error is wrapped
 								// instead and the foreign object is never thrown from here.
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
 									// When the attached object is reused, the caller gets the same
 									// exception instance, with any state it already carried.
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							// When no usable managed exception was attached, a new EException is
 							// built through the internal constructor and bound to the native error
 							// handle. Its message and data therefore come from the native object,
@@ -135,7 +135,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_LinearTransform__Euresys_Open_eVision_EROIBW8Ptr_Float32_Float32_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EROIBW8Ptr( sourceImage_internalObject, Axx, Axy, Ax, Ayx, Ayy, Ay, destinationImage_internalObject );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -143,14 +143,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -187,7 +187,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_LinearTransform__Euresys_Open_eVision_EROIBW16Ptr_Float32_Float32_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EROIBW16Ptr( sourceImage_internalObject, Axx, Axy, Ax, Ayx, Ayy, Ay, destinationImage_internalObject );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -195,14 +195,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -239,7 +239,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_LinearTransform__Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EROIC24Ptr( sourceImage_internalObject, Axx, Axy, Ax, Ayx, Ayy, Ay, destinationImage_internalObject );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -247,14 +247,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -293,7 +293,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_ScaleRotate__Euresys_Open_eVision_EROIBW8Ptr_Float32_Float32_Float32_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EROIBW8Ptr( sourceImage_internalObject, sourceImagePivotX, sourceImagePivotY, destinationImagePivotX, destinationImagePivotY, scaleX, scaleY, rotation, destinationImage_internalObject );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -301,14 +301,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -345,7 +345,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_ScaleRotate__Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Float32_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EROIC24Ptr( sourceImage_internalObject, sourceImagePivotX, sourceImagePivotY, destinationImagePivotX, destinationImagePivotY, scaleX, scaleY, rotation, destinationImage_internalObject );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -353,14 +353,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -397,7 +397,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_ScaleRotate__Euresys_Open_eVision_EROIBW16Ptr_Float32_Float32_Float32_Float32_Float32_Float32_Float32_Euresys_Open_eVision_EROIBW16Ptr( sourceImage_internalObject, sourceImagePivotX, sourceImagePivotY, destinationImagePivotX, destinationImagePivotY, scaleX, scaleY, rotation, destinationImage_internalObject );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -405,14 +405,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -452,7 +452,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_Register__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Float32_Float32_Float32_Float32( sourceImage_internalObject, destinationImage_internalObject, sourceImagePivot0X, sourceImagePivot0Y, destinationImagePivot0X, destinationImagePivot0Y );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -460,14 +460,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -503,7 +503,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_Register__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_Float32_Float32_Float32_Float32( sourceImage_internalObject, destinationImage_internalObject, sourceImagePivot0X, sourceImagePivot0Y, destinationImagePivot0X, destinationImagePivot0Y );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -511,14 +511,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -553,7 +553,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr _returnValue_internal_ = ExternC.Euresys_Open_eVision_EasyImage_Register__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_Float32_Float32_Float32_Float32( sourceImage_internalObject, destinationImage_internalObject, sourceImagePivot0X, sourceImagePivot0Y, destinationImagePivot0X, destinationImagePivot0Y );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -561,14 +561,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -609,7 +609,7 @@ namespace Euresys.Open_eVision_1_2
 						( sourceImage_internalObject, destinationImage_internalObject, sourceImagePivot0X, sourceImagePivot0Y, sourceImagePivot1X, sourceImagePivot1Y, destinationImagePivot0X, destinationImagePivot0Y, destinationImagePivot1X, destinationImagePivot1Y, interpolationBits );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -617,14 +617,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}
@@ -662,7 +662,7 @@ namespace Euresys.Open_eVision_1_2
 						( sourceImage_internalObject, destinationImage_internalObject, sourceImagePivot0X, sourceImagePivot0Y, sourceImagePivot1X, sourceImagePivot1Y, destinationImagePivot0X, destinationImagePivot0Y, destinationImagePivot1X, destinationImagePivot1Y );
 					EException exceptionToThrow;
 					if ( _returnValue_internal_ != IntPtr.Zero ) {
-						IntPtr userExceptionPtr;bool isCSharpException_ = true; exceptionToThrow = null;
+						IntPtr userExceptionPtr;bool mustCreateException = true; exceptionToThrow = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject( _returnValue_internal_, out userExceptionPtr );
 						if ( userExceptionPtr != IntPtr.Zero ) {
 							try {
@@ -670,14 +670,14 @@ namespace Euresys.Open_eVision_1_2
 								Object o = gch.Target;
 								exceptionToThrow = o as EException;
 								if ( exceptionToThrow != null ) {
-									isCSharpException_ = false;
+									mustCreateException = false;
 								}
 							} catch ( Exception ) {
-								isCSharpException_=true;
+								mustCreateException=true;
 							}
 
 						}
-						if ( isCSharpException_ ) {
+						if ( mustCreateException ) {
 							exceptionToThrow = new EException(InternalConstructor.Dummy);
 							ObjectBinder.BindUnbind(exceptionToThrow, _returnValue_internal_);
 						}

@@ -68,7 +68,7 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
 
           EException externalException;
           if (exceptionHandle!=IntPtr.Zero) {
-            bool setOutside = true;
+            bool mustCreateWrapper = true;
             externalException = null;
             IntPtr externalObjectPtr;
             // If the native exception was raised from managed code, it carries a GCHandle to the
@@ -83,16 +83,16 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
                 externalException = target as EException;
 
                 if (externalException!=null) {
-                  setOutside = false;
+                  mustCreateWrapper = false;
                 }
               } catch(Exception) {
-                setOutside = true;
+                mustCreateWrapper = true;
               }
             }
 
             // No managed counterpart was found, so a fresh EException is bound to the native
             // exception handle.
-            if (setOutside) {
+            if (mustCreateWrapper) {
               externalException = new EException(InternalConstructor.Dummy);
               ObjectBinder.BindUnbind(externalException, exceptionHandle);
             }
@@ -138,7 +138,7 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -150,14 +150,14 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -172,7 +172,7 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
 
         Euresys.Open_eVision_1_2.EMatrixCode  wrapexpr_2;
         if (returnValue!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_2 = null;
           IntPtr externalObjectPtr;
           // If the returned code already has a managed wrapper, that same instance is returned,
@@ -186,14 +186,14 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
               wrapexpr_2 = target as Euresys.Open_eVision_1_2.EMatrixCode;
 
               if (wrapexpr_2!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             // No wrapper exists yet, so a new one is created and takes ownership of the returned
             // native code. Disposing it frees the native result.
             wrapexpr_2 = new Euresys.Open_eVision_1_2.EMatrixCode(InternalConstructor.Dummy);
@@ -221,7 +221,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -233,14 +233,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -274,7 +274,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -286,14 +286,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -308,7 +308,7 @@ return      wrapexpr_2;
 
         Euresys.Open_eVision_1_2.EMatrixCode  wrapexpr_2;
         if (returnValue!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_2 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EMatrixCode_GetExternalObject(returnValue, out externalObjectPtr);
@@ -320,14 +320,14 @@ return      wrapexpr_2;
               wrapexpr_2 = target as Euresys.Open_eVision_1_2.EMatrixCode;
 
               if (wrapexpr_2!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_2 = new Euresys.Open_eVision_1_2.EMatrixCode(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_2, returnValue);
             wrapexpr_2.IsOwningInternalObject = true;
@@ -358,7 +358,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -370,14 +370,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -392,7 +392,7 @@ return      wrapexpr_2;
 
         Euresys.Open_eVision_1_2.EMatrixCode  wrapexpr_2;
         if (returnValue!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_2 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EMatrixCode_GetExternalObject(returnValue, out externalObjectPtr);
@@ -404,14 +404,14 @@ return      wrapexpr_2;
               wrapexpr_2 = target as Euresys.Open_eVision_1_2.EMatrixCode;
 
               if (wrapexpr_2!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_2 = new Euresys.Open_eVision_1_2.EMatrixCode(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_2, returnValue);
             wrapexpr_2.IsOwningInternalObject = true;
@@ -440,7 +440,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -452,14 +452,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -490,7 +490,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -502,14 +502,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -538,7 +538,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -550,14 +550,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -583,7 +583,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -595,14 +595,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -687,7 +687,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -699,14 +699,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -738,7 +738,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -750,14 +750,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -793,7 +793,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -805,14 +805,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -844,7 +844,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -856,14 +856,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -891,7 +891,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -903,14 +903,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -925,7 +925,7 @@ return      returnValue;
 
           Euresys.Open_eVision_1_2.ESearchParamsType  wrapexpr_2;
           if (returnValue!=IntPtr.Zero) {
-            bool setOutside = true;
+            bool mustCreateWrapper = true;
             wrapexpr_2 = null;
             IntPtr externalObjectPtr;
             ExternC.Euresys_Open_eVision_ESearchParamsType_GetExternalObject(returnValue, out externalObjectPtr);
@@ -937,14 +937,14 @@ return      returnValue;
                 wrapexpr_2 = target as Euresys.Open_eVision_1_2.ESearchParamsType;
 
                 if (wrapexpr_2!=null) {
-                  setOutside = false;
+                  mustCreateWrapper = false;
                 }
               } catch(Exception) {
-                setOutside = true;
+                mustCreateWrapper = true;
               }
             }
 
-            if (setOutside) {
+            if (mustCreateWrapper) {
               // The new wrapper is not marked as owning, so disposing it never frees the
               // parameters, which belong to the reader.
               wrapexpr_2 = new Euresys.Open_eVision_1_2.ESearchParamsType(InternalConstructor.Dummy);
@@ -973,7 +973,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -985,14 +985,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1015,7 +1015,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1027,14 +1027,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1065,7 +1065,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1077,14 +1077,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1107,7 +1107,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1119,14 +1119,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1153,7 +1153,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1165,14 +1165,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1195,7 +1195,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1207,14 +1207,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1241,7 +1241,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1253,14 +1253,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1283,7 +1283,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1295,14 +1295,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1332,7 +1332,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1344,14 +1344,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1374,7 +1374,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1386,14 +1386,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1424,7 +1424,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1436,14 +1436,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1466,7 +1466,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1478,14 +1478,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }

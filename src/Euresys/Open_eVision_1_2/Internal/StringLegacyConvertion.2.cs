@@ -32,7 +32,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                     // true here means no usable managed wrapper has been found yet, so a new one
                     // must be created and bound below. It is cleared only when an existing
                     // EException is recovered from the native exception.
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     // Asks the native exception for a handle to a managed object already attached
                     // to it. IntPtr.Zero means none is attached, and the code goes straight to
@@ -48,7 +48,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                             System.Runtime.InteropServices.GCHandle value = System.Runtime.InteropServices.GCHandle.FromIntPtr(intPtr);
                             object target = value.Target;
                             // The handle's target may be any object, or null. Only an EException
-                            // is reused. Any other target leaves exception null and boundProperly
+                            // is reused. Any other target leaves exception null and mustCreateException
                             // true, so a new wrapper is built.
                             exception = target as EException;
 
@@ -57,7 +57,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                                 // The recovered EException is thrown as it is. The same managed
                                 // instance surfaces again for the same native exception, and no
                                 // second wrapper is created.
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
@@ -65,10 +65,10 @@ namespace Euresys.Open_eVision_1_2.Internal
                             // Only FromIntPtr or Target can throw before the cast, so exception is
                             // still null here. A failed lookup is handled the same way as an
                             // absent handle.
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         // Builds an empty wrapper through the internal constructor. After this,
                         // both the reused path and the new path hold a non-null exception.
@@ -112,7 +112,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -125,15 +125,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -170,7 +170,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -183,15 +183,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -224,7 +224,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -237,15 +237,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -281,7 +281,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -294,15 +294,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -336,7 +336,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -349,15 +349,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -393,7 +393,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -406,15 +406,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -448,7 +448,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -461,15 +461,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -505,7 +505,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -518,15 +518,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -559,7 +559,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -572,15 +572,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -616,7 +616,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -629,15 +629,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -670,7 +670,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -683,15 +683,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -727,7 +727,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -740,15 +740,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -782,7 +782,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -795,15 +795,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -839,7 +839,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -852,15 +852,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -895,7 +895,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -908,15 +908,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -955,7 +955,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -968,15 +968,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -1010,7 +1010,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -1023,15 +1023,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -1067,7 +1067,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -1080,15 +1080,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -1122,7 +1122,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -1135,15 +1135,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -1180,7 +1180,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -1193,15 +1193,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -1234,7 +1234,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -1247,15 +1247,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);
@@ -1292,7 +1292,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 if (exceptionPtr != IntPtr.Zero)
                 {
                     IntPtr intPtr;
-                    bool boundProperly = true;
+                    bool mustCreateException = true;
                     exception = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionPtr, out intPtr);
                     if (intPtr != IntPtr.Zero)
@@ -1305,15 +1305,15 @@ namespace Euresys.Open_eVision_1_2.Internal
 
                             if (exception != null)
                             {
-                                boundProperly = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            boundProperly = true;
+                            mustCreateException = true;
                         }
                     }
-                    if (boundProperly)
+                    if (mustCreateException)
                     {
                         exception = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(exception, exceptionPtr);

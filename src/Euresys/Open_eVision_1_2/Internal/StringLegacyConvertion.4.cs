@@ -37,7 +37,7 @@ namespace Euresys.Open_eVision_1_2.Internal
 			IntPtr pobj;
 			// Assume the error came from native code. This flag flips only once a live managed
 			// EException is recovered from the error.
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			// A native error may carry a GCHandle to a managed object. pobj receives that handle,
@@ -63,18 +63,18 @@ namespace Euresys.Open_eVision_1_2.Internal
 					{
 						// Rethrowing the recovered object keeps its concrete type and data, so
 						// callers can catch the same exception type that was originally raised.
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
 					// Any failure while recovering the handle falls back to wrapping the native
 					// error, so the caller always receives an EException.
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				// This constructor creates the exception without attaching a native object of its
 				// own. The binding on the next line supplies one.
@@ -117,7 +117,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -132,16 +132,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -177,7 +177,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -192,16 +192,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -236,7 +236,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -251,16 +251,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -295,7 +295,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -310,16 +310,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -353,7 +353,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -368,16 +368,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -412,7 +412,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -427,16 +427,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -470,7 +470,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -485,16 +485,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -528,7 +528,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -543,16 +543,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -586,7 +586,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -601,16 +601,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -645,7 +645,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -660,16 +660,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -702,7 +702,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -717,16 +717,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -760,7 +760,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -775,16 +775,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -817,7 +817,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -832,16 +832,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -875,7 +875,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -890,16 +890,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -932,7 +932,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -947,16 +947,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -990,7 +990,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -1005,16 +1005,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -1047,7 +1047,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -1062,16 +1062,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -1105,7 +1105,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -1120,16 +1120,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -1162,7 +1162,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -1177,16 +1177,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -1220,7 +1220,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -1235,16 +1235,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -1278,7 +1278,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -1293,16 +1293,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);
@@ -1337,7 +1337,7 @@ namespace Euresys.Open_eVision_1_2.Internal
                 {   
                         // Is the exception an internal C# exception?
 			IntPtr pobj;
-			bool isExternal = true;
+			bool mustCreateException = true;
                         CSW_EXCEPTION = null;
 
 			ExternC.Euresys_Open_eVision_EException_GetExternalObject(CSW_RabiContractCheckError,
@@ -1352,16 +1352,16 @@ namespace Euresys.Open_eVision_1_2.Internal
 					CSW_EXCEPTION = obj as EException;
 					if (CSW_EXCEPTION != null)
 					{
-						isExternal = false;
+						mustCreateException = false;
 					}
 				}
 				catch (System.Exception)
 				{
-					isExternal = true;
+					mustCreateException = true;
 				}
 			}
 	
-			if (isExternal)
+			if (mustCreateException)
 			{
 				CSW_EXCEPTION = new EException(InternalConstructor.Dummy);
 				ObjectBinder.BindUnbind(CSW_EXCEPTION, CSW_RabiContractCheckError);

@@ -75,26 +75,26 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 				EException resultException;
 				if (resultEx!=IntPtr.Zero) {
 					IntPtr catched=IntPtr.Zero;
-					bool release=true;
+					bool mustCreateException=true;
 					resultException=null;
 					// This asks whether the native exception already has a managed wrapper,
 					// returned as a GCHandle pointer in catched.
 					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 					if (catched!=IntPtr.Zero) {
 						try {
-							// If the handle is stale or its target is not an EException, release
+							// If the handle is stale or its target is not an EException, mustCreateException
 							// stays true and a new wrapper is made below.
 							var h=System.Runtime.InteropServices.GCHandle.FromIntPtr(catched);
 							var o=h.Target;
 							resultException=(o as EException);
 							if (resultException!=null) {
-								release=false;
+								mustCreateException=false;
 							}
 						} catch (Exception) {
-							release=true;
+							mustCreateException=true;
 						}
 					}
-					if (release) {
+					if (mustCreateException) {
 						// No managed EException exists yet, so one is created and bound to the
 						// native exception object.
 						resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
@@ -156,7 +156,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					EException resultException;
 					if (resultEx!=IntPtr.Zero) {
 						IntPtr catched=IntPtr.Zero;
-						bool release=true;
+						bool mustCreateException=true;
 						resultException=null;
 						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 						if (catched!=IntPtr.Zero) {
@@ -165,13 +165,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 								var o=h.Target;
 								resultException=(o as EException);
 								if (resultException!=null) {
-									release=false;
+									mustCreateException=false;
 								}
 							} catch (Exception) {
-								release=true;
+								mustCreateException=true;
 							}
 						}
-						if (release) {
+						if (mustCreateException) {
 							resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultException, resultEx);
 						}
@@ -200,7 +200,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					EException resultException;
 					if (resultEx!=IntPtr.Zero) {
 						IntPtr catched=IntPtr.Zero;
-						bool release=true;
+						bool mustCreateException=true;
 						resultException=null;
 						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 						if (catched!=IntPtr.Zero) {
@@ -209,13 +209,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 								var o=h.Target;
 								resultException=(o as EException);
 								if (resultException!=null) {
-									release=false;
+									mustCreateException=false;
 								}
 							} catch (Exception) {
-								release=true;
+								mustCreateException=true;
 							}
 						}
-						if (release) {
+						if (mustCreateException) {
 							resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultException, resultEx);
 						}
@@ -250,7 +250,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					EException resultException;
 					if (resultEx!=IntPtr.Zero) {
 						IntPtr catched=IntPtr.Zero;
-						bool release=true;
+						bool mustCreateException=true;
 						resultException=null;
 						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 						if (catched!=IntPtr.Zero) {
@@ -259,13 +259,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 								var o=h.Target;
 								resultException=(o as EException);
 								if (resultException!=null) {
-									release=false;
+									mustCreateException=false;
 								}
 							} catch (Exception) {
-								release=true;
+								mustCreateException=true;
 							}
 						}
-						if (release) {
+						if (mustCreateException) {
 							resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultException, resultEx);
 						}
@@ -294,7 +294,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					EException resultException;
 					if (resultEx!=IntPtr.Zero) {
 						IntPtr catched=IntPtr.Zero;
-						bool release=true;
+						bool mustCreateException=true;
 						resultException=null;
 						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 						if (catched!=IntPtr.Zero) {
@@ -303,13 +303,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 								var o=h.Target;
 								resultException=(o as EException);
 								if (resultException!=null) {
-									release=false;
+									mustCreateException=false;
 								}
 							} catch (Exception) {
-								release=true;
+								mustCreateException=true;
 							}
 						}
-						if (release) {
+						if (mustCreateException) {
 							resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultException, resultEx);
 						}
@@ -342,7 +342,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					EException resultException;
 					if (resultEx!=IntPtr.Zero) {
 						IntPtr catched=IntPtr.Zero;
-						bool release=true;
+						bool mustCreateException=true;
 						resultException=null;
 						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 						if (catched!=IntPtr.Zero) {
@@ -351,13 +351,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 								var o=h.Target;
 								resultException=(o as EException);
 								if (resultException!=null) {
-									release=false;
+									mustCreateException=false;
 								}
 							} catch (Exception) {
-								release=true;
+								mustCreateException=true;
 							}
 						}
-						if (release) {
+						if (mustCreateException) {
 							resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultException, resultEx);
 						}
@@ -386,7 +386,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					EException resultException;
 					if (resultEx!=IntPtr.Zero) {
 						IntPtr catched=IntPtr.Zero;
-						bool release=true;
+						bool mustCreateException=true;
 						resultException=null;
 						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 						if (catched!=IntPtr.Zero) {
@@ -395,13 +395,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 								var o=h.Target;
 								resultException=(o as EException);
 								if (resultException!=null) {
-									release=false;
+									mustCreateException=false;
 								}
 							} catch (Exception) {
-								release=true;
+								mustCreateException=true;
 							}
 						}
-						if (release) {
+						if (mustCreateException) {
 							resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultException, resultEx);
 						}
@@ -437,7 +437,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					EException resultException;
 					if (resultEx!=IntPtr.Zero) {
 						IntPtr catched=IntPtr.Zero;
-						bool release=true;
+						bool mustCreateException=true;
 						resultException=null;
 						CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultEx, out catched);
 						if (catched!=IntPtr.Zero) {
@@ -446,13 +446,13 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 								var o=h.Target;
 								resultException=(o as EException);
 								if (resultException!=null) {
-									release=false;
+									mustCreateException=false;
 								}
 							} catch (Exception) {
-								release=true;
+								mustCreateException=true;
 							}
 						}
-						if (release) {
+						if (mustCreateException) {
 							resultException = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 							CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(resultException, resultEx);
 						}
