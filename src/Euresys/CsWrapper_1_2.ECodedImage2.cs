@@ -16,7 +16,7 @@ namespace Euresys
         // The RabiDeleter is disposed when this scope ends, and that includes the path where a
         // converted native error is thrown below. Any new step that must run before that disposal
         // has to stay inside the using block.
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           // A zero handle means the native object is gone, so stop here rather than pass a null
           // pointer into native code. Every member below starts with the same check.
@@ -84,7 +84,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX, float panY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
@@ -131,7 +131,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX);
@@ -177,7 +177,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX, float zoomY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY);
@@ -223,7 +223,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX);
@@ -269,7 +269,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex);
@@ -316,7 +316,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX, float panY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
@@ -362,7 +362,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX);
@@ -408,7 +408,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX, float zoomY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY);
@@ -454,7 +454,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX);
@@ -500,7 +500,7 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex);
@@ -550,7 +550,7 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
             if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
@@ -606,7 +606,7 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
             if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
@@ -657,7 +657,7 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
             if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
@@ -707,7 +707,7 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
             if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;

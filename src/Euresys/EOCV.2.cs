@@ -68,11 +68,11 @@ namespace Open_eVision_1_2
 								// managed object be thrown, instead of a second wrapper over one
 								// native object. FromIntPtr throws if the handle is not valid, and
 								// the catch below turns that into building a new wrapper.
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
 								// A live handle whose target is not an EException yields null
 								// here, so __isNewObject stays true and a new wrapper is built.
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -165,9 +165,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -251,9 +251,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -332,9 +332,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -418,9 +418,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -502,9 +502,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -585,9 +585,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -665,9 +665,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -743,9 +743,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -820,9 +820,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -919,9 +919,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -1015,9 +1015,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -1108,9 +1108,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -1201,9 +1201,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -1293,9 +1293,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -1382,9 +1382,9 @@ namespace Open_eVision_1_2
 						{
 							try
 							{
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}
@@ -1473,9 +1473,9 @@ namespace Open_eVision_1_2
 							{
 								// An existing managed EException is reused when the handle
 								// resolves. Otherwise a new wrapper is bound below.
-								GCHandle __richHandle = GCHandle.FromIntPtr(__externalRef);
-								object __richRef = __richHandle.Target;
-								__outParamVar = __richRef as Euresys.Open_eVision_1_2.EException;
+								GCHandle __externalHandle = GCHandle.FromIntPtr(__externalRef);
+								object __externalTarget = __externalHandle.Target;
+								__outParamVar = __externalTarget as Euresys.Open_eVision_1_2.EException;
 								if (__outParamVar != null)
 									__isNewObject = false;
 							}

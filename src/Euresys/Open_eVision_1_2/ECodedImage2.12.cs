@@ -13,9 +13,9 @@ namespace Euresys.Open_eVision_1_2
     /// call succeeded. A zero handle means no error. This is the only success signal the overloads
     /// check.
     /// </summary>
-    private static EException GetDrawFeatureWithCurrentPenException(IntPtr exception_spy)
+    private static EException GetDrawFeatureWithCurrentPenException(IntPtr nativeException)
     {
-      if (exception_spy == IntPtr.Zero)
+      if (nativeException == IntPtr.Zero)
       {
         return null;
       }
@@ -23,7 +23,7 @@ namespace Euresys.Open_eVision_1_2
       // Asks the native error object whether a managed EException is already attached to it. If
       // so, that same instance is rethrown rather than a second wrapper around the same native
       // object.
-      ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception_spy, out externalObject);
+      ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeException, out externalObject);
       if (externalObject != IntPtr.Zero)
       {
         try
@@ -44,7 +44,7 @@ namespace Euresys.Open_eVision_1_2
       // A fresh wrapper is created without a native object of its own, and BindUnbind then ties it
       // to the native error handle.
       EException exception = new EException(InternalConstructor.Dummy);
-      ObjectBinder.BindUnbind(exception, exception_spy);
+      ObjectBinder.BindUnbind(exception, nativeException);
       return exception;
     }
 
@@ -69,8 +69,8 @@ namespace Euresys.Open_eVision_1_2
         // The native entry point is picked by the full parameter list in its name. Adding or
         // removing a parameter in an overload needs the matching entry point, or the arguments
         // would not line up.
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32.Invoke(internalObject_, graphicContext, feature, layerIndex);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32.Invoke(internalObject_, graphicContext, feature, layerIndex);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           // Every caller sets this before throwing, so the thrown exception owns the native error
@@ -108,8 +108,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX, zoomY, panX, panY);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX, zoomY, panX, panY);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -138,8 +138,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX, zoomY, panX);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX, zoomY, panX);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -168,8 +168,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX, zoomY);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX, zoomY);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -198,8 +198,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32.Invoke(internalObject_, graphicContext, feature, element_Local, zoomX);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -229,8 +229,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef.Invoke(internalObject_, graphicContext, feature, element_Local);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef.Invoke(internalObject_, graphicContext, feature, element_Local);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -263,8 +263,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX, zoomY, panX, panY);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX, zoomY, panX, panY);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -293,8 +293,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX, zoomY, panX);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX, zoomY, panX);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -323,8 +323,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX, zoomY);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX, zoomY);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -353,8 +353,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, zoomX);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -383,8 +383,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef.Invoke(internalObject_, graphicContext, feature, selection_Local);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef.Invoke(internalObject_, graphicContext, feature, selection_Local);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -415,8 +415,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, elementIndex, zoomX, zoomY, panX, panY);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, elementIndex, zoomX, zoomY, panX, panY);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -445,8 +445,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, elementIndex, zoomX, zoomY, panX);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, elementIndex, zoomX, zoomY, panX);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;
@@ -476,8 +476,8 @@ namespace Euresys.Open_eVision_1_2
         {
           throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
-        IntPtr exception_spy = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, elementIndex, zoomX, zoomY);
-        EException exception = GetDrawFeatureWithCurrentPenException(exception_spy);
+        IntPtr nativeException = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32.Invoke(internalObject_, graphicContext, feature, selection_Local, elementIndex, zoomX, zoomY);
+        EException exception = GetDrawFeatureWithCurrentPenException(nativeException);
         if (exception != null)
         {
           exception.IsOwningInternalObject = true;

@@ -59,7 +59,7 @@ public partial class ECodedImage2 : IDisposable
 				// exception falls through to the wrapping branch below. Those paths are a zero
 				// external pointer, a handle that cannot be resolved, and a target of the wrong
 				// type.
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				// If the native exception was first raised from managed code, it carries a
 				// GCHandle to that managed EException. Reusing it keeps the original managed
@@ -79,18 +79,18 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
 				// No usable managed exception was found, so a fresh EException is created and
 				// bound to the native exception pointer. The caller then still gets a managed
 				// exception for every nonzero result.
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -147,7 +147,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -159,15 +159,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -243,7 +243,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -255,15 +255,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -336,7 +336,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -348,15 +348,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -415,7 +415,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -427,15 +427,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -492,7 +492,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -504,15 +504,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -548,7 +548,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -560,15 +560,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -603,7 +603,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -615,15 +615,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -658,7 +658,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -670,15 +670,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -713,7 +713,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -725,15 +725,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -790,7 +790,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -802,15 +802,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -865,7 +865,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -877,15 +877,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -942,7 +942,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -954,15 +954,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -1019,7 +1019,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -1031,15 +1031,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);
@@ -1096,7 +1096,7 @@ public partial class ECodedImage2 : IDisposable
 			if (exception != IntPtr.Zero)
 			{
 				IntPtr externalPtr;
-				Boolean corruptedPtr = true;
+				Boolean mustCreateException = true;
 				exception_managed = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception, out externalPtr);
 				if (externalPtr != IntPtr.Zero)
@@ -1108,15 +1108,15 @@ public partial class ECodedImage2 : IDisposable
 						exception_managed = obj as EException;
 						if (exception_managed != null)
 						{
-							corruptedPtr = false;
+							mustCreateException = false;
 						}
 					}
 					catch (System.Exception)
 					{
-						corruptedPtr = true;
+						mustCreateException = true;
 					}
 				}
-				if (corruptedPtr)
+				if (mustCreateException)
 				{
 					exception_managed = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception_managed, exception);

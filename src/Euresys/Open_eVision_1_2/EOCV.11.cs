@@ -67,15 +67,15 @@ namespace Euresys.Open_eVision_1_2
 							// not hold a live handle. The catch below sends that case to the
 							// fresh-wrapper path, so the native error is still thrown instead of
 							// an unrelated exception escaping in its place.
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
 							// Target is null when the handle is weak and its object has been
 							// collected. In that case the cast below yields null and a new wrapper
 							// is built.
-							Object uplinkObject = uplinkHandler.Target;
+							Object externalTarget = externalHandle.Target;
 							// The cast uses as, so a live target of any other type also leaves
 							// needNewManagedObject true and produces a new wrapper rather than an
 							// InvalidCastException.
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -155,9 +155,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -244,9 +244,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -331,9 +331,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -415,9 +415,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -499,9 +499,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -584,9 +584,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -669,9 +669,9 @@ namespace Euresys.Open_eVision_1_2
 						{
 							// The back-pointer reuse rules are the same as in DrawTextChars. A
 							// failed lookup always falls back to a new wrapper.
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -749,9 +749,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -824,9 +824,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -899,9 +899,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -975,9 +975,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -1044,9 +1044,9 @@ namespace Euresys.Open_eVision_1_2
 						{
 							// A bad or dead handle here goes to the catch, and a new wrapper
 							// replaces it.
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;
@@ -1112,9 +1112,9 @@ namespace Euresys.Open_eVision_1_2
 					{
 						try
 						{
-							GCHandle uplinkHandler = GCHandle.FromIntPtr( pointerOnExternalObject );
-							Object uplinkObject = uplinkHandler.Target;
-							__managedResult = uplinkObject as Euresys.Open_eVision_1_2.EException;
+							GCHandle externalHandle = GCHandle.FromIntPtr( pointerOnExternalObject );
+							Object externalTarget = externalHandle.Target;
+							__managedResult = externalTarget as Euresys.Open_eVision_1_2.EException;
 							if( __managedResult != null )
 							{ 
 								needNewManagedObject = false;

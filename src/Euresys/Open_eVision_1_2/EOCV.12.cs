@@ -38,7 +38,7 @@ public partial class EOCV : System.IDisposable {
       System.IntPtr retInternalObject;
       // The flag starts true, so every path that fails to recover an existing managed exception
       // falls through to building a new wrapper.
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       // If this native error already has a managed EException attached, its GCHandle comes back in
       // retInternalObject. Zero means no managed exception is attached.
@@ -53,7 +53,7 @@ public partial class EOCV : System.IDisposable {
           // leads to a new wrapper.
           if(ourResult != null) {
             // Clearing the flag here is the only way the existing instance is kept.
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
@@ -61,10 +61,10 @@ public partial class EOCV : System.IDisposable {
         catch(System.Exception) {
           // A stale handle makes FromIntPtr throw, and a target of another type makes the cast
           // throw. Both cases are treated as if no instance were attached.
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         // The wrapper is created through the internal Dummy constructor and then passed to
         // ObjectBinder.BindUnbind together with cRet. Keep these two calls together and in this
         // order.
@@ -103,7 +103,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -111,16 +111,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -153,7 +153,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -161,16 +161,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -203,7 +203,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -211,16 +211,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -253,7 +253,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -261,16 +261,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -307,7 +307,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -315,16 +315,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -357,7 +357,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -365,16 +365,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -406,7 +406,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -414,16 +414,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -455,7 +455,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -463,16 +463,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -504,7 +504,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -512,16 +512,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -555,7 +555,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -563,16 +563,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -606,7 +606,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -614,16 +614,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -656,7 +656,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -664,16 +664,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -706,7 +706,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -714,16 +714,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -755,7 +755,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -763,16 +763,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -805,7 +805,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -813,16 +813,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -855,7 +855,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -863,16 +863,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -904,7 +904,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -912,16 +912,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -954,7 +954,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -962,16 +962,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -1003,7 +1003,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -1011,16 +1011,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }
@@ -1052,7 +1052,7 @@ public partial class EOCV : System.IDisposable {
     Euresys.Open_eVision_1_2.EException ret;
     if(cRet != System.IntPtr.Zero) {
       System.IntPtr retInternalObject;
-      bool isMcsObjectBoundInInterface = true;
+      bool mustCreateWrapper = true;
       ret = null;
       ExternC.Euresys_Open_eVision_EException_GetExternalObject(cRet, out retInternalObject);
       if (retInternalObject != System.IntPtr.Zero) {
@@ -1060,16 +1060,16 @@ public partial class EOCV : System.IDisposable {
           GCHandle ourGcHandle= GCHandle.FromIntPtr(retInternalObject);
           Euresys.Open_eVision_1_2.EException ourResult = (Euresys.Open_eVision_1_2.EException)(ourGcHandle.Target);
           if(ourResult != null) {
-            isMcsObjectBoundInInterface = false;
+            mustCreateWrapper = false;
             ret = ourResult;
           }
         
         }
         catch(System.Exception) {
-          isMcsObjectBoundInInterface = true;
+          mustCreateWrapper = true;
         }
       }
-      if (isMcsObjectBoundInInterface) {
+      if (mustCreateWrapper) {
         ret = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
          ObjectBinder.BindUnbind (ret, cRet);
       }

@@ -52,7 +52,7 @@ namespace Euresys.Open_eVision_1_2
                     IntPtr externalObject;
                     // This starts true so that every path that fails to find a live EException
                     // ends by creating a new one. Only a successful lookup clears it.
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     // The value returned is treated as a GCHandle stored in an IntPtr. That lets a
@@ -78,19 +78,19 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
                             // A failed lookup must not replace the native error, so it only forces
                             // a new wrapper. The caught exception is dropped.
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
                     // The flag is still set in three cases: no external object, a handle whose
                     // target is not an EException, or a lookup that threw.
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         // The Dummy argument selects the internal constructor. The wrapper gets
                         // its native object only through the binding on the next line.
@@ -142,7 +142,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -158,15 +158,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -205,7 +205,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -221,15 +221,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -287,7 +287,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -303,15 +303,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -361,7 +361,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -377,15 +377,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -433,7 +433,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -449,15 +449,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -503,7 +503,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -519,15 +519,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -576,7 +576,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -592,15 +592,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -640,7 +640,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -656,15 +656,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -702,7 +702,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -718,15 +718,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -762,7 +762,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -778,15 +778,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -822,7 +822,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -838,15 +838,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -883,7 +883,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -899,15 +899,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -948,7 +948,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -964,15 +964,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -1010,7 +1010,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -1026,15 +1026,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -1070,7 +1070,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -1086,15 +1086,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -1130,7 +1130,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -1146,15 +1146,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);
@@ -1192,7 +1192,7 @@ namespace Euresys.Open_eVision_1_2
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;
-                    bool loosePreviousWrapper = true;
+                    bool mustCreateWrapper = true;
                     resultAsException = null;
 
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject(result, out externalObject); 
@@ -1208,15 +1208,15 @@ namespace Euresys.Open_eVision_1_2
                             resultAsException = previousWrapper as EException;
                             
                             if (resultAsException != null) 
-                                loosePreviousWrapper = false;
+                                mustCreateWrapper = false;
                        }
                        catch (Exception) 
                        {
-                            loosePreviousWrapper = true;
+                            mustCreateWrapper = true;
                        }
                     }
 
-                    if (loosePreviousWrapper)
+                    if (mustCreateWrapper)
                     {
                         resultAsException = new EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(resultAsException, result);

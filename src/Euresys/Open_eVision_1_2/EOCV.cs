@@ -73,14 +73,14 @@ namespace Euresys.Open_eVision_1_2
 				IntPtr exception__;
 				exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Dump_.Invoke(this.internalObject_);
 				
-				EException EXeption2Rise;
+				EException exceptionToRaise;
 				
 				if (exception__ != System.IntPtr.Zero)
 				{
 					System.IntPtr externalObject;
 					bool throwNewProxy = true;
 					
-					EXeption2Rise = null;
+					exceptionToRaise = null;
 				
 					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 				
@@ -91,9 +91,9 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 							System.Object target = proxyHandle.Target;
 				
-							EXeption2Rise = target as EException;
+							exceptionToRaise = target as EException;
 				
-							if (EXeption2Rise != null)
+							if (exceptionToRaise != null)
 							{
 								throwNewProxy = false;
 							}
@@ -106,18 +106,18 @@ namespace Euresys.Open_eVision_1_2
 				
 					if (throwNewProxy == true)
 					{
-						EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+						exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 					}
 				}
 				else
 				{
-					EXeption2Rise = null;
+					exceptionToRaise = null;
 				}
-				if (EXeption2Rise != null)
+				if (exceptionToRaise != null)
 				{
-					EXeption2Rise.IsOwningInternalObject = true;
-					throw EXeption2Rise;
+					exceptionToRaise.IsOwningInternalObject = true;
+					throw exceptionToRaise;
 				}
 			}
 		}
@@ -133,14 +133,14 @@ namespace Euresys.Open_eVision_1_2
 			IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_CTor_EOCV_.Invoke(out newInternalObject);
 				
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -151,9 +151,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -166,19 +166,19 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
+				exceptionToRaise.IsOwningInternalObject = true;
 				GC.SuppressFinalize(this);
-				throw EXeption2Rise;
+				throw exceptionToRaise;
 			}
 			CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, newInternalObject);
 		}
@@ -240,14 +240,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_ComputeDefaultTolerances__Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(this.internalObject_, arg__1, arg__2);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -258,9 +258,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -273,18 +273,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		/// Save the tool through the given serializer
@@ -307,14 +307,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Save__Euresys_Open_eVision_ESerializerPtr.Invoke(this.internalObject_, arg__1);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -325,9 +325,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -340,18 +340,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -375,14 +375,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Load__Euresys_Open_eVision_ESerializerPtr.Invoke(this.internalObject_, arg__1);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -393,9 +393,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -408,18 +408,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -434,14 +434,14 @@ namespace Euresys.Open_eVision_1_2
 			System.Boolean output;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AreAllFreeObjectsSelected_CapitalizedBoolean.Invoke(this.internalObject_, out output);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -452,9 +452,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -467,18 +467,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 			return output;
 		}}
@@ -499,14 +499,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -517,9 +517,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -532,18 +532,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -564,14 +564,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, ref arg__2, arg__3, arg__4, arg__5, arg__6, arg__7);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -582,9 +582,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -597,18 +597,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -637,14 +637,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -655,9 +655,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -670,18 +670,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -701,14 +701,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjectsWithCurrentPen__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -719,9 +719,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -734,18 +734,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -761,14 +761,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_GetFreeChar_Euresys_Open_eVision_EOCVCharRef_SignedInteger32.Invoke(this.internalObject_, out output, index);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -779,9 +779,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -794,18 +794,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 			if (output != System.IntPtr.Zero)
 			{
@@ -876,14 +876,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_SetFreeChar__SignedInteger32_Euresys_Open_eVision_EOCVCharRef.Invoke(this.internalObject_, arg__2, arg__1);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -894,9 +894,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -909,18 +909,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -940,14 +940,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateChars__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -958,9 +958,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -973,18 +973,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -1005,14 +1005,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, ref arg__2, arg__3, arg__4, arg__5, arg__6, arg__7);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -1023,9 +1023,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -1038,18 +1038,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -1078,14 +1078,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateChars__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -1096,9 +1096,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -1111,18 +1111,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -1142,14 +1142,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -1160,9 +1160,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -1175,18 +1175,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		#endregion MethodElement

@@ -98,7 +98,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CTor_EPoint_(out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				// If a managed EException is already bound to this native exception, that same
 				// instance is thrown rather than a second wrapper.
@@ -112,14 +112,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					// A fresh wrapper is bound to the native exception pointer itself.
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
@@ -154,7 +154,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CTor_EPoint__Float32_Float32(out outProduct, centerX, centerY);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -164,14 +164,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -226,7 +226,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CTor_EPoint__Euresys_Open_eVision_EPointConstRef(out outProduct, otherIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -236,14 +236,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -298,7 +298,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CopyTo_Euresys_Open_eVision_EPointPtr_Euresys_Open_eVision_EPointPtr_Const(internalObject_, out outParam, otherIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -308,14 +308,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -331,7 +331,7 @@ namespace Euresys.Open_eVision_1_2
 			{
 				// The wrapper already bound to the returned native object is reused when there is
 				// one, so the caller gets the same managed instance as before.
-				bool outParam_refault = true;
+				bool outParam_mustCreate = true;
 				EPoint outParam_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outParam, out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -344,14 +344,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						outParam_value = target as EPoint;
-						if (outParam_value != null) outParam_refault = false;
+						if (outParam_value != null) outParam_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outParam_refault = true;
+						outParam_mustCreate = true;
 					}
 				}
-				if (outParam_refault) {
+				if (outParam_mustCreate) {
 					// No managed wrapper is bound yet, so the wrapper type is chosen from the
 					// native concrete type name. A result that is natively an EFrame, ECircle,
 					// ELine, ERectangle or EWedge comes back as that managed type behind the
@@ -415,7 +415,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_SetCenterXY__Float32_Float32(internalObject_, centerX, centerY);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -425,14 +425,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -499,7 +499,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_AdditionOperator(aIntPtr, out outProduct, pointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -509,14 +509,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -532,7 +532,7 @@ namespace Euresys.Open_eVision_1_2
 			{
 				// Same reuse-then-create steps as in CopyTo, but the created wrapper is made owner
 				// below.
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -542,14 +542,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -639,7 +639,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_SubtractionOperator(aIntPtr, out outProduct, pointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -649,14 +649,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -670,7 +670,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -680,14 +680,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -755,7 +755,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_MultiplicationOperator(aIntPtr, out outProduct, scalar);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -765,14 +765,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -786,7 +786,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -796,14 +796,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -871,7 +871,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_DivisionOperator(aIntPtr, out outProduct, scalar);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -881,14 +881,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -902,7 +902,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -912,14 +912,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -995,7 +995,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_MidPoint_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out outProduct, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1005,14 +1005,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1026,7 +1026,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1036,14 +1036,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1099,7 +1099,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Rotate_Euresys_Open_eVision_EPoint_Float32_Const(internalObject_, out outProduct, angle);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1109,14 +1109,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1130,7 +1130,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1140,14 +1140,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1202,7 +1202,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Square_Float32_Const(internalObject_, out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -1212,14 +1212,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1253,7 +1253,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Modulus_Float32_Const(internalObject_, out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -1263,14 +1263,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1304,7 +1304,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Argument_Float32_Const(internalObject_, out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -1314,14 +1314,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1375,7 +1375,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Dot_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1385,14 +1385,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1445,7 +1445,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Area_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1455,14 +1455,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1516,7 +1516,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Project_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_ELineConstRef_Const(internalObject_, out outProduct, shapeIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1526,14 +1526,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1547,7 +1547,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1557,14 +1557,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1638,7 +1638,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Project_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_ECircleConstRef_Const(internalObject_, out outProduct, shapeIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1648,14 +1648,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1669,7 +1669,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1679,14 +1679,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1760,7 +1760,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_SquaredDistance_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1770,14 +1770,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1830,7 +1830,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, pointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1840,14 +1840,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1901,7 +1901,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ELineConstRef_CapitalizedBoolean_Const(internalObject_, out _return, lineIntPtr, segmentOnly);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1911,14 +1911,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1972,7 +1972,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ECircleConstRef_CapitalizedBoolean_Const(internalObject_, out _return, circleIntPtr, arcOnly);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1982,14 +1982,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2084,7 +2084,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ELineConstRef_Const(internalObject_, out _return, lineIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -2094,14 +2094,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2154,7 +2154,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ECircleConstRef_Const(internalObject_, out _return, circleIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -2164,14 +2164,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2209,7 +2209,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_GetCenter_Euresys_Open_eVision_EPoint_Const(internalObject_, out _return);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -2219,14 +2219,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2240,7 +2240,7 @@ namespace Euresys.Open_eVision_1_2
 				// return (argument added, name=_return)
 				if (_return != IntPtr.Zero)
 				{
-					bool _return_refault = true;
+					bool _return_mustCreate = true;
 					EPoint _return_value = null;
 					ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(_return, out IntPtr _return_retSource);
 					if (_return_retSource != IntPtr.Zero) {
@@ -2250,14 +2250,14 @@ namespace Euresys.Open_eVision_1_2
 							GCHandle		handle		= GCHandle.FromIntPtr(_return_retSource);
 							object			target		= handle.Target;
 							_return_value = target as EPoint;
-							if (_return_value != null) _return_refault = false;
+							if (_return_value != null) _return_mustCreate = false;
 						}
 						catch (Exception)
 						{
-							_return_refault = true;
+							_return_mustCreate = true;
 						}
 					}
-					if (_return_refault) {
+					if (_return_mustCreate) {
 						switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(_return))
 						{
 							case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -2331,7 +2331,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_SetCenter__Euresys_Open_eVision_EPointConstRef(internalObject_, valueIntPtr);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -2341,14 +2341,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2384,7 +2384,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_GetX_Float32_Const(internalObject_, out outParam);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -2394,14 +2394,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2438,7 +2438,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_GetY_Float32_Const(internalObject_, out outParam);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -2448,14 +2448,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}

@@ -66,12 +66,12 @@ namespace Euresys.Open_eVision_1_2
 			IsOwningInternalObject = true;
 			IntPtr corePart = IntPtr.Zero;
 			IntPtr resultExc = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPseudoColorLookup_CTor_EPseudoColorLookup_(out corePart);
-			EException convertedb;
+			EException convertedException;
 			if (resultExc != IntPtr.Zero)
 			{
 				IntPtr existingWrapperPtr;
 				bool needNewWrapper = true;
-				convertedb = null;
+				convertedException = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultExc, out existingWrapperPtr);
 				// A non-zero external object means this native exception already has a managed
 				// wrapper; reusing it keeps one wrapper per native exception.
@@ -81,8 +81,8 @@ namespace Euresys.Open_eVision_1_2
 					{
 						GCHandle existingWrapperHandle = GCHandle.FromIntPtr(existingWrapperPtr);
 						object existingWrapper = existingWrapperHandle.Target;
-						convertedb = existingWrapper as EException;
-						if (convertedb != null)
+						convertedException = existingWrapper as EException;
+						if (convertedException != null)
 						{
 							needNewWrapper = false;
 						}
@@ -96,23 +96,23 @@ namespace Euresys.Open_eVision_1_2
 				}
 				if (needNewWrapper)
 				{
-					convertedb = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(convertedb, resultExc);
+					convertedException = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(convertedException, resultExc);
 				}
 			}
 			else
 			{
-				convertedb = null;
+				convertedException = null;
 			}
-			if (convertedb != null)
+			if (convertedException != null)
 			{
 				// The thrown wrapper takes ownership, so the native exception is freed when the
 				// wrapper is disposed.
-				convertedb.IsOwningInternalObject = true;
+				convertedException.IsOwningInternalObject = true;
 				// The constructor is throwing and no native object was bound, so the finalizer
 				// must not run Dispose on this half-built instance.
 				GC.SuppressFinalize(this);
-				throw convertedb;
+				throw convertedException;
 			}
 			ObjectBinder.BindUnbind(this, corePart);
 			
@@ -134,12 +134,12 @@ namespace Euresys.Open_eVision_1_2
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr resultExc = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetShading__Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EColorSystem_CapitalizedBoolean(internalObject_, black, white, colorSystem, wrap);
-				EException convertedb;
+				EException convertedException;
 				if (resultExc != IntPtr.Zero)
 				{
 					IntPtr existingWrapperPtr;
 					bool needNewWrapper = true;
-					convertedb = null;
+					convertedException = null;
 					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultExc, out existingWrapperPtr);
 					if (existingWrapperPtr != IntPtr.Zero)
 					{
@@ -147,8 +147,8 @@ namespace Euresys.Open_eVision_1_2
 						{
 							GCHandle existingWrapperHandle = GCHandle.FromIntPtr(existingWrapperPtr);
 							object existingWrapper = existingWrapperHandle.Target;
-							convertedb = existingWrapper as EException;
-							if (convertedb != null)
+							convertedException = existingWrapper as EException;
+							if (convertedException != null)
 							{
 								needNewWrapper = false;
 							}
@@ -160,18 +160,18 @@ namespace Euresys.Open_eVision_1_2
 					}
 					if (needNewWrapper)
 					{
-						convertedb = new EException(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(convertedb, resultExc);
+						convertedException = new EException(InternalConstructor.Dummy);
+						ObjectBinder.BindUnbind(convertedException, resultExc);
 					}
 				}
 				else
 				{
-					convertedb = null;
+					convertedException = null;
 				}
-				if (convertedb != null)
+				if (convertedException != null)
 				{
-					convertedb.IsOwningInternalObject = true;
-					throw convertedb;
+					convertedException.IsOwningInternalObject = true;
+					throw convertedException;
 				}
 			}
 		}
@@ -221,12 +221,12 @@ namespace Euresys.Open_eVision_1_2
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr resultExc = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPseudoColorLookup_SetShading__Euresys_Open_eVision_EC24_Euresys_Open_eVision_EC24_Euresys_Open_eVision_EColorSystem(internalObject_, black, white, colorSystem);
-				EException convertedb;
+				EException convertedException;
 				if (resultExc != IntPtr.Zero)
 				{
 					IntPtr existingWrapperPtr;
 					bool needNewWrapper = true;
-					convertedb = null;
+					convertedException = null;
 					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(resultExc, out existingWrapperPtr);
 					if (existingWrapperPtr != IntPtr.Zero)
 					{
@@ -234,8 +234,8 @@ namespace Euresys.Open_eVision_1_2
 						{
 							GCHandle existingWrapperHandle = GCHandle.FromIntPtr(existingWrapperPtr);
 							object existingWrapper = existingWrapperHandle.Target;
-							convertedb = existingWrapper as EException;
-							if (convertedb != null)
+							convertedException = existingWrapper as EException;
+							if (convertedException != null)
 							{
 								needNewWrapper = false;
 							}
@@ -247,18 +247,18 @@ namespace Euresys.Open_eVision_1_2
 					}
 					if (needNewWrapper)
 					{
-						convertedb = new EException(InternalConstructor.Dummy);
-						ObjectBinder.BindUnbind(convertedb, resultExc);
+						convertedException = new EException(InternalConstructor.Dummy);
+						ObjectBinder.BindUnbind(convertedException, resultExc);
 					}
 				}
 				else
 				{
-					convertedb = null;
+					convertedException = null;
 				}
-				if (convertedb != null)
+				if (convertedException != null)
 				{
-					convertedb.IsOwningInternalObject = true;
-					throw convertedb;
+					convertedException.IsOwningInternalObject = true;
+					throw convertedException;
 				}
 			}
 		}

@@ -57,7 +57,7 @@ namespace Euresys.Open_eVision_1_2
 			if (exceptionObject != IntPtr.Zero)
 			{
 				IntPtr exception_externalObject;
-				bool trouble = true;
+				bool mustCreateException = true;
 				exception = null;
 				// If the native exception already has a managed wrapper bound to it, that same
 				// wrapper is reused so that one native object never gets two wrappers.
@@ -73,17 +73,17 @@ namespace Euresys.Open_eVision_1_2
 						exception = temp2 as EException;
 						if (exception != null)
 						{
-							trouble = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						trouble = true;
+						mustCreateException = true;
 					}
 				}
 				// A new wrapper is created and bound only when no usable existing wrapper was
 				// found.
-				if (trouble)
+				if (mustCreateException)
 				{
 					exception = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, exceptionObject);
@@ -224,7 +224,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType2;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				dest_internalObject = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedgeShape_GetExternalObject.Invoke(result, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -237,18 +237,18 @@ namespace Euresys.Open_eVision_1_2
 					dest_internalObject = temp2 as EWedgeShape;
 					if (dest_internalObject != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
 				// A wrapper is created only when no live managed wrapper is bound to the returned
 				// pointer. Like the point getters, this path sets IsOwningInternalObject on the
 				// new wrapper.
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType2 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EWedgeShape_GetConcreteTypeName.Invoke(result);
 			    	switch (concreteType2)
@@ -469,7 +469,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				// If the native point already has a managed wrapper, that instance is returned,
 				// and ownership is still set on it below.
@@ -484,15 +484,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	// The returned native object may be any of these point-derived types. Each
@@ -575,7 +575,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -588,15 +588,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -674,7 +674,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -687,15 +687,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -1484,7 +1484,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -1497,15 +1497,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -2044,7 +2044,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -2057,15 +2057,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -2142,7 +2142,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -2155,15 +2155,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -2240,7 +2240,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -2253,15 +2253,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -2338,7 +2338,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -2351,15 +2351,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -2436,7 +2436,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -2449,15 +2449,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)
@@ -2534,7 +2534,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 						IntPtr result_externalObject;
 						CsWrapper_1_2.AllClassesOrInterfaces concreteType1;
-				bool trouble1 = true;
+				bool mustCreateWrapper = true;
 				result = null;
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(result_internal, out result_externalObject);
 				if (result_externalObject != IntPtr.Zero)
@@ -2547,15 +2547,15 @@ namespace Euresys.Open_eVision_1_2
 					result = temp2 as EPoint;
 					if (result != null)
 					{
-						trouble1 = false;
+						mustCreateWrapper = false;
 					}
 				}
 				catch (Exception)
 				{
-			           trouble1 = true;
+			           mustCreateWrapper = true;
 				}
 				}
-				if (trouble1)
+				if (mustCreateWrapper)
 				{
 			    	concreteType1 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(result_internal);
 			    	switch (concreteType1)

@@ -39,7 +39,7 @@ namespace Euresys.Open_eVision_1_2
                         System.IntPtr p__123_4;
                         // The flag starts true, so every path that fails to recover a managed
                         // EException ends up creating a new one.
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__121_innerException = null;
                         // A native exception may already carry a handle to a managed EException.
                         // Reusing that object keeps one managed wrapper per native exception, and
@@ -57,11 +57,11 @@ namespace Euresys.Open_eVision_1_2
                                 System.Object tobj__123_4 = t__123_4.Target;
                                 // The handle's target can be null or an object of another type.
                                 // The "as" cast turns both cases into null, which leaves
-                                // needToCreateNewEqw true.
+                                // needToCreateNewException true.
                                 local__121_innerException = tobj__123_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__121_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
@@ -69,12 +69,12 @@ namespace Euresys.Open_eVision_1_2
                                 // Any failure while resolving the handle is swallowed here on
                                 // purpose. The native error is still reported through a freshly
                                 // created wrapper.
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
                         // Reached with the flag still true when the handle was zero, invalid, or
                         // pointed to something other than an EException.
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             // A fresh wrapper is built only when no existing managed EException
                             // could be recovered. BindUnbind ties it to the native exception
@@ -123,7 +123,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__122 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__122_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__122_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__122, out p__122_4);
                         if (p__122_4 != System.IntPtr.Zero)
@@ -138,15 +138,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__122_innerException = tobj__122_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__122_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__122_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__122_innerException, p__122);
@@ -210,7 +210,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__12 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__124_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__12_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__12, out p__124_4);
                         if (p__124_4 != System.IntPtr.Zero)
@@ -224,15 +224,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__12_innerException = tobj__124_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__12_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__12_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             // The fresh wrapper is bound to p__12, the pointer returned by the
@@ -274,7 +274,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__120 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__125_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__120_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__120, out p__125_4);
                         if (p__125_4 != System.IntPtr.Zero)
@@ -286,15 +286,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__120_innerException = tobj__125_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__120_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__120_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__120_innerException, p__120);
@@ -333,7 +333,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__118 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__126_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__118_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__118, out p__126_4);
                         if (p__126_4 != System.IntPtr.Zero)
@@ -347,15 +347,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__118_innerException = tobj__126_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__118_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__118_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__118_innerException, p__118);
@@ -394,7 +394,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__116 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__182_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__116_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__116, out p__182_4);
                         if (p__182_4 != System.IntPtr.Zero)
@@ -406,15 +406,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__116_innerException = tobj__182_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__116_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__116_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             // The fresh wrapper is bound to the pointer returned by the
@@ -457,7 +457,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__117 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__192_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__117_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__117, out p__192_4);
                         if (p__192_4 != System.IntPtr.Zero)
@@ -469,15 +469,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__117_innerException = tobj__192_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__117_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__117_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__117_innerException, p__117);
@@ -532,7 +532,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__113 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__92_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__113_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__113, out p__92_4);
                         if (p__92_4 != System.IntPtr.Zero)
@@ -544,15 +544,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__113_innerException = tobj__92_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__113_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__113_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__113_innerException, p__113);
@@ -603,7 +603,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__112 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__23_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__112_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__112, out p__23_4);
                         if (p__23_4 != System.IntPtr.Zero)
@@ -615,15 +615,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__112_innerException = tobj__23_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__112_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__112_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__112_innerException, p__112);
@@ -672,7 +672,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__111 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__84_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__111_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__111, out p__84_4);
                         if (p__84_4 != System.IntPtr.Zero)
@@ -684,15 +684,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__111_innerException = tobj__84_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__111_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__111_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__111_innerException, p__111);
@@ -740,7 +740,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__110 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__36_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__110_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__110, out p__36_4);
                         if (p__36_4 != System.IntPtr.Zero)
@@ -752,15 +752,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__110_innerException = tobj__36_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__110_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__110_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__110_innerException, p__110);
@@ -807,7 +807,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__109 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__128_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__109_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__109, out p__128_4);
                         if (p__128_4 != System.IntPtr.Zero)
@@ -819,15 +819,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__109_innerException = tobj__128_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__109_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__109_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__109_innerException, p__109);
@@ -873,7 +873,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__108 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__81_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__108_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__108, out p__81_4);
                         if (p__81_4 != System.IntPtr.Zero)
@@ -885,15 +885,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__108_innerException = tobj__81_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__108_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__108_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__108_innerException, p__108);
@@ -938,7 +938,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__107 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__126_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__107_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__107, out p__126_4);
                         if (p__126_4 != System.IntPtr.Zero)
@@ -950,15 +950,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__107_innerException = tobj__126_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__107_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__107_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__107_innerException, p__107);
@@ -1002,7 +1002,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__106 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__31_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__106_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__106, out p__31_4);
                         if (p__31_4 != System.IntPtr.Zero)
@@ -1014,15 +1014,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__106_innerException = tobj__31_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__106_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__106_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__106_innerException, p__106);
@@ -1065,7 +1065,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__105 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__93_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__105_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__105, out p__93_4);
                         if (p__93_4 != System.IntPtr.Zero)
@@ -1077,15 +1077,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__105_innerException = tobj__93_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__105_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__105_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__105_innerException, p__105);
@@ -1127,7 +1127,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__104 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__18_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__104_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__104, out p__18_4);
                         if (p__18_4 != System.IntPtr.Zero)
@@ -1139,15 +1139,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__104_innerException = tobj__18_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__104_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__104_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__104_innerException, p__104);
@@ -1188,7 +1188,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__103 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__55_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__103_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__103, out p__55_4);
                         if (p__55_4 != System.IntPtr.Zero)
@@ -1200,15 +1200,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__103_innerException = tobj__55_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__103_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__103_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__103_innerException, p__103);
@@ -1248,7 +1248,7 @@ namespace Euresys.Open_eVision_1_2
                     if (p__102 != System.IntPtr.Zero)
                     {
                         System.IntPtr p__42_4;
-                        bool needToCreateNewEqw = true;
+                        bool needToCreateNewException = true;
                         local__102_innerException = null;
                         CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject(p__102, out p__42_4);
                         if (p__42_4 != System.IntPtr.Zero)
@@ -1260,15 +1260,15 @@ namespace Euresys.Open_eVision_1_2
                                 local__102_innerException = tobj__42_4 as Euresys.Open_eVision_1_2.EException;
                                 if (local__102_innerException != null)
                                 {
-                                    needToCreateNewEqw = false;
+                                    needToCreateNewException = false;
                                 }
                             }
                             catch (System.Exception)
                             {
-                                needToCreateNewEqw = true;
+                                needToCreateNewException = true;
                             }
                         }
-                        if (needToCreateNewEqw)
+                        if (needToCreateNewException)
                         {
                             local__102_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
                             ObjectBinder.BindUnbind(local__102_innerException, p__102);

@@ -69,7 +69,7 @@ using (var sRabi = new RabiDeleter())
 				IntPtr ExternalObject;
 				// Starts true so that every path that fails to recover a managed EException falls
 				// through to building a new one.
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				// A non-zero ExternalObject is treated as a GCHandle to a managed object already
 				// tied to this native exception; zero means none is attached.
@@ -89,17 +89,17 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
 						// Any failure while resolving the handle ends in a fresh wrapper, not only
 						// a target of the wrong type.
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					// The new wrapper is built with the internal constructor and handed to
 					// ObjectBinder.BindUnbind with the native pointer, so it refers to the same
@@ -174,7 +174,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -186,15 +186,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -260,7 +260,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -272,15 +272,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -348,7 +348,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -360,15 +360,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -434,7 +434,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				// The returned handle decides whether an existing managed EException is rethrown
 				// or a new wrapper is made.
@@ -448,15 +448,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -524,7 +524,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -536,15 +536,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -609,7 +609,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -621,15 +621,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -699,7 +699,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -711,15 +711,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -785,7 +785,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -797,17 +797,17 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
 						// Any error while resolving the handle leads to a new EException instead
 						// of escaping from this method.
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -872,7 +872,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -884,15 +884,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					// Reached when no managed EException could be recovered from the native
 					// exception.
@@ -961,7 +961,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -973,15 +973,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -1048,7 +1048,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -1060,15 +1060,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -1133,7 +1133,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -1146,15 +1146,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);
@@ -1222,7 +1222,7 @@ using (var sRabi = new RabiDeleter())
 			if (rExceptionPtr != IntPtr.Zero)
 			{
 				IntPtr ExternalObject;
-				bool DoesNotBelongHere = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(rExceptionPtr, out ExternalObject);
 				if (ExternalObject != IntPtr.Zero)
@@ -1234,15 +1234,15 @@ using (var sRabi = new RabiDeleter())
 						exception = o as EException;
 						if (exception != null)
 						{
-							DoesNotBelongHere = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						DoesNotBelongHere = true;
+						mustCreateException = true;
 					}
 				}
-				if (DoesNotBelongHere)
+				if (mustCreateException)
 				{
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception, rExceptionPtr);

@@ -59,8 +59,8 @@ namespace Euresys.Open_eVision_1_2 {
                 // managed EException.
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     // The native error object may already carry a managed exception, handed back
                     // as a GCHandle pointer. Zero means none was attached, and a new wrapper is
@@ -77,19 +77,19 @@ namespace Euresys.Open_eVision_1_2 {
                             // an EException, which also leads to the fallback.
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
                             // Resetting the flag guarantees a fresh wrapper whenever the lookup
                             // stopped partway.
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
                     // Reached when no handle was attached, the handle could not be read, or its
                     // target was not an EException. Either way, a nonzero native result always
                     // ends in an EException.
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -152,8 +152,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     // If the native error carries no handle, a new EException is thrown rather
                     // than an earlier managed instance.
@@ -164,14 +164,14 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -227,8 +227,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -237,14 +237,14 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -300,8 +300,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -310,14 +310,14 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -373,8 +373,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -385,14 +385,14 @@ namespace Euresys.Open_eVision_1_2 {
                             // EException.
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -446,8 +446,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -458,14 +458,14 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -522,8 +522,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -532,16 +532,16 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
                     // Without this fallback, a native error with no usable handle would leave
                     // csException null and the method would return as if it had succeeded.
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -597,8 +597,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -607,16 +607,16 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
                     // The fallback builds a new EException from the native error object, so every
                     // failure still surfaces as EException.
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -670,8 +670,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -682,14 +682,14 @@ namespace Euresys.Open_eVision_1_2 {
                             // handle is ignored.
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -743,8 +743,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -753,14 +753,14 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -815,8 +815,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -825,14 +825,14 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -889,8 +889,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -899,16 +899,16 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
                     // Reached whenever no existing EException could be recovered from the native
                     // error.
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -962,8 +962,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -974,14 +974,14 @@ namespace Euresys.Open_eVision_1_2 {
                             // the fallback.
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }
@@ -1034,8 +1034,8 @@ namespace Euresys.Open_eVision_1_2 {
                 Euresys.Open_eVision_1_2.EException csException;
                 if ((internalExceptionResult != System.IntPtr.Zero)) {
                     System.IntPtr csObject;
-                    bool recreateJavaCsException;
-                    recreateJavaCsException = true;
+                    bool recreateCsException;
+                    recreateCsException = true;
                     csException = null;
                     ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(internalExceptionResult, out csObject);
                     if ((csObject != System.IntPtr.Zero)) {
@@ -1044,14 +1044,14 @@ namespace Euresys.Open_eVision_1_2 {
                             object csTarget = gc.Target;
                             csException = (csTarget as Euresys.Open_eVision_1_2.EException);
                             if ((csException != null)) {
-                                recreateJavaCsException = false;
+                                recreateCsException = false;
                             }
                         }
                         catch (System.Exception ) {
-                            recreateJavaCsException = true;
+                            recreateCsException = true;
                         }
                     }
-                    if (recreateJavaCsException) {
+                    if (recreateCsException) {
                         csException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                         ObjectBinder.BindUnbind(csException, internalExceptionResult);
                     }

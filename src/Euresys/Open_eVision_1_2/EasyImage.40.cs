@@ -44,18 +44,18 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
+IntPtr Oeasyimage_externalObject;
 // A non-zero return is a native exception object. Its external-object slot may hold a GCHandle to
 // a managed EException that already wraps it. If so, that instance is reused, so one native
 // pointer never ends up with two managed wrappers.
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
 // If FromIntPtr or Target throws, or the target is not an EException, Oeasyimage_copy stays true
 // and a fresh wrapper is built below.
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -137,13 +137,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -212,13 +212,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -287,13 +287,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -362,13 +362,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -437,13 +437,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -512,13 +512,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -587,13 +587,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -661,13 +661,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -735,13 +735,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -810,13 +810,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -884,13 +884,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -959,13 +959,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -1035,13 +1035,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -1110,13 +1110,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -1185,13 +1185,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -1261,13 +1261,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
@@ -1337,13 +1337,13 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
 object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;

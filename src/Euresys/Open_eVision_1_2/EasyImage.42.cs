@@ -49,7 +49,7 @@ namespace Euresys.Open_eVision_1_2
 					System.IntPtr exceptionExternalObject_out;
 					// The flag starts true, so the fallback wrapper is built whenever the managed
 					// exception cannot be recovered from the native object, whatever the reason.
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					// The native exception may already carry a GCHandle to a managed EException.
 					// This happens, for instance, when the exception came from managed code and
@@ -67,19 +67,19 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
 					// The fallback builds a fresh EException through the internal constructor and
 					// binds it to the native exception pointer, so its message and data come from
 					// the native object.
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -135,7 +135,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					// The native error may already wrap a managed EException through a GCHandle.
 					// If so, that instance is rethrown unchanged.
@@ -149,16 +149,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -207,7 +207,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -219,16 +219,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -277,7 +277,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -289,16 +289,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -348,7 +348,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -360,16 +360,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -417,7 +417,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -429,16 +429,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -485,7 +485,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -497,16 +497,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -554,7 +554,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -566,16 +566,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -622,7 +622,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -634,16 +634,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -690,7 +690,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -702,16 +702,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -760,7 +760,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -772,16 +772,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -852,7 +852,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -864,16 +864,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -937,7 +937,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -949,16 +949,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -1005,7 +1005,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -1017,16 +1017,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -1092,7 +1092,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -1104,16 +1104,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -1175,7 +1175,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -1187,16 +1187,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);
@@ -1244,7 +1244,7 @@ namespace Euresys.Open_eVision_1_2
 				if (_returnValue != System.IntPtr.Zero)
 				{
 					System.IntPtr exceptionExternalObject_out;
-					bool gotoRabiCatch = true;
+					bool mustCreateWrapper = true;
 					ret = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(_returnValue, out exceptionExternalObject_out);
 					if (exceptionExternalObject_out != System.IntPtr.Zero)
@@ -1256,16 +1256,16 @@ namespace Euresys.Open_eVision_1_2
 							ret = val as EException;
 							if (ret != null)
 							{
-								gotoRabiCatch = false;
+								mustCreateWrapper = false;
 							}
 						}
 						catch (System.Exception)
 						{
-							gotoRabiCatch = true;
+							mustCreateWrapper = true;
 						}
 					}
 
-					if (gotoRabiCatch)
+					if (mustCreateWrapper)
 					{
 						ret = new EException(InternalConstructor.Dummy);
 						ObjectBinder.BindUnbind(ret, _returnValue);

@@ -20,25 +20,25 @@ namespace Euresys.Open_eVision_1_2 {
       // Dilation with an explicit half kernel width on a 16-bit grayscale region. Everything runs
       // inside this per-call deleter scope. The order is: validate both handles, call native, then
       // map any native error to an EException.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         // A null wrapper is not rejected: it is passed on as IntPtr.Zero, and the native call
         // decides what that means. Only a non-null wrapper whose native object is already gone
         // (handle zero) fails here, with ArgumentException.
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         // This check runs after the sourceImage check, so when both images are stale the message
         // names sourceImage. Passing the same wrapper as source and destination is allowed by
         // these checks.
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
         // halfOfKernelWidth is passed to the native entry unchanged, and this wrapper does no
         // range check on it. The call returns a native exception pointer, where IntPtr.Zero means
         // the operation succeeded.
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32.Invoke(__dedalus0, __dedalus1, halfOfKernelWidth);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32.Invoke(__sourceImagePtr, __destinationImagePtr, halfOfKernelWidth);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -99,18 +99,18 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // Same checks and error mapping as the overload above. Without halfOfKernelWidth a separate
       // native entry point is called, and no width is filled in on the managed side.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
         // The result goes to destinationImage. Passing the same region as both images works in
         // place, as the parameter text says.
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(__dedalus0, __dedalus1);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(__sourceImagePtr, __destinationImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -150,14 +150,14 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // Single-image overload: the only handle passed to the native code is sourceImage, so any
       // result lands in sourceImage itself. Error mapping is identical to the first DilateBox.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
         // A null sourceImage reaches the native call as IntPtr.Zero. Any error it raises comes
         // back as an EException, not as an ArgumentException.
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIBW16Ptr.Invoke(__dedalus0);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIBW16Ptr.Invoke(__sourceImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -200,17 +200,17 @@ namespace Euresys.Open_eVision_1_2 {
       // Color (EROIC24) version of the three-argument DilateBox. It uses the same validation
       // order, with source checked first, and the same rule of reusing the registered wrapper or
       // binding a new one.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
         // The half kernel width goes through unchanged, as in the grayscale overload.
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32.Invoke(__dedalus0, __dedalus1, halfOfKernelWidth);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32.Invoke(__sourceImagePtr, __destinationImagePtr, halfOfKernelWidth);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -251,16 +251,16 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // Color dilation without a width argument. It calls its own native entry, so the kernel size
       // is never set from managed code here.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr.Invoke(__dedalus0, __dedalus1);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr.Invoke(__sourceImagePtr, __destinationImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -300,12 +300,12 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // In-place color dilation. Only sourceImage is handed to the native code, so its pixels are
       // the ones changed.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIC24Ptr.Invoke(__dedalus0);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateBox__Euresys_Open_eVision_EROIC24Ptr.Invoke(__sourceImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -347,18 +347,18 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // Erosion on a binary (EROIBW1) region with an explicit half kernel width. It follows the
       // same handle checks and native error mapping as DilateBox.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
         // Negative or oversized widths are not filtered here; whatever the native call rejects
         // comes back through the exception path below.
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32.Invoke(__dedalus0, __dedalus1, halfOfKernelWidth);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32.Invoke(__sourceImagePtr, __destinationImagePtr, halfOfKernelWidth);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -398,16 +398,16 @@ namespace Euresys.Open_eVision_1_2 {
     public static void ErodeBox(Euresys.Open_eVision_1_2.EROIBW1 sourceImage, Euresys.Open_eVision_1_2.EROIBW1 destinationImage)
     {
       // Binary erosion into destinationImage, calling a native entry that takes no width argument.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr.Invoke(__dedalus0, __dedalus1);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr.Invoke(__sourceImagePtr, __destinationImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -446,12 +446,12 @@ namespace Euresys.Open_eVision_1_2 {
     public static void ErodeBox(Euresys.Open_eVision_1_2.EROIBW1 sourceImage)
     {
       // In-place binary erosion. sourceImage is both input and output.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW1Ptr.Invoke(__dedalus0);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW1Ptr.Invoke(__sourceImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -493,18 +493,18 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // Erosion on an 8-bit grayscale region with an explicit half kernel width. The handle checks
       // and exception mapping are the same as in every overload in this class.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
         // The three ErodeBox overloads per pixel type each call a different native function, so
         // changing one does not affect the others.
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(__dedalus0, __dedalus1, halfOfKernelWidth);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(__sourceImagePtr, __destinationImagePtr, halfOfKernelWidth);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -545,16 +545,16 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // 8-bit grayscale erosion into destinationImage, with no width argument passed to the native
       // code.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(__dedalus0, __dedalus1);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(__sourceImagePtr, __destinationImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -594,12 +594,12 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // In-place 8-bit grayscale erosion. Only sourceImage's handle is passed, so the result
       // replaces its contents.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW8Ptr.Invoke(__dedalus0);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW8Ptr.Invoke(__sourceImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -641,18 +641,18 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // Erosion on a 16-bit grayscale region with an explicit half kernel width. It mirrors the
       // first DilateBox except for the native entry called.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
         // As in every overload, a nonzero return is turned into an EException that owns the native
         // exception before it is thrown.
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32.Invoke(__dedalus0, __dedalus1, halfOfKernelWidth);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32.Invoke(__sourceImagePtr, __destinationImagePtr, halfOfKernelWidth);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -692,16 +692,16 @@ namespace Euresys.Open_eVision_1_2 {
     public static void ErodeBox(Euresys.Open_eVision_1_2.EROIBW16 sourceImage, Euresys.Open_eVision_1_2.EROIBW16 destinationImage)
     {
       // 16-bit grayscale erosion into destinationImage, without a width argument.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         if (!object.Equals(destinationImage, null) && destinationImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus1 = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(__dedalus0, __dedalus1);
+        System.IntPtr __destinationImagePtr = (object.Equals(destinationImage, null) ? System.IntPtr.Zero : destinationImage.internalObject_);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(__sourceImagePtr, __destinationImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
@@ -741,14 +741,14 @@ namespace Euresys.Open_eVision_1_2 {
     {
       // In-place 16-bit grayscale erosion. sourceImage is both read and written by the native
       // call.
-      using (var __dedalusLocalRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
+      using (var __localRabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
         if (!object.Equals(sourceImage, null) && sourceImage.internalObject_ == System.IntPtr.Zero) {
           throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         }
-        System.IntPtr __dedalus0 = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
+        System.IntPtr __sourceImagePtr = (object.Equals(sourceImage, null) ? System.IntPtr.Zero : sourceImage.internalObject_);
         // The deleter scope still wraps this single-handle call, so it is disposed on both the
         // success and the throw path.
-        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW16Ptr.Invoke(__dedalus0);
+        System.IntPtr __exception_local = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeBox__Euresys_Open_eVision_EROIBW16Ptr.Invoke(__sourceImagePtr);
         EException __exception_cs_local;
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;

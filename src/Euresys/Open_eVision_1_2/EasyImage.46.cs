@@ -26,7 +26,7 @@ public static void WhiteTopHatBox(EROIBW8 sourceImage, EROIBW8 destinationImage)
 {
     // Everything, including the argument checks and the rethrow, runs inside this using block, so
     // the deleter is disposed on every exit path, whether the method returns or throws.
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         // A wrapper whose native handle is already zero was deleted on the native side. It is
         // rejected here because passing it on would hand native code a handle that no longer
@@ -65,7 +65,7 @@ public static void WhiteTopHatBox(EROIBW8 sourceImage, EROIBW8 destinationImage)
 /// </summary>
 public static void WhiteTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImage, int halfOfKernelWidth)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -94,7 +94,7 @@ public static void WhiteTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImag
 /// </summary>
 public static void WhiteTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImage)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -118,7 +118,7 @@ public static void WhiteTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImag
 /// </summary>
 public static void WhiteTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage, int halfOfKernelWidth)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -142,7 +142,7 @@ public static void WhiteTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage,
 /// </summary>
 public static void WhiteTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -169,7 +169,7 @@ public static void WhiteTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage)
 /// </summary>
 public static void BlackTopHatBox(EROIBW1 sourceImage, EROIBW1 destinationImage, int halfOfKernelWidth)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -193,7 +193,7 @@ public static void BlackTopHatBox(EROIBW1 sourceImage, EROIBW1 destinationImage,
 /// </summary>
 public static void BlackTopHatBox(EROIBW1 sourceImage, EROIBW1 destinationImage)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -217,7 +217,7 @@ public static void BlackTopHatBox(EROIBW1 sourceImage, EROIBW1 destinationImage)
 /// </summary>
 public static void BlackTopHatBox(EROIBW8 sourceImage, EROIBW8 destinationImage, int halfOfKernelWidth)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -241,7 +241,7 @@ public static void BlackTopHatBox(EROIBW8 sourceImage, EROIBW8 destinationImage,
 /// </summary>
 public static void BlackTopHatBox(EROIBW8 sourceImage, EROIBW8 destinationImage)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -265,7 +265,7 @@ public static void BlackTopHatBox(EROIBW8 sourceImage, EROIBW8 destinationImage)
 /// </summary>
 public static void BlackTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImage, int halfOfKernelWidth)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -289,7 +289,7 @@ public static void BlackTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImag
 /// </summary>
 public static void BlackTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImage)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -313,7 +313,7 @@ public static void BlackTopHatBox(EROIBW16 sourceImage, EROIBW16 destinationImag
 /// </summary>
 public static void BlackTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage, int halfOfKernelWidth)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -337,7 +337,7 @@ public static void BlackTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage,
 /// </summary>
 public static void BlackTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;
@@ -363,7 +363,7 @@ public static void BlackTopHatBox(EROIC24 sourceImage, EROIC24 destinationImage)
 /// </summary>
 public static void MorphoGradientBox(EROIBW1 sourceImage, EROIBW1 destinationImage, int halfOfKernelWidth)
 {
-    using (var __Rabies__ = new RabiDeleter())
+    using (var __rabiDeleter__ = new RabiDeleter())
     {
         if (sourceImage!=null && sourceImage.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
         var __sourceImage = sourceImage==null ? IntPtr.Zero : sourceImage.internalObject_;

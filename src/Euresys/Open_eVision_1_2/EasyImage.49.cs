@@ -9,8 +9,8 @@ namespace Euresys.Open_eVision_1_2 {
             // The using block disposes the RabiDeleter on every exit: normal return, the
             // ArgumentException checks, and the rethrown native error.
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 // The (object) cast forces a reference comparison, which bypasses any == operator
                 // defined on the wrapper type. A null argument is not rejected here. Only a
@@ -29,62 +29,62 @@ namespace Euresys.Open_eVision_1_2 {
                 // can therefore only come from a null argument, never from a deleted object. The
                 // return value is zero on success; any other value is a pointer to a native
                 // exception.
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
                 // Zero from the native call means success, so nothing is thrown and the method
                 // returns normally.
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
                     // This starts as true so that every path that fails to recover an existing
                     // managed EException ends in the fallback branch below.
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    // A zero nulki_3 means no managed object is attached to the native exception,
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    // A zero externalObject means no managed object is attached to the native exception,
                     // so the lookup is skipped and the fallback wrapper is used.
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            // Any failure while turning nulki_3 back into a GCHandle or reading
+                            // Any failure while turning externalObject back into a GCHandle or reading
                             // its target is caught below. In that case the code falls back to a
                             // fresh wrapper, so a bad handle still ends in an EException being
                             // thrown rather than an unrelated error.
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
                             // The 'as' cast yields null when Target is null or is not an
-                            // EException. In either case mategen_cachedanyway stays true and a new
+                            // EException. In either case mustCreateWrapper stays true and a new
                             // wrapper is built.
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
                                 // A live managed EException is already attached to this native
                                 // exception, so that same instance is rethrown instead of a second
                                 // wrapper being created.
-                                mategen_cachedanyway = false;
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
+                    if (mustCreateWrapper) {
                         // The fallback wrapper is made with the Dummy constructor and then bound
-                        // to nulki_1, so the thrown exception refers to the native error returned
+                        // to nativeError, so the thrown exception refers to the native error returned
                         // by the call.
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
+                if (managedException != null) {
                     // This is set on both paths, the reused instance and the newly bound one,
                     // immediately before the throw.
-                    internaleh.IsOwningInternalObject = true;
+                    managedException.IsOwningInternalObject = true;
                     // The throw happens inside the using block, so the RabiDeleter is disposed as
                     // the exception leaves it.
-                    throw internaleh;
+                    throw managedException;
                 }
             }
         }
@@ -95,8 +95,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void BlackTopHatDisk(EROIBW8 sourceImage, EROIBW8 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -107,44 +107,44 @@ namespace Euresys.Open_eVision_1_2 {
 
                 // A null source or destination reaches the native call as IntPtr.Zero. It is not
                 // rejected in managed code.
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    // The same recovery rule as above applies: a non-zero nulki_3 is treated as a
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    // The same recovery rule as above applies: a non-zero externalObject is treated as a
                     // GCHandle, and its target is reused only if it is an EException.
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
                     // The fallback is reached when there is no attached object, the handle lookup
                     // threw, or the target is not an EException.
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
+                if (managedException != null) {
                     // This is set on the reused or the new wrapper alike before the throw.
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -154,8 +154,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void BlackTopHatDisk(EROIBW16 sourceImage, EROIBW16 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -164,39 +164,39 @@ namespace Euresys.Open_eVision_1_2 {
                     throw new global::System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -207,8 +207,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void BlackTopHatDisk(EROIC24 sourceImage, EROIC24 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -217,39 +217,39 @@ namespace Euresys.Open_eVision_1_2 {
                     throw new global::System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -260,8 +260,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIBW1 sourceImage, EROIBW1 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -270,39 +270,39 @@ namespace Euresys.Open_eVision_1_2 {
                     throw new global::System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -313,8 +313,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIBW1 sourceImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -322,38 +322,38 @@ namespace Euresys.Open_eVision_1_2 {
 
                 // Only one pointer is marshalled here. A null sourceImage is passed as
                 // IntPtr.Zero.
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW1Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW1Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -363,8 +363,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIBW8 sourceImage, EROIBW8 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -373,39 +373,39 @@ namespace Euresys.Open_eVision_1_2 {
                     throw new global::System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -415,45 +415,45 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIBW8 sourceImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW8Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW8Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -463,8 +463,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIBW16 sourceImage, EROIBW16 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -473,39 +473,39 @@ namespace Euresys.Open_eVision_1_2 {
                     throw new global::System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -515,45 +515,45 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIBW16 sourceImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW16Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIBW16Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -563,8 +563,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIC24 sourceImage, EROIC24 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -573,39 +573,39 @@ namespace Euresys.Open_eVision_1_2 {
                     throw new global::System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -615,45 +615,45 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void MorphoGradientDisk(EROIC24 sourceImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
                 }
 
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIC24Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientDisk__Euresys_Open_eVision_EROIC24Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -665,8 +665,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void BiLevelErodeBox(EROIBW8 sourceImage, EROIBW8 destinationImage, int halfOfKernelWidth) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -678,44 +678,44 @@ namespace Euresys.Open_eVision_1_2 {
                 // halfOfKernelWidth is forwarded as received, with no range check in managed code.
                 // Zero, negative or very large values are left for the native call to accept or
                 // reject through a returned exception.
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BiLevelErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BiLevelErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_),
                     halfOfKernelWidth);
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    // On a native failure, nulki_1 is asked for an attached managed object first,
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    // On a native failure, nativeError is asked for an attached managed object first,
                     // so an existing EException instance is preferred over a new wrapper.
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    // A new wrapper is bound to nulki_1 only when no usable managed EException was
+                    // A new wrapper is bound to nativeError only when no usable managed EException was
                     // found.
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -726,8 +726,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void BiLevelErodeBox(EROIBW8 sourceImage, EROIBW8 destinationImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -738,39 +738,39 @@ namespace Euresys.Open_eVision_1_2 {
 
                 // This entry point receives no width argument, so any width it uses is decided on
                 // the native side.
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BiLevelErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BiLevelErodeBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_),
                     ((object)destinationImage == null ? global::System.IntPtr.Zero : destinationImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }
@@ -781,8 +781,8 @@ namespace Euresys.Open_eVision_1_2 {
         /// </summary>
         public static void BiLevelErodeBox(EROIBW8 sourceImage) {
             using (new global::CsWrapper_1_2.RabiDeleter()) {
-                global::System.IntPtr nulki_1 = global::System.IntPtr.Zero;
-                global::System.IntPtr nulki_3 = global::System.IntPtr.Zero;
+                global::System.IntPtr nativeError = global::System.IntPtr.Zero;
+                global::System.IntPtr externalObject = global::System.IntPtr.Zero;
 
                 if ((object)sourceImage != null && sourceImage.internalObject_ == global::System.IntPtr.Zero) {
                     throw new global::System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
@@ -790,38 +790,38 @@ namespace Euresys.Open_eVision_1_2 {
 
                 // Only the source pointer is marshalled. A null sourceImage is passed as
                 // IntPtr.Zero.
-                nulki_1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BiLevelErodeBox__Euresys_Open_eVision_EROIBW8Ptr.Invoke(
+                nativeError = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BiLevelErodeBox__Euresys_Open_eVision_EROIBW8Ptr.Invoke(
                     ((object)sourceImage == null ? global::System.IntPtr.Zero : sourceImage.internalObject_));
 
-                global::Euresys.Open_eVision_1_2.EException internaleh = null;
-                if (nulki_1 == global::System.IntPtr.Zero) {
-                    internaleh = null;
+                global::Euresys.Open_eVision_1_2.EException managedException = null;
+                if (nativeError == global::System.IntPtr.Zero) {
+                    managedException = null;
                 }
                 else {
-                    bool mategen_cachedanyway = true;
-                    internaleh = null;
-                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nulki_1, out nulki_3);
-                    if (!nulki_3.Equals(global::System.IntPtr.Zero)) {
+                    bool mustCreateWrapper = true;
+                    managedException = null;
+                    global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
+                    if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(nulki_3));
-                            object mategen_ccheckObj = h.Target;
-                            internaleh = mategen_ccheckObj as global::Euresys.Open_eVision_1_2.EException;
-                            if (internaleh != null) {
-                                mategen_cachedanyway = false;
+                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            object handleTarget = h.Target;
+                            managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
+                            if (managedException != null) {
+                                mustCreateWrapper = false;
                             }
                         }
                         catch (global::System.Exception) {
-                            mategen_cachedanyway = true;
+                            mustCreateWrapper = true;
                         }
                     }
-                    if (mategen_cachedanyway) {
-                        internaleh = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(internaleh, nulki_1);
+                    if (mustCreateWrapper) {
+                        managedException = new EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+                        global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(managedException, nativeError);
                     }
                 }
-                if (internaleh != null) {
-                    internaleh.IsOwningInternalObject = true;
-                    throw internaleh;
+                if (managedException != null) {
+                    managedException.IsOwningInternalObject = true;
+                    throw managedException;
                 }
             }
         }

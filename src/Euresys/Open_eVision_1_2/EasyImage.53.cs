@@ -36,7 +36,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					// This stays true unless an existing managed EException is found for the
 					// native error. When it stays true, a new wrapper is built below.
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					// Asks the native exception whether a managed object is already attached to
@@ -57,14 +57,14 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
 					// This is reached when there is no attached object, the handle lookup failed,
 					// or the target was not an EException.
-					if (createWarper)
+					if (createWrapper)
 					{
 						// The wrapper is created with the internal Dummy constructor and only gets
 						// its native object from BindUnbind on the next line.
@@ -112,7 +112,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHat__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32_SignedInteger32.Invoke(sourceImagePtr, destinationImagePtr, n32Iter, n32ValOffDilate);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -125,12 +125,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -168,7 +168,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHat__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32.Invoke(sourceImagePtr, destinationImagePtr, n32Iter);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -181,12 +181,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -223,7 +223,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHat__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_SignedInteger32_Euresys_Open_eVision_EC24.Invoke(sourceImagePtr, destinationImagePtr, n32Iter, c24ColorOffDilate);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -236,12 +236,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -276,7 +276,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHat__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_SignedInteger32.Invoke(sourceImagePtr, destinationImagePtr, n32Iter);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -289,12 +289,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -332,7 +332,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_WhiteTopHat__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32_SignedInteger32.Invoke(sourceImagePtr, destinationImagePtr, n32Iter, n32ValOffErode);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -345,12 +345,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -385,7 +385,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_WhiteTopHat__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32.Invoke(sourceImagePtr, destinationImagePtr, n32Iter);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -398,12 +398,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -437,7 +437,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_WhiteTopHat__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_SignedInteger32_Euresys_Open_eVision_EC24.Invoke(sourceImagePtr, destinationImagePtr, n32Iter, c24ColorOffErode);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -450,12 +450,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -490,7 +490,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_WhiteTopHat__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_SignedInteger32.Invoke(sourceImagePtr, destinationImagePtr, n32Iter);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -503,12 +503,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -545,7 +545,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_Distance__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EImageBW16Ptr.Invoke(sourceImagePtr, destinationImagePtr);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -558,12 +558,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -602,7 +602,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr_UnsignedInteger32_UnsignedInteger32.Invoke(sourceImagePtr, histogramPtr, mostSignificantBit, numberOfSignificantBits);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -615,12 +615,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -655,7 +655,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr_UnsignedInteger32_UnsignedInteger32.Invoke(sourceImagePtr, histogramPtr, mostSignificantBit, numberOfSignificantBits);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -668,12 +668,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);
@@ -716,7 +716,7 @@ namespace Euresys.Open_eVision_1_2
 				System.IntPtr intPtr1 = global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr_UnsignedInteger32_UnsignedInteger32.Invoke(sourceImagePtr, maskPtr, histogramPtr, mostSignificantBit, numberOfSignificantBits);
 				if (intPtr1 != default)
 				{
-					bool createWarper = true;
+					bool createWrapper = true;
 					result = null;
 					System.IntPtr intPtr0;
 					global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(intPtr1, out intPtr0);
@@ -729,12 +729,12 @@ namespace Euresys.Open_eVision_1_2
 							result = targetObject as Euresys.Open_eVision_1_2.EException;
 							if (result != null)
 							{
-								createWarper = false;
+								createWrapper = false;
 							}
 						}
 						catch (System.Exception _) { }
 					}
-					if (createWarper)
+					if (createWrapper)
 					{
 						result = new Euresys.Open_eVision_1_2.EException(global::CsWrapper_1_2.Internals.InternalConstructor.Dummy);
 						global::CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(result, intPtr1);

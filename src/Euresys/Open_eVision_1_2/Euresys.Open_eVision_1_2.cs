@@ -17,7 +17,7 @@ namespace Euresys.Open_eVision_1_2
 			
 			// Every temporary registered with RabiDeleter inside this block is released when the
 			// block exits, whether it returns normally or throws.
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				// A zero internalObject_ means the native shape is already gone. The check comes
@@ -91,7 +91,7 @@ namespace Euresys.Open_eVision_1_2
 		public virtual void  SetPan()
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				if (internalObject_ == (IntPtr) 0)
@@ -147,7 +147,7 @@ namespace Euresys.Open_eVision_1_2
 		public void  SetDraggingMode(EDraggingMode eDraggingMode)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				if (internalObject_ == (IntPtr) 0)
@@ -206,7 +206,7 @@ namespace Euresys.Open_eVision_1_2
 		public virtual void  Process(EROIBW8 pSrc)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				// Only a wrapper that is non-null but whose native object was deleted is rejected.
 				// Null itself is passed through and left to the native side.
@@ -276,7 +276,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Save the content. </summary>
 		public void  Save(ESerializer serializer)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 					// A serializer whose native object was deleted is rejected. A null serializer
 					// reaches the native side as a zero pointer.
@@ -344,7 +344,7 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Load the content. </summary>
 		public void  Load(ESerializer serializer)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == (IntPtr) 0)
 						throw new ArgumentException("Invalid argument 'serializer'.  The object has been deleted inside Open_eVision");
@@ -410,14 +410,14 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Save the content to a stream. </summary>
 		public void  Save(System.IO.Stream stream, bool daughters)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				// The GCHandle wrapped by HandleHolder keeps the stream reachable while native
 				// code holds only an IntPtr to it. It is registered before the serializer is
 				// created, so it is still released if creation throws.
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				// The callbacks are static members of CallbackSerializerHolder, which keeps their
 				// delegates alive for as long as the function pointers may be called. The GCHandle
 				// passed as the last argument lets each callback find this stream again.
@@ -426,7 +426,7 @@ namespace Euresys.Open_eVision_1_2
 				// the block frees that object. The caller's stream itself is only used here, not
 				// owned.
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -484,7 +484,7 @@ namespace Euresys.Open_eVision_1_2
 		public void  Save(System.String stream, bool daughters)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
@@ -492,7 +492,7 @@ namespace Euresys.Open_eVision_1_2
 				// it.
 				ESerializer temporarystream = ESerializer.CreateFileWriter(stream, ESerializerFileWriterMode.Overwrite);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -547,17 +547,17 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Load the content from a stream. </summary>
 		public void  Load(System.IO.Stream stream, bool daughters)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				// Same callback setup as the stream Save, but builds a reader. The stream must
 				// support the position calls that the SetCurrentPos and GetCurrentPos callbacks
 				// make.
 				ESerializer temporarystream = ESerializer.CreateCallbackReader(Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.IsEOS), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.GetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SerializeMemory), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.Close), GCHandle.ToIntPtr(handleHolder3.Handle));
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -615,7 +615,7 @@ namespace Euresys.Open_eVision_1_2
 		public void  Load(System.String stream, bool daughters)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
@@ -623,7 +623,7 @@ namespace Euresys.Open_eVision_1_2
 				// before the shape's validity is tested.
 				ESerializer temporarystream = ESerializer.CreateFileReader(stream);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -680,14 +680,14 @@ namespace Euresys.Open_eVision_1_2
 		{
 				// Stream overload without daughters. It calls the single-argument native Save, the
 				// same one used by Save(ESerializer).
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				ESerializer temporarystream = ESerializer.CreateCallbackWriter(Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.IsEOS), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.GetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SerializeMemory), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.Close), GCHandle.ToIntPtr(handleHolder3.Handle));
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -744,14 +744,14 @@ namespace Euresys.Open_eVision_1_2
 		public void  Save(System.String stream)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				// File overload without daughters. It also overwrites any existing file.
 				ESerializer temporarystream = ESerializer.CreateFileWriter(stream, ESerializerFileWriterMode.Overwrite);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -808,14 +808,14 @@ namespace Euresys.Open_eVision_1_2
 		{
 				// Stream overload without daughters, reading through the same callbacks as the
 				// other stream Load.
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				ESerializer temporarystream = ESerializer.CreateCallbackReader(Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.IsEOS), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.GetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SerializeMemory), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.Close), GCHandle.ToIntPtr(handleHolder3.Handle));
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -871,14 +871,14 @@ namespace Euresys.Open_eVision_1_2
 		public void  Load(System.String stream)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				// File overload without daughters; it uses the single-argument native Load.
 				ESerializer temporarystream = ESerializer.CreateFileReader(stream);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
 				if (internalObject_ == (IntPtr) 0)
@@ -937,7 +937,7 @@ namespace Euresys.Open_eVision_1_2
 			get
 			{
 				
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 					if (internalObject_ == (IntPtr) 0)
 						throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
@@ -946,7 +946,7 @@ namespace Euresys.Open_eVision_1_2
 					IntPtr temporaryCsResult2 = ExternC.Euresys_Open_eVision_EShape_GetName_String(internalObject_, out temporaryCsResult1);
 					// The native string is registered for release before the error check, so it is
 					// freed even when the call throws.
-					RaBitli6_Deleter.AddForDeletion(temporaryCsResult1);
+					rabiDeleter.AddForDeletion(temporaryCsResult1);
 					
 					EException resultForCs;
 					if (temporaryCsResult2 != (IntPtr) 0)
@@ -1002,7 +1002,7 @@ namespace Euresys.Open_eVision_1_2
 			set
 			{
 				
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 					if (System.Object.Equals(value, null))
 						throw new ArgumentException("Invalid argument 'value'.  The object must be initialized");

@@ -82,7 +82,7 @@ if (IsOwningInternalObject)
       get
       {
         // Access after native deletion throws here before any native call is made.
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 Euresys.Open_eVision_1_2.EC24 RES;
@@ -116,7 +116,7 @@ return RES;
       // Any native rejection of the bound is thrown as EException and not returned.
       set
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr __errVar__6 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_Segmenters_EColorRangeThresholdSegmenter_SetLowThreshold__Euresys_Open_eVision_EC24.Invoke(internalObject_, value);
@@ -152,7 +152,7 @@ else
     {
       get
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 Euresys.Open_eVision_1_2.EC24 RES;
@@ -183,7 +183,7 @@ return RES;
         }}
       set
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 // This code does not check the ordering of the two bounds; any check is left to the native side.

@@ -77,7 +77,7 @@ if (IsOwningInternalObject)
     {
       get
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 Euresys.Open_eVision_1_2.EC24 RES;
@@ -110,7 +110,7 @@ return RES;
         }}
       set
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 // Setting the value goes to native code, and any rejection comes back as EException.

@@ -102,7 +102,7 @@ if (IsOwningInternalObject)
       get
       {
         // The scope object is disposed on every exit path, including the throw below.
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             // This check raises a managed exception instead of passing a zero pointer to native
             // code.
             if(internalObject_==System.IntPtr.Zero)
@@ -143,7 +143,7 @@ return RES;
       // as a return value.
       set
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr __errVar__6 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_Segmenters_ETwoLayersImageSegmenter_SetBlackLayerIndex__UnsignedInteger32.Invoke(internalObject_, value);
@@ -180,7 +180,7 @@ else
     {
       get
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 bool RES;
@@ -211,7 +211,7 @@ return RES;
         }}
       set
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr __errVar__6 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_Segmenters_ETwoLayersImageSegmenter_SetBlackLayerEncoded__Boolean.Invoke(internalObject_, value);
@@ -248,7 +248,7 @@ else
     {
       get
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 int RES;
@@ -279,7 +279,7 @@ return RES;
         }}
       set
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr __errVar__6 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_Segmenters_ETwoLayersImageSegmenter_SetWhiteLayerIndex__UnsignedInteger32.Invoke(internalObject_, value);
@@ -315,7 +315,7 @@ else
     {
       get
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 bool RES;
@@ -346,7 +346,7 @@ return RES;
         }}
       set
       {
-        using (CsWrapper_1_2.RabiDeleter DELME = new CsWrapper_1_2.RabiDeleter()) {
+        using (CsWrapper_1_2.RabiDeleter rabiDeleter = new CsWrapper_1_2.RabiDeleter()) {
             if(internalObject_==System.IntPtr.Zero)
                    throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr __errVar__6 = CsWrapper_1_2.ExternC.Euresys_Open_eVision_Segmenters_ETwoLayersImageSegmenter_SetWhiteLayerEncoded__Boolean.Invoke(internalObject_, value);
