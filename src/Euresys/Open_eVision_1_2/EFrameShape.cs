@@ -590,11 +590,11 @@ namespace Euresys.Open_eVision_1_2
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			}
 		
-			bool numret;
+			bool isHit;
 		
 			// The native call writes the result through the out parameter, and the return value
 			// carries only the error.
-			System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_HitTest_CapitalizedBoolean_CapitalizedBoolean.Invoke(this.internalObject_, out numret, daughter);
+			System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_HitTest_CapitalizedBoolean_CapitalizedBoolean.Invoke(this.internalObject_, out isHit, daughter);
 			
 		
 			EException nwException;
@@ -630,7 +630,7 @@ namespace Euresys.Open_eVision_1_2
 				throw nwException;
 			}
 			
-			return numret;
+			return isHit;
 		}
 		}
 		
@@ -1174,9 +1174,9 @@ namespace Euresys.Open_eVision_1_2
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			}
 		
-			bool numret;
+			bool isHit;
 		
-			System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_HitTest_CapitalizedBoolean.Invoke(this.internalObject_, out numret);
+			System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_HitTest_CapitalizedBoolean.Invoke(this.internalObject_, out isHit);
 			
 		
 			EException nwException;
@@ -1212,7 +1212,7 @@ namespace Euresys.Open_eVision_1_2
 				throw nwException;
 			}
 			
-			return numret;
+			return isHit;
 		}
 		}
 		
@@ -1997,11 +1997,11 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				EShapeType numret;
+				EShapeType isHit;
 			
 				// The shape type comes from native code rather than a constant, so it reports what
 				// the native object says it is.
-				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetType_Euresys_Open_eVision_EShapeType.Invoke(this.internalObject_, out numret);
+				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetType_Euresys_Open_eVision_EShapeType.Invoke(this.internalObject_, out isHit);
 				
 				EException nwException;
 				if (nwResult != System.IntPtr.Zero){
@@ -2038,7 +2038,7 @@ namespace Euresys.Open_eVision_1_2
 					throw nwException;
 				}
 		
-				return numret; 
+				return isHit; 
 			}
 			}
 		}
@@ -2056,8 +2056,8 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				System.IntPtr numret, swigexception;
-				swigexception = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetCenter_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out numret);
+				System.IntPtr isHit, swigexception;
+				swigexception = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetCenter_Euresys_Open_eVision_EPoint_Const.Invoke(this.internalObject_, out isHit);
 				
 				EException ex;
 				if (swigexception != System.IntPtr.Zero){
@@ -2097,13 +2097,13 @@ namespace Euresys.Open_eVision_1_2
 				// The native getter may return a point whose concrete native type is a subclass.
 				// The matching managed subclass is chosen so that casts of the result work.
 				EPoint retObject;
-				if (numret != System.IntPtr.Zero){
+				if (isHit != System.IntPtr.Zero){
 					System.IntPtr nwExternalObjectRet;
 					bool useUnboundRetObject = true;
 					retObject = null;
 					// An already-bound managed wrapper is returned as it is, which preserves
 					// identity across repeated reads.
-					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(numret, out nwExternalObjectRet);
+					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetExternalObject.Invoke(isHit, out nwExternalObjectRet);
 					if (nwExternalObjectRet != System.IntPtr.Zero){
 						try {
 							System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(nwExternalObjectRet);
@@ -2120,30 +2120,30 @@ namespace Euresys.Open_eVision_1_2
 					if ( useUnboundRetObject) {
 					// An unknown native type throws InvalidCastException instead of returning a
 					// wrapper of the wrong type.
-					switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(numret)) {
+					switch (CsWrapper_1_2.ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName.Invoke(isHit)) {
 					case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
 						retObject = new EPoint(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, numret);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, isHit);
 						break;
 					case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EFrame:
 						retObject = new EFrame(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, numret);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, isHit);
 						break;
 					case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ECircle:
 						retObject = new ECircle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, numret);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, isHit);
 						break;
 					case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ELine:
 						retObject = new ELine(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, numret);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, isHit);
 						break;
 					case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_ERectangle:
 						retObject = new ERectangle(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, numret);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, isHit);
 						break;
 					case CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EWedge:
 						retObject = new EWedge(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, numret);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retObject, isHit);
 						break;
 					default:
 						throw new System.InvalidCastException("unknown concrete type");
@@ -2233,9 +2233,9 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				float numret;
+				float isHit;
 			
-				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetCenterX_Float32_Const.Invoke(this.internalObject_, out numret);
+				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetCenterX_Float32_Const.Invoke(this.internalObject_, out isHit);
 				
 				EException nwException;
 				if (nwResult != System.IntPtr.Zero){
@@ -2272,7 +2272,7 @@ namespace Euresys.Open_eVision_1_2
 					throw nwException;
 				}
 		
-				return numret; 
+				return isHit; 
 			}
 			}
 		}
@@ -2290,9 +2290,9 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				float numret;
+				float isHit;
 			
-				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetCenterY_Float32_Const.Invoke(this.internalObject_, out numret);
+				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetCenterY_Float32_Const.Invoke(this.internalObject_, out isHit);
 				
 				EException nwException;
 				if (nwResult != System.IntPtr.Zero){
@@ -2329,7 +2329,7 @@ namespace Euresys.Open_eVision_1_2
 					throw nwException;
 				}
 		
-				return numret; 
+				return isHit; 
 			}
 			}
 		}
@@ -2347,9 +2347,9 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				float numret;
+				float isHit;
 			
-				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetAngle_Float32_Const.Invoke(this.internalObject_, out numret);
+				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetAngle_Float32_Const.Invoke(this.internalObject_, out isHit);
 				
 				EException nwException;
 				if (nwResult != System.IntPtr.Zero){
@@ -2386,7 +2386,7 @@ namespace Euresys.Open_eVision_1_2
 					throw nwException;
 				}
 		
-				return numret; 
+				return isHit; 
 			}
 			}
 			set{
@@ -2452,9 +2452,9 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				float numret;
+				float isHit;
 			
-				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetScale_Float32_Const.Invoke(this.internalObject_, out numret);
+				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetScale_Float32_Const.Invoke(this.internalObject_, out isHit);
 				
 				EException nwException;
 				if (nwResult != System.IntPtr.Zero){
@@ -2491,7 +2491,7 @@ namespace Euresys.Open_eVision_1_2
 					throw nwException;
 				}
 		
-				return numret; 
+				return isHit; 
 			}
 			}
 			set{
@@ -2557,9 +2557,9 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				float numret;
+				float isHit;
 			
-				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetSizeX_Float32.Invoke(this.internalObject_, out numret);
+				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetSizeX_Float32.Invoke(this.internalObject_, out isHit);
 				
 				EException nwException;
 				if (nwResult != System.IntPtr.Zero){
@@ -2596,7 +2596,7 @@ namespace Euresys.Open_eVision_1_2
 					throw nwException;
 				}
 		
-				return numret; 
+				return isHit; 
 			}
 			}
 		}
@@ -2614,9 +2614,9 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
-				float numret;
+				float isHit;
 			
-				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetSizeY_Float32.Invoke(this.internalObject_, out numret);
+				System.IntPtr nwResult = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EFrameShape_GetSizeY_Float32.Invoke(this.internalObject_, out isHit);
 				
 				EException nwException;
 				if (nwResult != System.IntPtr.Zero){
@@ -2653,7 +2653,7 @@ namespace Euresys.Open_eVision_1_2
 					throw nwException;
 				}
 		
-				return numret; 
+				return isHit; 
 			}
 			}
 		}

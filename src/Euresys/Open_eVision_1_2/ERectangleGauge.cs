@@ -100,7 +100,7 @@ namespace Euresys.Open_eVision_1_2
 				// The return value is never a result. It is a native exception pointer, and zero
 				// means the call succeeded.
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetMinNumFitSamples__SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32.Invoke(internalObject_, side0, side1, side2, side3);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -172,7 +172,7 @@ namespace Euresys.Open_eVision_1_2
 				// side0 to side3 are written by the native call itself, and nothing in managed
 				// code assigns them.
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetMinNumFitSamples__SignedInteger32Ref_SignedInteger32Ref_SignedInteger32Ref_SignedInteger32Ref.Invoke(internalObject_, out side0, out side1, out side2, out side3);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -230,7 +230,7 @@ namespace Euresys.Open_eVision_1_2
 				// The result comes back through the out parameter, not the return value, which
 				// carries the exception pointer.
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_AddSkipRange_UnsignedInteger32_UnsignedInteger32Const_UnsignedInteger32Const.Invoke(internalObject_, out errorOrSuccessManagedOutput, start, end);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -292,7 +292,7 @@ namespace Euresys.Open_eVision_1_2
 
 				// start and end are written by the native call itself.
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSkipRange__UnsignedInteger32Const_UnsignedInteger32Ref_UnsignedInteger32Ref_Const.Invoke(internalObject_, index, out start, out end);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -349,7 +349,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_RemoveSkipRange__UnsignedInteger32Const.Invoke(internalObject_, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -406,7 +406,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_RemoveAllSkipRanges_.Invoke(internalObject_);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -463,7 +463,7 @@ namespace Euresys.Open_eVision_1_2
 
 			IntPtr rabiObject;
             IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_CTor_ERectangleGauge_.Invoke(out rabiObject);
-			// rabidException is not null in case a native exception has been thrown
+			// rabiException is not null in case a native exception has been thrown
 			// during execution
 			EException cppToCsException;
 			if(rabiException != IntPtr.Zero)
@@ -571,7 +571,7 @@ namespace Euresys.Open_eVision_1_2
 
 				IntPtr returned;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_CopyTo_Euresys_Open_eVision_ERectangleGaugePtr_Euresys_Open_eVision_ERectangleGaugePtr_CapitalizedBoolean_Const.Invoke(internalObject_, out returned, rabiOther, recursive);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -693,7 +693,7 @@ namespace Euresys.Open_eVision_1_2
 			}
             IntPtr rabiCopyObject;
             IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_CTor_ERectangleGauge__Euresys_Open_eVision_ERectangleGaugeConstRef.Invoke(out rabiCopyObject, rabiOther);
-			// rabidException is not null in case a native exception has been thrown
+			// rabiException is not null in case a native exception has been thrown
 			// during execution
 			EException cppToCsException;
 			if(rabiException != IntPtr.Zero)
@@ -757,7 +757,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetActiveRecursive__CapitalizedBoolean_CapitalizedBoolean.Invoke(internalObject_, active, daughters);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -815,7 +815,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_DisableInnerFiltering_.Invoke(internalObject_);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -886,7 +886,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr_CapitalizedBoolean.Invoke(internalObject_, rabiSourceImage, daughters);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -955,7 +955,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Measure__Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, rabiSourceImage);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1022,7 +1022,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_MeasureWithoutFitting__Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, rabiSourceImage);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1090,7 +1090,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_MeasureSample__Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(internalObject_, rabiSourceImage, pathIndex);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1148,7 +1148,7 @@ namespace Euresys.Open_eVision_1_2
 
 				IntPtr returned;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint_UnsignedInteger32.Invoke(internalObject_, out returned, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1295,7 +1295,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode_CapitalizedBoolean.Invoke(internalObject_, rabiGraphicContext, drawingMode, daughters);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1352,7 +1352,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode_CapitalizedBoolean.Invoke(internalObject_, graphicContext, drawingMode, daughters);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1409,7 +1409,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode_CapitalizedBoolean.Invoke(internalObject_, graphicContext, ref color, drawingMode, daughters);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1466,7 +1466,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode_CapitalizedBoolean.Invoke(internalObject_, graphicContext, drawingMode, daughters);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1536,7 +1536,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32.Invoke(internalObject_, rabiGraphicContext, drawItems, width, height, originX, originY);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1592,7 +1592,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, drawItems, width, height, originX, originY);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1649,7 +1649,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, drawItems, width, height, originX, originY);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1705,7 +1705,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, drawItems, width, height, originX, originY);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1762,7 +1762,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_HitTest_CapitalizedBoolean_CapitalizedBoolean.Invoke(internalObject_, out errorOrSuccessManagedOutput, daughters);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1821,7 +1821,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Drag__SignedInteger32_SignedInteger32.Invoke(internalObject_, x, y);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1896,7 +1896,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSamplex_CapitalizedBoolean_Euresys_Open_eVision_EPointRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, rabiPt, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -1954,7 +1954,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSamplex_CapitalizedBoolean_Euresys_Open_eVision_EPeakRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, ref pk, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2027,7 +2027,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSampley_CapitalizedBoolean_Euresys_Open_eVision_EPointRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, rabiPt, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2084,7 +2084,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSampley_CapitalizedBoolean_Euresys_Open_eVision_EPeakRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, ref pk, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2158,7 +2158,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSampleX_CapitalizedBoolean_Euresys_Open_eVision_EPointRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, rabiPoint, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2216,7 +2216,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSampleX_CapitalizedBoolean_Euresys_Open_eVision_EPeakRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, ref peak, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2290,7 +2290,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSampleY_CapitalizedBoolean_Euresys_Open_eVision_EPointRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, rabiPt, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2347,7 +2347,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSampleY_CapitalizedBoolean_Euresys_Open_eVision_EPeakRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, ref pk, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2421,7 +2421,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSample_CapitalizedBoolean_Euresys_Open_eVision_EPointRef_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput, rabiPt, index);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2478,7 +2478,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetMinNumFitSamples__SignedInteger32_SignedInteger32_SignedInteger32.Invoke(internalObject_, side0, side1, side2);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2535,7 +2535,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetMinNumFitSamples__SignedInteger32_SignedInteger32.Invoke(internalObject_, side0, side1);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2592,7 +2592,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetMinNumFitSamples__SignedInteger32.Invoke(internalObject_, side0);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2660,7 +2660,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Process__Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, rabiSourceImage);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2718,7 +2718,7 @@ namespace Euresys.Open_eVision_1_2
 
 				IntPtr returned;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetMeasuredPoint_Euresys_Open_eVision_EPoint.Invoke(internalObject_, out returned);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2857,7 +2857,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawingMode.Invoke(internalObject_, rabiGraphicContext, drawingMode);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2924,7 +2924,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__Euresys_Open_eVision_EDrawAdapterPtr.Invoke(internalObject_, rabiGraphicContext);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -2980,7 +2980,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__DrawingContext_Euresys_Open_eVision_EDrawingMode.Invoke(internalObject_, graphicContext, drawingMode);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3036,7 +3036,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__DrawingContext.Invoke(internalObject_, graphicContext);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3093,7 +3093,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawingMode.Invoke(internalObject_, graphicContext, ref color, drawingMode);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3149,7 +3149,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef.Invoke(internalObject_, graphicContext, ref color);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3205,7 +3205,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_DrawWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawingMode.Invoke(internalObject_, graphicContext, drawingMode);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3261,7 +3261,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_DrawWithCurrentPen__DrawingContext.Invoke(internalObject_, graphicContext);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3329,7 +3329,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32.Invoke(internalObject_, rabiGraphicContext, drawItems, width, height, originX);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3397,7 +3397,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EPlotItem_Float32_Float32.Invoke(internalObject_, rabiGraphicContext, drawItems, width, height);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3453,7 +3453,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, drawItems, width, height, originX);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3510,7 +3510,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32.Invoke(internalObject_, graphicContext, drawItems, width, height);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3566,7 +3566,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, drawItems, width, height, originX);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3623,7 +3623,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_Plot__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EPlotItem_Float32_Float32.Invoke(internalObject_, graphicContext, ref color, drawItems, width, height);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3679,7 +3679,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32_Float32.Invoke(internalObject_, graphicContext, drawItems, width, height, originX);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3736,7 +3736,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_PlotWithCurrentPen__DrawingContext_Euresys_Open_eVision_EPlotItem_Float32_Float32.Invoke(internalObject_, graphicContext, drawItems, width, height);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3793,7 +3793,7 @@ namespace Euresys.Open_eVision_1_2
 				{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 				Boolean errorOrSuccessManagedOutput;
 				IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_HitTest_CapitalizedBoolean.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-				// rabidException is not null in case a native exception has been thrown
+				// rabiException is not null in case a native exception has been thrown
 				// during execution
 				EException cppToCsException;
 				if(rabiException != IntPtr.Zero)
@@ -3858,7 +3858,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Single errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetFilteringThreshold_Float32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -3915,7 +3915,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetFilteringThreshold__Float32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -3976,7 +3976,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumFilteringPasses_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4032,7 +4032,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetNumFilteringPasses__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4093,7 +4093,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumValidSamples_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4156,7 +4156,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Single errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetAverageDistance_Float32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4220,7 +4220,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumSkipRanges_UnsignedInteger32_Const.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4283,7 +4283,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					EShapeType errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetType_Euresys_Open_eVision_EShapeType.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4348,7 +4348,7 @@ namespace Euresys.Open_eVision_1_2
 
 					IntPtr returned;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetShape_Euresys_Open_eVision_ERectangle.Invoke(internalObject_, out returned);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4455,7 +4455,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetActive__CapitalizedBoolean.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4516,7 +4516,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Boolean errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetRectangularSamplingArea_CapitalizedBoolean.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4572,7 +4572,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetRectangularSamplingArea__CapitalizedBoolean.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4633,7 +4633,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Single errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetInnerFilteringThreshold_Float32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4689,7 +4689,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetInnerFilteringThreshold__Float32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4750,7 +4750,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Boolean errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetInnerFilteringEnabled_CapitalizedBoolean.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4813,7 +4813,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetActiveEdges_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4869,7 +4869,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetActiveEdges__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4930,7 +4930,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Single errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetTolerance_Float32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -4986,7 +4986,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetTolerance__Float32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5047,7 +5047,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Boolean errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetHVConstraint_CapitalizedBoolean.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5103,7 +5103,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetHVConstraint__CapitalizedBoolean.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5164,7 +5164,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					ETransitionType errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetTransitionType_Euresys_Open_eVision_ETransitionType.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5220,7 +5220,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetTransitionType__Euresys_Open_eVision_ETransitionType.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5281,7 +5281,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					ETransitionChoice errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetTransitionChoice_Euresys_Open_eVision_ETransitionChoice.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5337,7 +5337,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetTransitionChoice__Euresys_Open_eVision_ETransitionChoice.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5398,7 +5398,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetTransitionIndex_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5454,7 +5454,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetTransitionIndex__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5515,7 +5515,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetThreshold_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5571,7 +5571,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetThreshold__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5632,7 +5632,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetMinAmplitude_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5688,7 +5688,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetMinAmplitude__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5749,7 +5749,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetMinArea_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5805,7 +5805,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetMinArea__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5866,7 +5866,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetThickness_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5922,7 +5922,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetThickness__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -5983,7 +5983,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSmoothing_UnsignedInteger32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6039,7 +6039,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetSmoothing__UnsignedInteger32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6100,7 +6100,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Single errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetSamplingStep_Float32.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6156,7 +6156,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetSamplingStep__Float32.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6217,7 +6217,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumSamples_UnsignedInteger32_Const.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6281,7 +6281,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumSamplesx_UnsignedInteger32_Const.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6345,7 +6345,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumSamplesy_UnsignedInteger32_Const.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6408,7 +6408,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumSamplesX_UnsignedInteger32_Const.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6471,7 +6471,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Int32 errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetNumSamplesY_UnsignedInteger32_Const.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6534,7 +6534,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Boolean errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetKnownAngle_CapitalizedBoolean.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6590,7 +6590,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_SetKnownAngle__CapitalizedBoolean.Invoke(internalObject_, value);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6653,7 +6653,7 @@ namespace Euresys.Open_eVision_1_2
 
 					IntPtr returned;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetMeasuredRectangle_Euresys_Open_eVision_ERectangle.Invoke(internalObject_, out returned);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
@@ -6757,7 +6757,7 @@ namespace Euresys.Open_eVision_1_2
 					{ throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision"); }
 					Boolean errorOrSuccessManagedOutput;
 					IntPtr rabiException = ExternC.Euresys_Open_eVision_ERectangleGauge_GetValid_CapitalizedBoolean.Invoke(internalObject_, out errorOrSuccessManagedOutput);
-					// rabidException is not null in case a native exception has been thrown
+					// rabiException is not null in case a native exception has been thrown
 					// during execution
 					EException cppToCsException;
 					if(rabiException != IntPtr.Zero)
