@@ -76,7 +76,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_AddElement__Euresys_Open_eVision_EBW16.Invoke(internalObject_,element);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_AddElement__Euresys_Open_eVision_EBW16.Invoke(internalObject_,element);
             // A non-zero result is a native exception object; zero means success.
             if (result != IntPtr.Zero)
             {
@@ -139,7 +139,7 @@ public  class EBW16Vector : EVector , IDisposable
             throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
         EBW16 value;
-        IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW16_UnsignedInteger32.Invoke(internalObject_, out value, index);
+        IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_IndexOperator_Getter_Euresys_Open_eVision_EBW16_UnsignedInteger32.Invoke(internalObject_, out value, index);
         EException exception;
         if (result != IntPtr.Zero)
         {
@@ -190,7 +190,7 @@ public  class EBW16Vector : EVector , IDisposable
             throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
         }
         EException exception;
-        IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_IndexOperator_Setter__UnsignedInteger32_Euresys_Open_eVision_EBW16.Invoke(internalObject_,index,value);
+        IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_IndexOperator_Setter__UnsignedInteger32_Euresys_Open_eVision_EBW16.Invoke(internalObject_,index,value);
         if (result != IntPtr.Zero)
         {
             IntPtr externalObject;
@@ -247,7 +247,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EBW16 functionReturnValue;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_GetElement_Euresys_Open_eVision_EBW16_SignedInteger32.Invoke(internalObject_,out functionReturnValue,index);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_GetElement_Euresys_Open_eVision_EBW16_SignedInteger32.Invoke(internalObject_,out functionReturnValue,index);
             EException exception;
             if (result != IntPtr.Zero)
             {
@@ -305,7 +305,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_SetElement__SignedInteger32_Euresys_Open_eVision_EBW16.Invoke(internalObject_,index,value);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_SetElement__SignedInteger32_Euresys_Open_eVision_EBW16.Invoke(internalObject_,index,value);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -357,7 +357,7 @@ public  class EBW16Vector : EVector , IDisposable
         // as owned.
         IsOwningInternalObject = true;
         IntPtr constructedObject;
-        IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_CTor_EBW16Vector_.Invoke(out constructedObject);
+        IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_CTor_EBW16Vector_.Invoke(out constructedObject);
         EException exception;
         if (result != IntPtr.Zero)
         {
@@ -413,7 +413,7 @@ public  class EBW16Vector : EVector , IDisposable
     {
         IsOwningInternalObject = true;
         IntPtr constructedObject;
-        IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_CTor_EBW16Vector__UnsignedInteger32.Invoke(out constructedObject,maxNumberOfElements);
+        IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_CTor_EBW16Vector__UnsignedInteger32.Invoke(out constructedObject,maxNumberOfElements);
         EException exception;
         if (result != IntPtr.Zero)
         {
@@ -478,7 +478,7 @@ public  class EBW16Vector : EVector , IDisposable
             throw new System.ArgumentException("Invalid argument 'other'.  The object has been deleted inside Open_eVision");
         }
         IntPtr constructedObject;
-        IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_CTor_EBW16Vector__Euresys_Open_eVision_EBW16VectorConstRef.Invoke(out constructedObject,object.Equals(other, null) ? IntPtr.Zero : other.internalObject_);
+        IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_CTor_EBW16Vector__Euresys_Open_eVision_EBW16VectorConstRef.Invoke(out constructedObject,object.Equals(other, null) ? IntPtr.Zero : other.internalObject_);
         EException exception;
         if (result != IntPtr.Zero)
         {
@@ -561,7 +561,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_SetYRange__SignedInteger32_UnsignedInteger32.Invoke(internalObject_,n32YMin,un32YMax);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_SetYRange__SignedInteger32_UnsignedInteger32.Invoke(internalObject_,n32YMin,un32YMax);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -622,7 +622,7 @@ public  class EBW16Vector : EVector , IDisposable
               throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           }
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32.Invoke(internalObject_, object.Equals(graphicContext, null) ? IntPtr.Zero : graphicContext.internalObject_,width,height,originX,originY);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32.Invoke(internalObject_, object.Equals(graphicContext, null) ? IntPtr.Zero : graphicContext.internalObject_,width,height,originX,originY);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -677,7 +677,7 @@ public  class EBW16Vector : EVector , IDisposable
               throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           }
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX,originY);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Float32_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX,originY);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -733,7 +733,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,ref color,width,height,originX,originY);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,ref color,width,height,originX,originY);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -790,7 +790,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX,originY);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX,originY);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -847,7 +847,7 @@ public  class EBW16Vector : EVector , IDisposable
         
             float functionReturnValue;
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32.Invoke(internalObject_,out functionReturnValue,from,to);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_WeightedMoment_Float32_UnsignedInteger32_UnsignedInteger32.Invoke(internalObject_,out functionReturnValue,from,to);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -903,7 +903,7 @@ public  class EBW16Vector : EVector , IDisposable
               throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           }
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_SetYRange__SignedInteger32.Invoke(internalObject_,n32YMin);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_SetYRange__SignedInteger32.Invoke(internalObject_,n32YMin);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -959,7 +959,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_SetYRange_.Invoke(internalObject_);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_SetYRange_.Invoke(internalObject_);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -1018,7 +1018,7 @@ public  class EBW16Vector : EVector , IDisposable
               throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           }
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32.Invoke(internalObject_, object.Equals(graphicContext, null) ? IntPtr.Zero : graphicContext.internalObject_,width,height,originX);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32.Invoke(internalObject_, object.Equals(graphicContext, null) ? IntPtr.Zero : graphicContext.internalObject_,width,height,originX);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -1077,7 +1077,7 @@ public  class EBW16Vector : EVector , IDisposable
               throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           }
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32.Invoke(internalObject_, object.Equals(graphicContext, null) ? IntPtr.Zero : graphicContext.internalObject_,width,height);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32.Invoke(internalObject_, object.Equals(graphicContext, null) ? IntPtr.Zero : graphicContext.internalObject_,width,height);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -1133,7 +1133,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -1189,7 +1189,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Float32_Float32.Invoke(internalObject_,graphicContext,width,height);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Float32_Float32.Invoke(internalObject_,graphicContext,width,height);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -1244,7 +1244,7 @@ public  class EBW16Vector : EVector , IDisposable
               throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           }
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,ref color,width,height,originX);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,ref color,width,height,originX);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -1299,7 +1299,7 @@ public  class EBW16Vector : EVector , IDisposable
               throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           }
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32.Invoke(internalObject_,graphicContext,ref color,width,height);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_Draw__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32.Invoke(internalObject_,graphicContext,ref color,width,height);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -1355,7 +1355,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32.Invoke(internalObject_,graphicContext,width,height,originX);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -1411,7 +1411,7 @@ public  class EBW16Vector : EVector , IDisposable
             }
         
             EException exception;
-            IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32.Invoke(internalObject_,graphicContext,width,height);
+            IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_DrawWithCurrentPen__DrawingContext_Float32_Float32.Invoke(internalObject_,graphicContext,width,height);
             if (result != IntPtr.Zero)
             {
                 IntPtr externalObject;
@@ -1467,7 +1467,7 @@ public  class EBW16Vector : EVector , IDisposable
           }
           float functionReturnValue;
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_WeightedMoment_Float32_UnsignedInteger32.Invoke(internalObject_,out functionReturnValue,from);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_WeightedMoment_Float32_UnsignedInteger32.Invoke(internalObject_,out functionReturnValue,from);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -1524,7 +1524,7 @@ public  class EBW16Vector : EVector , IDisposable
           }
           float functionReturnValue;
           EException exception;
-          IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_WeightedMoment_Float32.Invoke(internalObject_,out functionReturnValue);
+          IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_WeightedMoment_Float32.Invoke(internalObject_,out functionReturnValue);
           if (result != IntPtr.Zero)
           {
               IntPtr externalObject;
@@ -1585,7 +1585,7 @@ public  class EBW16Vector : EVector , IDisposable
         
                 IntPtr functionReturnValue;
                 EException exception;
-                IntPtr result = (IntPtr)ExternC.Euresys_Open_eVision_EBW16Vector_GetRawDataPtr_VoidPtr_Const.Invoke(internalObject_,out functionReturnValue);
+                IntPtr result = ExternC.Euresys_Open_eVision_EBW16Vector_GetRawDataPtr_VoidPtr_Const.Invoke(internalObject_,out functionReturnValue);
                 if (result != IntPtr.Zero)
                 {
                     IntPtr externalObject;

@@ -1853,7 +1853,7 @@ public class EBW8PathVector : EVector,IDisposable
         {
             // While the device context is held, the Graphics object must not be used for other
             // drawing. The native draw must finish before ReleaseHdc.
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, zoomX, zoomY, originX, originY);
         }
         finally
@@ -1871,7 +1871,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, color, zoomX, zoomY, originX, originY);
         }
         finally
@@ -1887,7 +1887,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, zoomX, zoomY, originX);
         }
         finally
@@ -1903,7 +1903,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, zoomX, zoomY);
         }
         finally
@@ -1919,7 +1919,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, zoomX);
         }
         finally
@@ -1935,7 +1935,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle);
         }
         finally
@@ -1951,7 +1951,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, color, zoomX, zoomY, originX);
         }
         finally
@@ -1967,7 +1967,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, color, zoomX, zoomY);
         }
         finally
@@ -1983,7 +1983,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, color, zoomX);
         }
         finally
@@ -1999,7 +1999,7 @@ public class EBW8PathVector : EVector,IDisposable
         System.IntPtr wrapperContextHandle = System.IntPtr.Zero;
         try
         {
-            wrapperContextHandle = (System.IntPtr)(graphicContext.GetHdc());
+            wrapperContextHandle = graphicContext.GetHdc();
             this.Draw(wrapperContextHandle, color);
         }
         finally

@@ -292,7 +292,7 @@ namespace Euresys.Open_eVision_1_2
                 IntPtr resPtr = ExternC.Euresys_Open_eVision_EBarCode_Decode_String_Euresys_Open_eVision_ESymbologies.Invoke(internalObject_, out text, symbology);
                 // The string is registered for deletion before the error check, so it is freed
                 // even when ThrowOnError throws.
-                deleter.AddForDeletion((IDisposable)text);
+                deleter.AddForDeletion(text);
                 ThrowOnError(resPtr);
                 // The copy is bounded by text.Size instead of relying on a terminating zero, and
                 // the bytes are read as ANSI.
@@ -312,7 +312,7 @@ namespace Euresys.Open_eVision_1_2
                 CheckValid();
                 InternalString text;
                 IntPtr resPtr = ExternC.Euresys_Open_eVision_EBarCode_Read_String_Euresys_Open_eVision_EROIBW8Ptr.Invoke(internalObject_, out text, imagePtr);
-                deleter.AddForDeletion((IDisposable)text);
+                deleter.AddForDeletion(text);
                 ThrowOnError(resPtr);
                 return Marshal.PtrToStringAnsi(text.Buffer, text.Size);
             }
@@ -482,7 +482,7 @@ namespace Euresys.Open_eVision_1_2
                 CheckValid();
                 InternalString text;
                 IntPtr resPtr = ExternC.Euresys_Open_eVision_EBarCode_GetSymbologyName_String_Euresys_Open_eVision_ESymbologies.Invoke(internalObject_, out text, symbology);
-                deleter.AddForDeletion((IDisposable)text);
+                deleter.AddForDeletion(text);
                 ThrowOnError(resPtr);
                 return Marshal.PtrToStringAnsi(text.Buffer, text.Size);
             }

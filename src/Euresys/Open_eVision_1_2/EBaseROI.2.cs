@@ -74,7 +74,7 @@ CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(e
 // Entry i is read as one native pointer at byte offset i * IntPtr.Size, so with 8-byte pointers
 // entry 3 starts at offset 24. This assumes Buffer is a packed array of pointers holding at least
 // Size entries.
-System.IntPtr retValRaw = System.Runtime.InteropServices.Marshal.ReadIntPtr((System.IntPtr)pSubROIs.Buffer, i * System.IntPtr.Size);
+System.IntPtr retValRaw = System.Runtime.InteropServices.Marshal.ReadIntPtr(pSubROIs.Buffer, i * System.IntPtr.Size);
 // A null native entry becomes a null element instead of being skipped, so index i in the result
 // always matches index i in the native vector.
 if (retValRaw != System.IntPtr.Zero)
@@ -112,67 +112,67 @@ if (isCreatingProxy == true)
   {
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIBW8):
       retValProxy = new EROIBW8(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW8):
       retValProxy = new EImageBW8(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIBW32):
       retValProxy = new EROIBW32(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW32):
       retValProxy = new EImageBW32(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIC24):
       retValProxy = new EROIC24(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIBW1):
       retValProxy = new EROIBW1(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW1):
       retValProxy = new EImageBW1(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIBW16):
       retValProxy = new EROIBW16(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW16):
       retValProxy = new EImageBW16(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIC15):
       retValProxy = new EROIC15(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageC15):
       retValProxy = new EImageC15(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIC16):
       retValProxy = new EROIC16(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageC16):
       retValProxy = new EImageC16(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageC24):
       retValProxy = new EImageC24(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EROIC24A):
       retValProxy = new EROIC24A(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     case (CsWrapper_1_2.AllClassesOrInterfaces.Euresys_Open_eVision_EImageC24A):
       retValProxy = new EImageC24A(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind((EBaseROI)retValProxy, retValRaw);
+      CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(retValProxy, retValRaw);
       break;
     // A concrete type with no case here aborts the whole call with InvalidCastException, and no
     // partial array is returned. Any new native ROI type needs a case added here.

@@ -69,12 +69,12 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
 				}
-				 EDrawAdapter defaultGraphicContext = (graphicContext==null)?(EDrawAdapter)null:graphicContext;
+				 EDrawAdapter defaultGraphicContext = (graphicContext==null)?null:graphicContext;
 				if( !( object_ == null ) && object_.internalObject_ == System.IntPtr.Zero)
 				{
 					throw new ArgumentException("Invalid argument 'object_'.  The object has been deleted inside Open_eVision");
 				}
-				 EListItem defaultObject_ = (object_==null)?(EListItem)null:object_;
+				 EListItem defaultObject_ = (object_==null)?null:object_;
 				// Checked after the arguments, so a bad argument is reported before a deleted
 				// image.
 				if(internalObject_ == System.IntPtr.Zero)
@@ -83,7 +83,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				// A non-zero return is a native exception object; zero means success.
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ELegacyFeature_Euresys_Open_eVision_EListItemPtr((this.internalObject_), (defaultGraphicContext) == null ? IntPtr.Zero : (defaultGraphicContext.internalObject_), feature, (defaultObject_) == null ? IntPtr.Zero : (defaultObject_.internalObject_));
-				EException __ret8 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret8 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret8 != null)
 				{ 
 				  // The thrown wrapper takes ownership of the native exception so it is released
@@ -112,13 +112,13 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new ArgumentException("Invalid argument 'objectNumber'.  The object has been deleted inside Open_eVision");
 				}
-				 EListItem defaultObjectNumber = (objectNumber==null)?(EListItem)null:objectNumber;
+				 EListItem defaultObjectNumber = (objectNumber==null)?null:objectNumber;
 				if(internalObject_ == System.IntPtr.Zero)
 				{
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_Euresys_Open_eVision_EListItemPtr_Float32_Float32_Float32((this.internalObject_), graphicContext, feature, (defaultObjectNumber) == null ? IntPtr.Zero : (defaultObjectNumber.internalObject_), zoomX, zoomY, panX);
-				EException __ret9 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret9 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret9 != null)
 				{ 
 				  __ret9.IsOwningInternalObject = true;
@@ -137,13 +137,13 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new ArgumentException("Invalid argument 'objectNumber'.  The object has been deleted inside Open_eVision");
 				}
-				 EListItem defaultObjectNumber = (objectNumber==null)?(EListItem)null:objectNumber;
+				 EListItem defaultObjectNumber = (objectNumber==null)?null:objectNumber;
 				if(internalObject_ == System.IntPtr.Zero)
 				{
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_Euresys_Open_eVision_EListItemPtr_Float32_Float32((this.internalObject_), graphicContext, feature, (defaultObjectNumber) == null ? IntPtr.Zero : (defaultObjectNumber.internalObject_), zoomX, zoomY);
-				EException __ret3 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret3 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret3 != null)
 				{ 
 				  __ret3.IsOwningInternalObject = true;
@@ -162,13 +162,13 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new ArgumentException("Invalid argument 'objectNumber'.  The object has been deleted inside Open_eVision");
 				}
-				 EListItem defaultObjectNumber = (objectNumber==null)?(EListItem)null:objectNumber;
+				 EListItem defaultObjectNumber = (objectNumber==null)?null:objectNumber;
 				if(internalObject_ == System.IntPtr.Zero)
 				{
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_Euresys_Open_eVision_EListItemPtr_Float32((this.internalObject_), graphicContext, feature, (defaultObjectNumber) == null ? IntPtr.Zero : (defaultObjectNumber.internalObject_), zoomX);
-				EException __ret4 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret4 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret4 != null)
 				{ 
 				  __ret4.IsOwningInternalObject = true;
@@ -187,13 +187,13 @@ namespace Euresys.Open_eVision_1_2
 				{
 					throw new ArgumentException("Invalid argument 'objectNumber'.  The object has been deleted inside Open_eVision");
 				}
-				 EListItem defaultObjectNumber = (objectNumber==null)?(EListItem)null:objectNumber;
+				 EListItem defaultObjectNumber = (objectNumber==null)?null:objectNumber;
 				if(internalObject_ == System.IntPtr.Zero)
 				{
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_Euresys_Open_eVision_EListItemPtr((this.internalObject_), graphicContext, feature, (defaultObjectNumber) == null ? IntPtr.Zero : (defaultObjectNumber.internalObject_));
-				EException __ret5 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret5 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret5 != null)
 				{ 
 				  __ret5.IsOwningInternalObject = true;
@@ -217,7 +217,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_SignedInteger32_Float32_Float32_Float32((this.internalObject_), graphicContext, feature, objectNumber, zoomX, zoomY, panX);
-				EException __ret6 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret6 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret6 != null)
 				{ 
 				  __ret6.IsOwningInternalObject = true;
@@ -237,7 +237,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_SignedInteger32_Float32_Float32((this.internalObject_), graphicContext, feature, objectNumber, zoomX, zoomY);
-				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret1 != null)
 				{ 
 				  __ret1.IsOwningInternalObject = true;
@@ -257,7 +257,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_SignedInteger32_Float32((this.internalObject_), graphicContext, feature, objectNumber, zoomX);
-				EException __ret2 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret2 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret2 != null)
 				{ 
 				  __ret2.IsOwningInternalObject = true;
@@ -277,7 +277,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_DrawObjectFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_ELegacyFeature_SignedInteger32((this.internalObject_), graphicContext, feature, objectNumber);
-				EException __ret7 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret7 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret7 != null)
 				{ 
 				  __ret7.IsOwningInternalObject = true;
@@ -301,7 +301,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_RemoveHoles_((this.internalObject_));
-				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret != null)
 				{ 
 				  __ret.IsOwningInternalObject = true;
@@ -324,7 +324,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_SelectHoles_((this.internalObject_));
-				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret1 != null)
 				{ 
 				  __ret1.IsOwningInternalObject = true;
@@ -344,7 +344,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_UnselectHoles_((this.internalObject_));
-				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret != null)
 				{ 
 				  __ret.IsOwningInternalObject = true;
@@ -369,7 +369,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				int result_;
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_GetNumHoles_SignedInteger32((this.internalObject_), out result_);
-				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret != null)
 				{ 
 				  __ret.IsOwningInternalObject = true;
@@ -398,7 +398,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				Int16 result_;
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_GetWhiteClass_SignedInteger16((this.internalObject_), out result_);
-				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret != null)
 				{ 
 				  __ret.IsOwningInternalObject = true;
@@ -418,7 +418,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_SetWhiteClass__SignedInteger16((this.internalObject_), value);
-				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret != null)
 				{ 
 				  __ret.IsOwningInternalObject = true;
@@ -444,7 +444,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				Int16 result_;
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_GetNeutralClass_SignedInteger16((this.internalObject_), out result_);
-				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret1 != null)
 				{ 
 				  __ret1.IsOwningInternalObject = true;
@@ -464,7 +464,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_SetNeutralClass__SignedInteger16((this.internalObject_), value);
-				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret1 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret1 != null)
 				{ 
 				  __ret1.IsOwningInternalObject = true;
@@ -490,7 +490,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				Int16 result_;
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_GetBlackClass_SignedInteger16((this.internalObject_), out result_);
-				EException __ret2 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret2 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret2 != null)
 				{ 
 				  __ret2.IsOwningInternalObject = true;
@@ -510,7 +510,7 @@ namespace Euresys.Open_eVision_1_2
 				    throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				}
 				IntPtr cException  = ExternC.Euresys_Open_eVision_ECodedImage_SetBlackClass__SignedInteger16((this.internalObject_), value);
-				EException __ret10 = cException != IntPtr.Zero?ExceptionFromPointer(cException):(EException)null;
+				EException __ret10 = cException != IntPtr.Zero?ExceptionFromPointer(cException):null;
   				if(__ret10 != null)
 				{ 
 				  __ret10.IsOwningInternalObject = true;

@@ -139,7 +139,7 @@ namespace Euresys.Open_eVision_1_2
                 if (toBeInstanced_)
                 {
                     exception = new EException(InternalConstructor.Dummy);
-                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, csHandle);
+                    CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, csHandle);
                 }
             }
             else 
@@ -288,7 +288,7 @@ namespace Euresys.Open_eVision_1_2
 			            // Built through the internal constructor so that no new native error
 			            // object is created; the existing one is attached on the next line.
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -380,7 +380,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -487,7 +487,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -587,7 +587,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -686,7 +686,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -785,7 +785,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -907,7 +907,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -1024,7 +1024,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -1141,7 +1141,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -1260,7 +1260,7 @@ namespace Euresys.Open_eVision_1_2
 			        if (toBeInstanced_)
 			        {
 			            exception = new EException(InternalConstructor.Dummy);
-			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+			            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 			        }
 			    }
 			    else 
@@ -1334,7 +1334,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -1404,7 +1404,7 @@ namespace Euresys.Open_eVision_1_2
 				        if (toBeInstanced_)
 				        {
 				            exception = new EException(InternalConstructor.Dummy);
-				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 				        }
 				    }
 				    else 
@@ -1480,7 +1480,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -1599,7 +1599,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -1711,7 +1711,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -1822,7 +1822,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -1933,7 +1933,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -2044,7 +2044,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -2154,7 +2154,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -2264,7 +2264,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -2376,7 +2376,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -2443,7 +2443,7 @@ namespace Euresys.Open_eVision_1_2
 				        if (toBeInstanced_)
 				        {
 				            exception = new EException(InternalConstructor.Dummy);
-				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 				        }
 				    }
 				    else 
@@ -2515,7 +2515,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -2582,7 +2582,7 @@ namespace Euresys.Open_eVision_1_2
 				        if (toBeInstanced_)
 				        {
 				            exception = new EException(InternalConstructor.Dummy);
-				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 				        }
 				    }
 				    else 
@@ -2655,7 +2655,7 @@ namespace Euresys.Open_eVision_1_2
 		            if (toBeInstanced_)
 		            {
 		                exception = new EException(InternalConstructor.Dummy);
-		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+		                CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 		            }
 		        }
 		        else 
@@ -2722,7 +2722,7 @@ namespace Euresys.Open_eVision_1_2
 				        if (toBeInstanced_)
 				        {
 				            exception = new EException(InternalConstructor.Dummy);
-				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception as EException, CSError);
+				            CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exception, CSError);
 				        }
 				    }
 				    else 

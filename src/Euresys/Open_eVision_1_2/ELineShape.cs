@@ -92,7 +92,7 @@ namespace Euresys.Open_eVision_1_2
       // The pointer is read before unbinding, so the native destructor below still receives the
       // pointer held before this call.
       IntPtr tmpInternalObject = internalObject_;
-      ObjectBinder.BindUnbind((ELineShape)this, IntPtr.Zero);
+      ObjectBinder.BindUnbind(this, IntPtr.Zero);
       // Only a wrapper that owns its native object destroys it. Wrappers made through the internal
       // constructor never own one.
       if (IsOwningInternalObject)

@@ -192,11 +192,11 @@ public partial class EOCR : System.IDisposable {
       // Buffer, so that buffer must hold at least that many bytes.
       InternalStdVector itmp1 = new InternalStdVector(classes);
       // ByteLength counts bytes, not elements. For example, three entries give 3 × 4 = 12 bytes.
-      int typeSize0 = System.Buffer.ByteLength((System.Array)classes);
+      int typeSize0 = System.Buffer.ByteLength(classes);
       byte[] bytes0 = new byte[typeSize0];
       // The values are copied bit for bit. A negative entry keeps its two's-complement pattern, so
       // -1 arrives as the bytes FF FF FF FF.
-      System.Buffer.BlockCopy((System.Array)classes,0,(System.Array)bytes0,
+      System.Buffer.BlockCopy(classes,0,bytes0,
                               0,typeSize0);
       // Marshal.Copy cannot see how large the native memory is, so this count has to match what
       // InternalStdVector set aside for classes.

@@ -39,7 +39,7 @@ try {
 // turns that into the fallback path below instead of letting a second exception escape and hide
 // the native error.
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 // The "as" test accepts EException and any derived type. The caller then receives the exact
 // managed instance that was attached natively, not a copy.
 __exception = __exceptionHandlerData as EException;
@@ -92,7 +92,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -139,7 +139,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -178,7 +178,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -223,7 +223,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -269,7 +269,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -315,7 +315,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -361,7 +361,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -401,7 +401,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -446,7 +446,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -491,7 +491,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -532,7 +532,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -576,7 +576,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -615,7 +615,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -659,7 +659,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -698,7 +698,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -742,7 +742,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -781,7 +781,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -826,7 +826,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -871,7 +871,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;
@@ -911,7 +911,7 @@ ExternC.Euresys_Open_eVision_EException_GetExternalObject(__exceptionHandle, out
 if(__exceptionData != IntPtr.Zero) {
 try {
 GCHandle __exceptionHandler = GCHandle.FromIntPtr(__exceptionData);
-System.Object __exceptionHandlerData = (System.Object)(__exceptionHandler.Target);
+System.Object __exceptionHandlerData = __exceptionHandler.Target;
 __exception = __exceptionHandlerData as EException;
 if(__exception != null) {
 __customException = false;

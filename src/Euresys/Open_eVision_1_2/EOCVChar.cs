@@ -78,7 +78,7 @@ namespace Euresys.Open_eVision_1_2
 				try
 				{
 					System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
-					Object externalObjectObject = handle.Target as Object;
+					Object externalObjectObject = handle.Target;
 					// A handle whose target is not an EException gives null here and also falls
 					// back to a fresh wrapper.
 					exceptionObject = externalObjectObject as Euresys.Open_eVision_1_2.EException;

@@ -792,7 +792,7 @@ namespace Euresys.Open_eVision_1_2
             // A fresh wrapper made here comes from the internal constructor and then owns the
             // native result, so disposing it destroys that native gauge.
             managed_result = new EPointGauge(InternalConstructor.Dummy);
-            ObjectBinder.BindUnbind((EPointGauge)managed_result, result);
+            ObjectBinder.BindUnbind(managed_result, result);
             managed_result.IsOwningInternalObject = true;
           }
         } 
@@ -1105,7 +1105,7 @@ namespace Euresys.Open_eVision_1_2
             {
                   case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint : 
                     managed_result = new EPoint(InternalConstructor.Dummy);
-                    ObjectBinder.BindUnbind((EPoint)managed_result, result);
+                    ObjectBinder.BindUnbind(managed_result, result);
                     break;
                   case AllClassesOrInterfaces.Euresys_Open_eVision_EFrame : 
                     managed_result = new EFrame(InternalConstructor.Dummy);
@@ -1132,7 +1132,7 @@ namespace Euresys.Open_eVision_1_2
                   // InvalidCastException.
                   default: throw new System.InvalidCastException("unknown concrete type");
             } // end of switch
-            ((EPoint)managed_result).IsOwningInternalObject = true;
+            managed_result.IsOwningInternalObject = true;
           }
         } 
         else 
@@ -2590,7 +2590,7 @@ namespace Euresys.Open_eVision_1_2
             {
                   case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint : 
                     managed_result = new EPoint(InternalConstructor.Dummy);
-                    ObjectBinder.BindUnbind((EPoint)managed_result, result);
+                    ObjectBinder.BindUnbind(managed_result, result);
                     break;
                   case AllClassesOrInterfaces.Euresys_Open_eVision_EFrame : 
                     managed_result = new EFrame(InternalConstructor.Dummy);
@@ -2615,7 +2615,7 @@ namespace Euresys.Open_eVision_1_2
                   // An unknown concrete type throws before any binding happens.
                   default: throw new System.InvalidCastException("unknown concrete type");
             } // end of switch
-            ((EPoint)managed_result).IsOwningInternalObject = true;
+            managed_result.IsOwningInternalObject = true;
           }
         } 
         else 
@@ -4324,7 +4324,7 @@ namespace Euresys.Open_eVision_1_2
             {
                   case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint : 
                     managed_result = new EPoint(InternalConstructor.Dummy);
-                    ObjectBinder.BindUnbind((EPoint)managed_result, result);
+                    ObjectBinder.BindUnbind(managed_result, result);
                     break;
                   case AllClassesOrInterfaces.Euresys_Open_eVision_EFrame : 
                     managed_result = new EFrame(InternalConstructor.Dummy);
@@ -4350,7 +4350,7 @@ namespace Euresys.Open_eVision_1_2
                   // unwrapped.
                   default: throw new System.InvalidCastException("unknown concrete type");
             } // end of switch
-            ((EPoint)managed_result).IsOwningInternalObject = true;
+            managed_result.IsOwningInternalObject = true;
           }
         } 
         else 

@@ -77,7 +77,7 @@ namespace Euresys.Open_eVision_1_2
 
 		// Main constructor
 		public EROIC16()
-			: base((InternalConstructor) InternalConstructor.Dummy)
+			: base(InternalConstructor.Dummy)
 		{
 			// Ownership is claimed before the native constructor runs. If construction fails, the
 			// finalizer is suppressed below, so ownership of an unbound object never reaches the
@@ -499,7 +499,7 @@ namespace Euresys.Open_eVision_1_2
 		/// before any native call, and the result owns its own native copy.
 		/// </summary>
 		public EROIC16( EROIC16  other )
-			: base((InternalConstructor) InternalConstructor.Dummy)
+			: base(InternalConstructor.Dummy)
 		{
 			IsOwningInternalObject = true;
 			if (Object.Equals(other, null))

@@ -164,7 +164,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                 try
                 {
                     System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                    System.Object tempObj = (System.Object)gh.Target;
+                    System.Object tempObj = gh.Target;
                     // target is alive - does it match expected type?
                     exceptObj = tempObj as EException;
                     if (exceptObj != null)
@@ -230,7 +230,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                 try
                 {
                     System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                    System.Object tempObj = (System.Object)gh.Target;
+                    System.Object tempObj = gh.Target;
                     // target is alive - does it match expected type?
                     exceptObj = tempObj as EException;
                     if (exceptObj != null)
@@ -307,7 +307,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                 try
                 {
                     System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                    System.Object tempObj = (System.Object)gh.Target;
+                    System.Object tempObj = gh.Target;
                     // target is alive - does it match expected type?
                     exceptObj = tempObj as EException;
                     if (exceptObj != null)
@@ -372,7 +372,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                     try
                     {
                         System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                        System.Object tempObj = (System.Object)gh.Target;
+                        System.Object tempObj = gh.Target;
                         // target is alive - does it match expected type?
                         exceptObj = tempObj as EException;
                         if (exceptObj != null)
@@ -431,7 +431,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                     try
                     {
                         System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                        System.Object tempObj = (System.Object)gh.Target;
+                        System.Object tempObj = gh.Target;
                         // target is alive - does it match expected type?
                         exceptObj = tempObj as EException;
                         if (exceptObj != null)

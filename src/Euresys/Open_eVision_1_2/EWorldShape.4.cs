@@ -79,7 +79,7 @@ namespace Euresys.Open_eVision_1_2
                             // A fresh wrapper is built only when no existing managed EException
                             // could be recovered. BindUnbind ties it to the native exception
                             // pointer p__121, so the message and data come from the native side.
-                            local__121_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__121_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__121_innerException, p__121);
                         }
                     }
@@ -148,7 +148,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__122_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__122_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__122_innerException, p__122);
                         }
                     }
@@ -234,7 +234,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__12_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__12_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             // The fresh wrapper is bound to p__12, the pointer returned by the
                             // adapter overload's native call.
                             ObjectBinder.BindUnbind(local__12_innerException, p__12);
@@ -296,7 +296,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__120_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__120_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__120_innerException, p__120);
                         }
                     }
@@ -357,7 +357,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__118_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__118_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__118_innerException, p__118);
                         }
                     }
@@ -416,7 +416,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__116_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__116_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             // The fresh wrapper is bound to the pointer returned by the
                             // type-filter call.
                             ObjectBinder.BindUnbind(local__116_innerException, p__116);
@@ -479,7 +479,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__117_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__117_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__117_innerException, p__117);
                         }
                     }
@@ -554,7 +554,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__113_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__113_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__113_innerException, p__113);
                         }
                     }
@@ -625,7 +625,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__112_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__112_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__112_innerException, p__112);
                         }
                     }
@@ -694,7 +694,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__111_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__111_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__111_innerException, p__111);
                         }
                     }
@@ -762,7 +762,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__110_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__110_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__110_innerException, p__110);
                         }
                     }
@@ -829,7 +829,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__109_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__109_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__109_innerException, p__109);
                         }
                     }
@@ -895,7 +895,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__108_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__108_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__108_innerException, p__108);
                         }
                     }
@@ -960,7 +960,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__107_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__107_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__107_innerException, p__107);
                         }
                     }
@@ -1024,7 +1024,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__106_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__106_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__106_innerException, p__106);
                         }
                     }
@@ -1087,7 +1087,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__105_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__105_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__105_innerException, p__105);
                         }
                     }
@@ -1149,7 +1149,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__104_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__104_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__104_innerException, p__104);
                         }
                     }
@@ -1210,7 +1210,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__103_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__103_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__103_innerException, p__103);
                         }
                     }
@@ -1270,7 +1270,7 @@ namespace Euresys.Open_eVision_1_2
                         }
                         if (needToCreateNewException)
                         {
-                            local__102_innerException = (new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy)) as EException;
+                            local__102_innerException = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
                             ObjectBinder.BindUnbind(local__102_innerException, p__102);
                         }
                     }

@@ -344,7 +344,7 @@ namespace Euresys.Open_eVision_1_2
         System.IntPtr exception = CsWrapper_1_2.ExternC.Euresys_Open_eVision_Easy_GetErrorText_String_Euresys_Open_eVision_EError.Invoke(out returnedData, error);
         // Registration happens before the error check. So the string buffer is handed to the
         // deleter even when the call fails and the method throws.
-        deleter.AddForDeletion((System.IDisposable)returnedData);
+        deleter.AddForDeletion(returnedData);
         Euresys.Open_eVision_1_2.EException wrapperException;
         // Same error translation as in CheckLicenses: a non-zero pointer is resolved to an
         // attached managed EException if there is one, otherwise wrapped anew, and then thrown.
@@ -1403,7 +1403,7 @@ namespace Euresys.Open_eVision_1_2
           System.IntPtr exception = CsWrapper_1_2.ExternC.Euresys_Open_eVision_Easy_GetVersion_String.Invoke(out returnedData);
           // Registered before the error check, so the buffer is handed to the deleter on the
           // failing path too.
-          deleter.AddForDeletion((System.IDisposable)returnedData);
+          deleter.AddForDeletion(returnedData);
           Euresys.Open_eVision_1_2.EException wrapperException;
           // Same error translation as in CheckLicenses.
           if (exception != System.IntPtr.Zero) 

@@ -48,7 +48,7 @@ namespace Euresys.Open_eVision_1_2
 				// entry point name carries the image type, so each overload must call the one
 				// matching its own parameter types. Both kernel sizes are passed as given, with no
 				// range check in this method.
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				// A nonzero return is a native exception object. Zero means the filter succeeded
 				// and the method returns normally.
@@ -144,7 +144,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -215,7 +215,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -286,7 +286,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_BlackTopHatBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -360,7 +360,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				// Only the entry point differs from BlackTopHatBox. The argument order and the
 				// meaning of a nonzero return stay the same.
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -431,7 +431,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -502,7 +502,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -573,7 +573,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_MorphoGradientBox__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth,halfOfKernelHeight);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -647,7 +647,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				// Three arguments instead of four: source, destination, and the one half width.
 				// The entry point name reflects that single size parameter.
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -718,7 +718,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -789,7 +789,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -860,7 +860,7 @@ namespace Euresys.Open_eVision_1_2
 				{
 					Arg2=(System.IntPtr)destinationImage.internalObject_;
 				}
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_ErodeDisk__Euresys_Open_eVision_EROIC24Ptr_Euresys_Open_eVision_EROIC24Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{
@@ -934,7 +934,7 @@ namespace Euresys.Open_eVision_1_2
 				}
 				// Only the entry point differs from ErodeDisk. It takes the same three arguments,
 				// and a nonzero return is again a native exception object.
-				System.IntPtr exceptionHandle=(System.IntPtr)CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
+				System.IntPtr exceptionHandle=CsWrapper_1_2.ExternC.Euresys_Open_eVision_EasyImage_DilateDisk__Euresys_Open_eVision_EROIBW1Ptr_Euresys_Open_eVision_EROIBW1Ptr_UnsignedInteger32.Invoke(Arg1,Arg2,halfOfKernelWidth);
 				Euresys.Open_eVision_1_2.EException EuresysException;
 				if(exceptionHandle!=System.IntPtr.Zero)
 				{

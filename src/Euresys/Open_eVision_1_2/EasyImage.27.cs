@@ -32,7 +32,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           // A non-zero result is a native exception object. The native side may already hold a
           // GCHandle to a managed EException for it, so the same managed instance is reused when
           // it exists.
@@ -98,7 +98,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -146,7 +146,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -190,7 +190,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -231,7 +231,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -275,7 +275,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -322,7 +322,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -367,7 +367,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -414,7 +414,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -458,7 +458,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -499,7 +499,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -547,7 +547,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -594,7 +594,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -638,7 +638,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {
@@ -680,7 +680,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (r != System.IntPtr.Zero) {
           System.IntPtr externalObject;
           bool isNew = true;
-          __retres = (EException)null;
+          __retres = null;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(r, out externalObject);
           if (externalObject != System.IntPtr.Zero) {
             try {

@@ -56,7 +56,7 @@ try
 // If FromIntPtr or Target throws, or the target is not an EException, Oeasyimage_copy stays true
 // and a fresh wrapper is built below.
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -144,7 +144,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -219,7 +219,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -294,7 +294,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -369,7 +369,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -444,7 +444,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -519,7 +519,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -594,7 +594,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -668,7 +668,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -742,7 +742,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -817,7 +817,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -891,7 +891,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -966,7 +966,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1042,7 +1042,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1117,7 +1117,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1192,7 +1192,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1268,7 +1268,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1344,7 +1344,7 @@ if(Oeasyimage_externalObject != System.IntPtr.Zero)
 try
 {
 GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)

@@ -45,7 +45,7 @@ namespace Euresys.Open_eVision_1_2 {
           bool __createException = true;
           // This starts null so a failed or partial lookup never leaves a stale value in the
           // variable that is thrown.
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           // A zero handle here means no managed object was registered for this native exception,
           // and the code below must create one.
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
@@ -115,7 +115,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -162,7 +162,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -215,7 +215,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -265,7 +265,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -310,7 +310,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -363,7 +363,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -412,7 +412,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -456,7 +456,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -509,7 +509,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -559,7 +559,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -604,7 +604,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -657,7 +657,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -706,7 +706,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {
@@ -753,7 +753,7 @@ namespace Euresys.Open_eVision_1_2 {
         if (__exception_local != System.IntPtr.Zero) {
           System.IntPtr __exception_ext_local;
           bool __createException = true;
-          __exception_cs_local = (EException)null;
+          __exception_cs_local = null;
           CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(__exception_local, out __exception_ext_local);
           if (__exception_ext_local != System.IntPtr.Zero) {
             try {

@@ -53,7 +53,7 @@ namespace Euresys.Open_eVision_1_2 {
                             // its target is caught below. In that case the code falls back to a
                             // fresh wrapper, so a bad handle still ends in an EException being
                             // thrown rather than an unrelated error.
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             // The 'as' cast yields null when Target is null or is not an
                             // EException. In either case mustCreateWrapper stays true and a new
@@ -123,7 +123,7 @@ namespace Euresys.Open_eVision_1_2 {
                     // GCHandle, and its target is reused only if it is an EException.
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -178,7 +178,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -231,7 +231,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -284,7 +284,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -335,7 +335,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -387,7 +387,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -435,7 +435,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -487,7 +487,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -535,7 +535,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -587,7 +587,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -635,7 +635,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -695,7 +695,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -752,7 +752,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {
@@ -803,7 +803,7 @@ namespace Euresys.Open_eVision_1_2 {
                     global::CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(nativeError, out externalObject);
                     if (!externalObject.Equals(global::System.IntPtr.Zero)) {
                         try {
-                            global::System.Runtime.InteropServices.GCHandle h = ((global::System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject));
+                            global::System.Runtime.InteropServices.GCHandle h = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
                             object handleTarget = h.Target;
                             managedException = handleTarget as global::Euresys.Open_eVision_1_2.EException;
                             if (managedException != null) {

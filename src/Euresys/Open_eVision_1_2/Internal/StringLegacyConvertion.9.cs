@@ -42,7 +42,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 							// into building a new wrapper, so a lookup problem never escapes in
 							// place of the native error.
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							// The as cast yields null when the handle's target has been collected
 							// and also when it holds an object of another type. In either case the
 							// attached object is not reused, and retVal_need_create stays true.
@@ -102,7 +102,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -147,7 +147,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -189,7 +189,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -232,7 +232,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -274,7 +274,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -316,7 +316,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -357,7 +357,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -399,7 +399,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -440,7 +440,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -482,7 +482,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -523,7 +523,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -564,7 +564,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -605,7 +605,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -647,7 +647,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -688,7 +688,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -729,7 +729,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -770,7 +770,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -811,7 +811,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -852,7 +852,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -893,7 +893,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -934,7 +934,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;
@@ -975,7 +975,7 @@ namespace Euresys.Open_eVision_1_2.Internal {
 					if (retVal_internal_CSharpObj != IntPtr.Zero) {
 						try {
 							var retVal_instance_gchandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(retVal_internal_CSharpObj);
-							var retVal_instance_obj = (System.Object)retVal_instance_gchandle.Target;
+							var retVal_instance_obj = retVal_instance_gchandle.Target;
 							retVal_object = retVal_instance_obj as EException;
 							if (retVal_object != null) {
 								retVal_need_create = false;

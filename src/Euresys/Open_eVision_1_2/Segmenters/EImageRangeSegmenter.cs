@@ -364,7 +364,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 							// The native concrete type decides which wrapper class is built. A
 							// full image comes back as EImageBW8, so callers can downcast the
 							// returned value.
-							AllClassesOrInterfaces __eVisionConcreteType = (AllClassesOrInterfaces )ExternC.Euresys_Open_eVision_EROIBW8_GetConcreteTypeName.Invoke(result);
+							AllClassesOrInterfaces __eVisionConcreteType = ExternC.Euresys_Open_eVision_EROIBW8_GetConcreteTypeName.Invoke(result);
 							switch (__eVisionConcreteType) {
 								// The first case is for full images.
 								case AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW8: 
@@ -511,7 +511,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						if (__eVisionMayBeConstructObject_) {
 							// A full image comes back as EImageBW8 and a region as EROIBW8. Any
 							// other type throws InvalidCastException.
-							AllClassesOrInterfaces __eVisionConcreteType = (AllClassesOrInterfaces )ExternC.Euresys_Open_eVision_EROIBW8_GetConcreteTypeName.Invoke(result);
+							AllClassesOrInterfaces __eVisionConcreteType = ExternC.Euresys_Open_eVision_EROIBW8_GetConcreteTypeName.Invoke(result);
 							switch (__eVisionConcreteType) {
 								case AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW8: 
 									resultObject = new EImageBW8(InternalConstructor.Dummy);
@@ -644,7 +644,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						if (__eVisionMayBeConstructObject_) {
 							// The native concrete type selects EImageBW16 or EROIBW16. Any other
 							// type throws InvalidCastException.
-							AllClassesOrInterfaces __eVisionConcreteType = (AllClassesOrInterfaces )ExternC.Euresys_Open_eVision_EROIBW16_GetConcreteTypeName.Invoke(result);
+							AllClassesOrInterfaces __eVisionConcreteType = ExternC.Euresys_Open_eVision_EROIBW16_GetConcreteTypeName.Invoke(result);
 							switch (__eVisionConcreteType) {
 								case AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW16: 
 									resultObject = new EImageBW16(InternalConstructor.Dummy);
@@ -776,7 +776,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						if (__eVisionMayBeConstructObject_) {
 							// A full image maps to EImageBW16 and a region to EROIBW16. Anything
 							// else throws.
-							AllClassesOrInterfaces __eVisionConcreteType = (AllClassesOrInterfaces )ExternC.Euresys_Open_eVision_EROIBW16_GetConcreteTypeName.Invoke(result);
+							AllClassesOrInterfaces __eVisionConcreteType = ExternC.Euresys_Open_eVision_EROIBW16_GetConcreteTypeName.Invoke(result);
 							switch (__eVisionConcreteType) {
 								case AllClassesOrInterfaces.Euresys_Open_eVision_EImageBW16: 
 									resultObject = new EImageBW16(InternalConstructor.Dummy);
@@ -908,7 +908,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						if (__eVisionMayBeConstructObject_) {
 							// The native concrete type selects EImageC24 or EROIC24. Any other
 							// type throws InvalidCastException.
-							AllClassesOrInterfaces __eVisionConcreteType = (AllClassesOrInterfaces )ExternC.Euresys_Open_eVision_EROIC24_GetConcreteTypeName.Invoke(result);
+							AllClassesOrInterfaces __eVisionConcreteType = ExternC.Euresys_Open_eVision_EROIC24_GetConcreteTypeName.Invoke(result);
 							switch (__eVisionConcreteType) {
 								case AllClassesOrInterfaces.Euresys_Open_eVision_EImageC24: 
 									resultObject = new EImageC24(InternalConstructor.Dummy);
@@ -1040,7 +1040,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						if (__eVisionMayBeConstructObject_) {
 							// A full image maps to EImageC24 and a region to EROIC24. Anything
 							// else throws.
-							AllClassesOrInterfaces __eVisionConcreteType = (AllClassesOrInterfaces )ExternC.Euresys_Open_eVision_EROIC24_GetConcreteTypeName.Invoke(result);
+							AllClassesOrInterfaces __eVisionConcreteType = ExternC.Euresys_Open_eVision_EROIC24_GetConcreteTypeName.Invoke(result);
 							switch (__eVisionConcreteType) {
 								case AllClassesOrInterfaces.Euresys_Open_eVision_EImageC24: 
 									resultObject = new EImageC24(InternalConstructor.Dummy);

@@ -28,7 +28,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 				}
 			} catch (System.Exception) {
 			}
-			return (int)0;
+			return 0;
 		}
 		/// <summary>instance of the C wrapped C++ object</summary>
 		protected internal IntPtr internalObject_=System.IntPtr.Zero;
@@ -110,7 +110,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 					resultException.IsOwningInternalObject=true;
 					throw resultException;
 				}
-				return (bool)(resultValue);
+				return resultValue;
 			}
 			finally {
 				// The RabiDeleter is disposed on every path, including when an exception is
@@ -182,7 +182,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						resultException.IsOwningInternalObject=true;
 						throw resultException;
 					}
-					return (EGrayscaleSingleThreshold)(resultValue);
+					return resultValue;
 				}
 				finally {
 					rabiDeleter.Dispose();
@@ -276,7 +276,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						resultException.IsOwningInternalObject=true;
 						throw resultException;
 					}
-					return (int)(resultValue);
+					return resultValue;
 				}
 				finally {
 					rabiDeleter.Dispose();
@@ -463,7 +463,7 @@ namespace Euresys.Open_eVision_1_2.Segmenters {
 						resultException.IsOwningInternalObject=true;
 						throw resultException;
 					}
-					return (int)(resultValue);
+					return resultValue;
 				}
 				finally {
 					rabiDeleter.Dispose();
