@@ -238,8 +238,7 @@ namespace Euresys.Open_eVision_1_2
                     }
                     // The value is returned only after the exception check, so a failed native
                     // call never yields a stale result.
-                    var returnValue = native_returnValue;
-                    return returnValue;
+                    return native_returnValue;
                 }
             }
         }

@@ -238,8 +238,7 @@ public partial class ECodedImage2 : System.IDisposable
                 throw result;
             }
 
-            int  fromManaged = unmanagedResult;
-            return fromManaged;
+            return unmanagedResult;
         }// end using
     }
 
@@ -301,8 +300,7 @@ public partial class ECodedImage2 : System.IDisposable
                 throw result;
             }
 
-            int  fromManaged = unmanagedResult;
-            return fromManaged;
+            return unmanagedResult;
         }// end using
     }
 

@@ -98,8 +98,7 @@ namespace Euresys.Open_eVision_1_2
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
                     // Reached only when no error was reported, so the value returned is the one
                     // the native getter wrote into _tmp1.
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Passes value to the native setter unchanged. No range, sign or NaN check is made
@@ -205,8 +204,7 @@ namespace Euresys.Open_eVision_1_2
                     // The thrown wrapper is marked as owning the native error object before
                     // leaving the using block.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Value is passed through as given. Any check on it happens outside this accessor and
@@ -305,8 +303,7 @@ namespace Euresys.Open_eVision_1_2
                     // Reused or newly created, the wrapper is set to own the native error before
                     // the throw.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // No managed-side check relates this value to SkewAverage or limits its sign; it is
@@ -403,8 +400,7 @@ namespace Euresys.Open_eVision_1_2
                     else
                         error_wrapper = null;
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Nothing here checks this value against SkewMax. Both are forwarded separately, so
@@ -502,8 +498,7 @@ namespace Euresys.Open_eVision_1_2
                     // The wrapper takes ownership of the native error object before the throw, as
                     // in every accessor of this class shown here.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Forwarded unchanged. No comparison with SkewMin is made in this accessor.
@@ -601,8 +596,7 @@ namespace Euresys.Open_eVision_1_2
                     // Marked as owning the native error before it is thrown out of the using
                     // block.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Value is passed as given. Zero, negative or NaN values are not filtered here.
@@ -698,8 +692,7 @@ namespace Euresys.Open_eVision_1_2
                         error_wrapper = null;
                     // Same ownership step as the other accessors before the throw.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // No managed-side check links this value to ScaleXAverage.
@@ -795,8 +788,7 @@ namespace Euresys.Open_eVision_1_2
                     else
                         error_wrapper = null;
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Not compared with ScaleXMax here. The value is forwarded as given.
@@ -891,8 +883,7 @@ namespace Euresys.Open_eVision_1_2
                         error_wrapper = null;
                     // The wrapper is set to own the native error object before the throw.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Forwarded unchanged. No check against ScaleXMin is made in this accessor.
@@ -988,8 +979,7 @@ namespace Euresys.Open_eVision_1_2
                         error_wrapper = null;
                     // Same ownership step before the throw as in the other accessors.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // Value is forwarded unchanged. Zero or negative values are not filtered here.
@@ -1086,8 +1076,7 @@ namespace Euresys.Open_eVision_1_2
                         error_wrapper = null;
                     // The wrapper is marked as owning the native error before it is thrown.
                     if (error_wrapper != null) { error_wrapper.IsOwningInternalObject = true; throw (error_wrapper); }
-                    float _tmp2 = _tmp1;
-                    return _tmp2;
+                    return _tmp1;
                 }
             }
             // No managed-side check links this value to ScaleYAverage; it is passed through as

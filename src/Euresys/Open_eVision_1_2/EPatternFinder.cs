@@ -377,8 +377,7 @@ namespace Euresys.Open_eVision_1_2 {
           tempVec.Add(cSharpCodeConverterInsertedVar0_1);
         }
         EFoundPattern[] tempRetVal = tempVec.ToArray();
-        EFoundPattern[] cSharpCodeConverterInsertedVar1_1 = tempRetVal;
-        return cSharpCodeConverterInsertedVar1_1;
+        return tempRetVal;
       }
     }
     /// <summary>

@@ -71,8 +71,7 @@ namespace Euresys.Open_eVision_1_2
           tmp03_.IsOwningInternalObject = true;
           throw tmp03_;
         }
-        int tmp08_ = tmp01_;
-        return tmp08_;
+        return tmp01_;
       }
     }
 
@@ -137,8 +136,7 @@ namespace Euresys.Open_eVision_1_2
           tmp12_.IsOwningInternalObject = true;
           throw tmp12_;
         }
-        int tmp17_ = tmp10_;
-        return tmp17_;
+        return tmp10_;
       }
     }
 

@@ -456,8 +456,7 @@ namespace Euresys.Open_eVision_1_2
                 }
                 // EC24A is filled through the out parameter and only returned when no exception
                 // was raised.
-                EC24A __r2 = __result0;
-                return __r2 ;
+                return __result0;
             }
         }
 
@@ -506,8 +505,7 @@ namespace Euresys.Open_eVision_1_2
                     __r1.IsOwningInternalObject = true;
                     throw __r1;
                 }
-                EC24A __r2 = __result0;
-                return __r2 ;
+                return __result0;
             }
         }
         /// <summary>
