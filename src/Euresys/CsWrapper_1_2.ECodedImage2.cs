@@ -20,7 +20,7 @@ namespace Euresys
         {
           // A zero handle means the native object is gone, so stop here rather than pass a null
           // pointer into native code. Every member below starts with the same check.
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           // The colour goes by reference to match the native const-reference parameter. A non-zero
           // return is a native exception object; zero means success.
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, ref color, feature, layerIndex, objectIndex, holeIndex);
@@ -86,7 +86,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
           EException outerResult = null;
           
@@ -133,7 +133,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX);
           EException outerResult = null;
           
@@ -179,7 +179,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY);
           EException outerResult = null;
           
@@ -225,7 +225,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX);
           EException outerResult = null;
           
@@ -271,7 +271,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex);
           EException outerResult = null;
           
@@ -318,7 +318,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
           EException outerResult = null;
           
@@ -364,7 +364,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX);
           EException outerResult = null;
           
@@ -410,7 +410,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY);
           EException outerResult = null;
           
@@ -456,7 +456,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX);
           EException outerResult = null;
           
@@ -502,7 +502,7 @@ namespace Euresys
       {
         using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex);
           EException outerResult = null;
           
@@ -552,7 +552,7 @@ namespace Euresys
         {
           using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             // The out value is trusted only when the returned error pointer is zero. On failure
             // the exception is thrown before result is returned.
@@ -608,7 +608,7 @@ namespace Euresys
         {
           using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             // As in LayerCount, result is used only after the error check passes.
             IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_GetStartY_Integer32_Const.Invoke(this.internalObject_, out result);
@@ -659,7 +659,7 @@ namespace Euresys
         {
           using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_GetWidth_UnsignedInteger32_Const.Invoke(this.internalObject_, out result);
             EException outerResult;
@@ -709,7 +709,7 @@ namespace Euresys
         {
           using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_GetHeight_UnsignedInteger32_Const.Invoke(this.internalObject_, out result);
             EException outerResult;

@@ -21,8 +21,8 @@ namespace Euresys.Open_eVision_1_2
         /// A zero value means unbound, disposed, or destroyed on the native side. Every public
         /// method checks it before calling native code.
         /// </summary>
-        protected internal IntPtr internalObject_ = new IntPtr(0);
-        protected internal IntPtr csHandle_ = new IntPtr(0);
+        protected internal IntPtr internalObject_ = IntPtr.Zero;
+        protected internal IntPtr csHandle_ = IntPtr.Zero;
         /// <summary>
         /// This constructor wraps a native object owned elsewhere, so Dispose never calls the
         /// native destructor for it.

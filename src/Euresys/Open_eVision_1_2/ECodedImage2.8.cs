@@ -29,7 +29,7 @@ namespace Euresys.Open_eVision_1_2
                 // refers to an object deleted on the native side.
                 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero)
                     throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
                 // This instance is checked after the arguments, so a bad argument is reported as
                 // ArgumentException even when this image has also been deleted. A deleted image
                 // gives AccessViolationException and not ObjectDisposedException.
@@ -105,7 +105,7 @@ throw __result;
             {
                 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero)
                     throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
                 if (internalObject_ == IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_Float32_Float32.Invoke(internalObject_, s0, feature, 
@@ -160,7 +160,7 @@ throw __result;
             {
                 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero)
                     throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
                 if (internalObject_ == IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_Float32.Invoke(internalObject_, s0, feature, 
@@ -216,7 +216,7 @@ throw __result;
             {
                 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero)
                     throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+                IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
                 if (internalObject_ == IntPtr.Zero)
                     throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32.Invoke(internalObject_, s0, feature, layerIndex);
@@ -276,7 +276,7 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 // Null element gives "must be initialized". A wrapper whose native object was deleted gives a
 // separate message on the next check, so the two cases can be told apart.
 if (Object.Equals((ECodedElement)element, (object)null))
@@ -284,7 +284,7 @@ throw new System.ArgumentException("Invalid argument 'element'.  The object must
 if (!Object.Equals((ECodedElement)element, (object)null) && element.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'element'.  The object has been deleted inside Open_eVision");
 // Here element is known to be non-null with a live handle, so s1 is always that handle and never
 // zero.
-IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? new IntPtr(0) : (element.internalObject_);
+IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? IntPtr.Zero : (element.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 // The element goes by reference to its native object. The element must stay alive until this call
@@ -345,11 +345,11 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 if (Object.Equals((ECodedElement)element, (object)null))
 throw new System.ArgumentException("Invalid argument 'element'.  The object must be initialized");
 if (!Object.Equals((ECodedElement)element, (object)null) && element.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'element'.  The object has been deleted inside Open_eVision");
-IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? new IntPtr(0) : (element.internalObject_);
+IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? IntPtr.Zero : (element.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32_Float32.Invoke(internalObject_, s0, feature, s1, 
@@ -407,11 +407,11 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 if (Object.Equals((ECodedElement)element, (object)null))
 throw new System.ArgumentException("Invalid argument 'element'.  The object must be initialized");
 if (!Object.Equals((ECodedElement)element, (object)null) && element.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'element'.  The object has been deleted inside Open_eVision");
-IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? new IntPtr(0) : (element.internalObject_);
+IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? IntPtr.Zero : (element.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32_Float32.Invoke(internalObject_, s0, feature, s1, zoomX, 
@@ -468,11 +468,11 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 if (Object.Equals((ECodedElement)element, (object)null))
 throw new System.ArgumentException("Invalid argument 'element'.  The object must be initialized");
 if (!Object.Equals((ECodedElement)element, (object)null) && element.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'element'.  The object has been deleted inside Open_eVision");
-IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? new IntPtr(0) : (element.internalObject_);
+IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? IntPtr.Zero : (element.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef_Float32.Invoke(internalObject_, s0, feature, s1, zoomX);
@@ -527,11 +527,11 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 if (Object.Equals((ECodedElement)element, (object)null))
 throw new System.ArgumentException("Invalid argument 'element'.  The object must be initialized");
 if (!Object.Equals((ECodedElement)element, (object)null) && element.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'element'.  The object has been deleted inside Open_eVision");
-IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? new IntPtr(0) : (element.internalObject_);
+IntPtr s1 = Object.Equals((ECodedElement)element, (object)null) ? IntPtr.Zero : (element.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_ECodedElementRef.Invoke(internalObject_, s0, feature, s1);
@@ -592,13 +592,13 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 // Null selection and deleted selection raise different ArgumentException messages, in that order.
 if (Object.Equals((EObjectSelection)selection, (object)null))
 throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
 if (!Object.Equals((EObjectSelection)selection, (object)null) && selection.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
 // Here selection is non-null with a live handle, so s1 is never zero.
-IntPtr s1 = Object.Equals((EObjectSelection)selection, (object)null) ? new IntPtr(0) : (selection.internalObject_);
+IntPtr s1 = Object.Equals((EObjectSelection)selection, (object)null) ? IntPtr.Zero : (selection.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 // elementIndex goes to a native parameter named as unsigned 32-bit. Any range check on it happens
@@ -660,11 +660,11 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 if (Object.Equals((EObjectSelection)selection, (object)null))
 throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
 if (!Object.Equals((EObjectSelection)selection, (object)null) && selection.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
-IntPtr s1 = Object.Equals((EObjectSelection)selection, (object)null) ? new IntPtr(0) : (selection.internalObject_);
+IntPtr s1 = Object.Equals((EObjectSelection)selection, (object)null) ? IntPtr.Zero : (selection.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32_Float32.Invoke(internalObject_, s0, feature, s1, elementIndex, 
@@ -723,11 +723,11 @@ throw __result;
 using (RabiDeleter rabi = new RabiDeleter())
 {
 if (!Object.Equals((EDrawAdapter)graphicContext, (object)null) && graphicContext.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'graphicContext'.  The object has been deleted inside Open_eVision");
-IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? new IntPtr(0) : (graphicContext.internalObject_);
+IntPtr s0 = Object.Equals((EDrawAdapter)graphicContext, (object)null) ? IntPtr.Zero : (graphicContext.internalObject_);
 if (Object.Equals((EObjectSelection)selection, (object)null))
 throw new System.ArgumentException("Invalid argument 'selection'.  The object must be initialized");
 if (!Object.Equals((EObjectSelection)selection, (object)null) && selection.internalObject_ == IntPtr.Zero) throw new System.ArgumentException("Invalid argument 'selection'.  The object has been deleted inside Open_eVision");
-IntPtr s1 = Object.Equals((EObjectSelection)selection, (object)null) ? new IntPtr(0) : (selection.internalObject_);
+IntPtr s1 = Object.Equals((EObjectSelection)selection, (object)null) ? IntPtr.Zero : (selection.internalObject_);
 if (internalObject_ == IntPtr.Zero)
 throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 IntPtr res = ExternC.Euresys_Open_eVision_ECodedImage2_DrawFeature__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_EDrawableFeature_Euresys_Open_eVision_EObjectSelectionRef_UnsignedInteger32_Float32_Float32.Invoke(internalObject_, s0, feature, s1, elementIndex, 

@@ -20,18 +20,18 @@ public partial class EasyImage
 			// A wrapper whose internalObject_ is zero has already lost its native object, so it is
 			// rejected here before any native work starts. A null argument passes this check and
 			// goes to the native side as a zero pointer, which then decides how to handle it.
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
 			// object.Equals(x, null) is true only when x is a null reference, so no equality
 			// overload on the wrapper type affects this choice.
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(destinationImage,null)?(System.IntPtr)0:destinationImage.internalObject_);
+			System.IntPtr par1=(object.Equals(destinationImage,null)?System.IntPtr.Zero:destinationImage.internalObject_);
 			// The export returns a native exception pointer, or zero when the operation succeeded.
 			// Nothing is thrown by the call itself. Failure is known only from this value.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_BiLevelMedian__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr(par0,par1);
@@ -88,23 +88,23 @@ public partial class EasyImage
 		// rotationMode is passed through unchanged.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(destinationImage,null)?(System.IntPtr)0:destinationImage.internalObject_);
+			System.IntPtr par1=(object.Equals(destinationImage,null)?System.IntPtr.Zero:destinationImage.internalObject_);
 			// A null kernel is sent as a zero pointer. Only a kernel whose native object was
 			// deleted is rejected here.
-			if (!object.Equals(thinningKernel,null) && thinningKernel.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(thinningKernel,null) && thinningKernel.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'thinningKernel'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par2=(object.Equals(thinningKernel,null)?(System.IntPtr)0:thinningKernel.internalObject_);
+			System.IntPtr par2=(object.Equals(thinningKernel,null)?System.IntPtr.Zero:thinningKernel.internalObject_);
 			// numberOfIterations is passed by ref, so the native side can read the caller's value
 			// and write a new one back. The caller sees any change even when the call then throws,
 			// because the value is written before the result is checked.
@@ -150,21 +150,21 @@ public partial class EasyImage
 		// by ref, so the value can come back changed.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(destinationImage,null)?(System.IntPtr)0:destinationImage.internalObject_);
-			if (!object.Equals(thickeningKernel,null) && thickeningKernel.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par1=(object.Equals(destinationImage,null)?System.IntPtr.Zero:destinationImage.internalObject_);
+			if (!object.Equals(thickeningKernel,null) && thickeningKernel.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'thickeningKernel'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par2=(object.Equals(thickeningKernel,null)?(System.IntPtr)0:thickeningKernel.internalObject_);
+			System.IntPtr par2=(object.Equals(thickeningKernel,null)?System.IntPtr.Zero:thickeningKernel.internalObject_);
 			// Same by-ref rule as BiLevelThin: whatever the native side writes to
 			// numberOfIterations reaches the caller before the result is checked.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_BiLevelThick__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EKernelPtr_Euresys_Open_eVision_EKernelRotation_SignedInteger32Ref(par0,par1,par2,rotationMode,ref numberOfIterations);
@@ -209,16 +209,16 @@ public partial class EasyImage
 		// the two arguments cannot be swapped or share one object.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(destinationImage,null)?(System.IntPtr)0:destinationImage.internalObject_);
+			System.IntPtr par1=(object.Equals(destinationImage,null)?System.IntPtr.Zero:destinationImage.internalObject_);
 			// valueOutOfImage is passed unchanged. No range check is done here, so any Int32,
 			// including negative values, reaches the engine.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Distance__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EImageBW16Ptr_SignedInteger32(par0,par1,valueOutOfImage);
@@ -263,16 +263,16 @@ public partial class EasyImage
 		// histogram vector is meant to be written.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(histogram,null) && histogram.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(histogram,null) && histogram.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'histogram'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(histogram,null)?(System.IntPtr)0:histogram.internalObject_);
+			System.IntPtr par1=(object.Equals(histogram,null)?System.IntPtr.Zero:histogram.internalObject_);
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr(par0,par1);
 			EException __exception=null;
 			if (ptr0!=System.IntPtr.Zero)
@@ -315,16 +315,16 @@ public partial class EasyImage
 		// with no range check here.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(histogram,null) && histogram.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(histogram,null) && histogram.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'histogram'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(histogram,null)?(System.IntPtr)0:histogram.internalObject_);
+			System.IntPtr par1=(object.Equals(histogram,null)?System.IntPtr.Zero:histogram.internalObject_);
 			// The two Int32 bit arguments go to an export whose name marks them UnsignedInteger32,
 			// and saturate goes as a Boolean.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr_UnsignedInteger32_UnsignedInteger32_CapitalizedBoolean(par0,par1,mostSignificantBit,numberOfSignificantBits,saturate);
@@ -369,16 +369,16 @@ public partial class EasyImage
 		// arguments.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(histogram,null) && histogram.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(histogram,null) && histogram.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'histogram'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(histogram,null)?(System.IntPtr)0:histogram.internalObject_);
+			System.IntPtr par1=(object.Equals(histogram,null)?System.IntPtr.Zero:histogram.internalObject_);
 			// Same argument passing as the 16-bit overload: the two Int32 values go to parameters
 			// the export names as unsigned.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr_UnsignedInteger32_UnsignedInteger32_CapitalizedBoolean(par0,par1,mostSignificantBit,numberOfSignificantBits,saturate);
@@ -423,23 +423,23 @@ public partial class EasyImage
 		// source and mask are passed as const pointers.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
 			// A null mask passes the check and is sent as a zero pointer. Only a deleted mask is
 			// rejected here.
-			if (!object.Equals(mask,null) && mask.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(mask,null) && mask.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'mask'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(mask,null)?(System.IntPtr)0:mask.internalObject_);
-			if (!object.Equals(histogram,null) && histogram.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par1=(object.Equals(mask,null)?System.IntPtr.Zero:mask.internalObject_);
+			if (!object.Equals(histogram,null) && histogram.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'histogram'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par2=(object.Equals(histogram,null)?(System.IntPtr)0:histogram.internalObject_);
+			System.IntPtr par2=(object.Equals(histogram,null)?System.IntPtr.Zero:histogram.internalObject_);
 			// The argument order is source, mask, histogram, matching the C# parameter order.
 			// Reordering the managed parameters would need the same change here.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr(par0,par1,par2);
@@ -484,21 +484,21 @@ public partial class EasyImage
 		// unmasked 16-bit overload.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(mask,null) && mask.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(mask,null) && mask.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'mask'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(mask,null)?(System.IntPtr)0:mask.internalObject_);
-			if (!object.Equals(histogram,null) && histogram.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par1=(object.Equals(mask,null)?System.IntPtr.Zero:mask.internalObject_);
+			if (!object.Equals(histogram,null) && histogram.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'histogram'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par2=(object.Equals(histogram,null)?(System.IntPtr)0:histogram.internalObject_);
+			System.IntPtr par2=(object.Equals(histogram,null)?System.IntPtr.Zero:histogram.internalObject_);
 			// Six arguments are passed in declaration order. The mask comes before the histogram,
 			// unlike the unmasked overload, where the histogram is second.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW16ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr_UnsignedInteger32_UnsignedInteger32_CapitalizedBoolean(par0,par1,par2,mostSignificantBit,numberOfSignificantBits,saturate);
@@ -542,21 +542,21 @@ public partial class EasyImage
 		// A 32-bit source with an 8-bit mask. Otherwise the same as the 16-bit masked overload.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(mask,null) && mask.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(mask,null) && mask.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'mask'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(mask,null)?(System.IntPtr)0:mask.internalObject_);
-			if (!object.Equals(histogram,null) && histogram.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par1=(object.Equals(mask,null)?System.IntPtr.Zero:mask.internalObject_);
+			if (!object.Equals(histogram,null) && histogram.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'histogram'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par2=(object.Equals(histogram,null)?(System.IntPtr)0:histogram.internalObject_);
+			System.IntPtr par2=(object.Equals(histogram,null)?System.IntPtr.Zero:histogram.internalObject_);
 			// The mask is again second and the histogram third. The bit arguments are passed as
 			// Int32 to parameters the export names as unsigned.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Histogram__Euresys_Open_eVision_EROIBW32ConstPtr_Euresys_Open_eVision_EROIBW8ConstPtr_Euresys_Open_eVision_EBWHistogramVectorPtr_UnsignedInteger32_UnsignedInteger32_CapitalizedBoolean(par0,par1,par2,mostSignificantBit,numberOfSignificantBits,saturate);
@@ -601,16 +601,16 @@ public partial class EasyImage
 		// non-const pointers.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(destinationImage,null)?(System.IntPtr)0:destinationImage.internalObject_);
+			System.IntPtr par1=(object.Equals(destinationImage,null)?System.IntPtr.Zero:destinationImage.internalObject_);
 			// No check here prevents passing the same wrapper as both source and destination. Any
 			// such case is left to the engine.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Equalize__Euresys_Open_eVision_EROIBW8Ptr_Euresys_Open_eVision_EROIBW8Ptr(par0,par1);
@@ -655,16 +655,16 @@ public partial class EasyImage
 		// compile, because no such overload exists.
 		using (new RabiDeleter())
 		{
-			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceImage,null) && sourceImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceImage,null)?(System.IntPtr)0:sourceImage.internalObject_);
-			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == (System.IntPtr)0)
+			System.IntPtr par0=(object.Equals(sourceImage,null)?System.IntPtr.Zero:sourceImage.internalObject_);
+			if (!object.Equals(destinationImage,null) && destinationImage.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'destinationImage'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(destinationImage,null)?(System.IntPtr)0:destinationImage.internalObject_);
+			System.IntPtr par1=(object.Equals(destinationImage,null)?System.IntPtr.Zero:destinationImage.internalObject_);
 			// Both arguments go as non-const pointers, the same as the 8-bit overload.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_Equalize__Euresys_Open_eVision_EROIBW16Ptr_Euresys_Open_eVision_EROIBW16Ptr(par0,par1);
 			EException __exception=null;
@@ -710,18 +710,18 @@ public partial class EasyImage
 		{
 			// A source vector whose native object was deleted is rejected before the destination
 			// is checked, so the first bad argument in parameter order is the one reported.
-			if (!object.Equals(sourceVector,null) && sourceVector.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(sourceVector,null) && sourceVector.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'sourceVector'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par0=(object.Equals(sourceVector,null)?(System.IntPtr)0:sourceVector.internalObject_);
+			System.IntPtr par0=(object.Equals(sourceVector,null)?System.IntPtr.Zero:sourceVector.internalObject_);
 			// The destination gets the same deleted-object check. A null destination is sent to
 			// the engine as a zero pointer.
-			if (!object.Equals(destinationVector,null) && destinationVector.internalObject_ == (System.IntPtr)0)
+			if (!object.Equals(destinationVector,null) && destinationVector.internalObject_ == System.IntPtr.Zero)
 			{
 				throw new System.ArgumentException("Invalid argument 'destinationVector'.  The object has been deleted inside Open_eVision");
 			}
-			System.IntPtr par1=(object.Equals(destinationVector,null)?(System.IntPtr)0:destinationVector.internalObject_);
+			System.IntPtr par1=(object.Equals(destinationVector,null)?System.IntPtr.Zero:destinationVector.internalObject_);
 			// The result is checked in the same way as above. A non-zero pointer becomes an
 			// EException thrown to the caller.
 			System.IntPtr ptr0=ExternC.Euresys_Open_eVision_EasyImage_CumulateHistogram__Euresys_Open_eVision_EBWHistogramVectorPtr_Euresys_Open_eVision_EBWHistogramVectorPtr(par0,par1);

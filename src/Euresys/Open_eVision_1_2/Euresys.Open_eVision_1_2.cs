@@ -22,13 +22,13 @@ namespace Euresys.Open_eVision_1_2
 				
 				// A zero internalObject_ means the native shape is already gone. The check comes
 				// before the native call so a dangling pointer is never passed across.
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetPan__Float32(internalObject_, f32PanX);
 				
 				EException resultForCs;
 				// A zero result means the native call succeeded and nothing is thrown.
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
@@ -38,7 +38,7 @@ namespace Euresys.Open_eVision_1_2
 					// through a GCHandle. If it does, that same object is rethrown so callers keep
 					// one identity per native exception.
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -94,19 +94,19 @@ namespace Euresys.Open_eVision_1_2
 			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetPan_(internalObject_);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -150,19 +150,19 @@ namespace Euresys.Open_eVision_1_2
 			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetDraggingMode__Euresys_Open_eVision_EDraggingMode(internalObject_, eDraggingMode);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -210,12 +210,12 @@ namespace Euresys.Open_eVision_1_2
 			{
 				// Only a wrapper that is non-null but whose native object was deleted is rejected.
 				// Null itself is passed through and left to the native side.
-				if (!System.Object.Equals(pSrc, null) && pSrc.internalObject_ == (IntPtr) 0)
+				if (!System.Object.Equals(pSrc, null) && pSrc.internalObject_ == IntPtr.Zero)
 					throw new ArgumentException("Invalid argument 'pSrc'.  The object has been deleted inside Open_eVision");
 				IntPtr temporaryInternalObjectPointerOfpSrc;
 				if (System.Object.Equals(pSrc, null))
 				{
-					temporaryInternalObjectPointerOfpSrc = (IntPtr) 0;
+					temporaryInternalObjectPointerOfpSrc = IntPtr.Zero;
 				}
 				else
 				{
@@ -224,19 +224,19 @@ namespace Euresys.Open_eVision_1_2
 				
 				// The argument is validated before this object, so an invalid pSrc is reported
 				// first even when the shape is also deleted.
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Process__Euresys_Open_eVision_EROIBW8Ptr(internalObject_, temporaryInternalObjectPointerOfpSrc);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -280,31 +280,31 @@ namespace Euresys.Open_eVision_1_2
 				{
 					// A serializer whose native object was deleted is rejected. A null serializer
 					// reaches the native side as a zero pointer.
-					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == (IntPtr) 0)
+					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == IntPtr.Zero)
 						throw new ArgumentException("Invalid argument 'serializer'.  The object has been deleted inside Open_eVision");
 					IntPtr temporaryInternalObjectPointerOfserializer;
 					if (System.Object.Equals(serializer, null))
 					{
-						temporaryInternalObjectPointerOfserializer = (IntPtr) 0;
+						temporaryInternalObjectPointerOfserializer = IntPtr.Zero;
 					}
 					else
 					{
 						temporaryInternalObjectPointerOfserializer = serializer.internalObject_;
 					}
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -346,31 +346,31 @@ namespace Euresys.Open_eVision_1_2
 		{
 				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
-					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == (IntPtr) 0)
+					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == IntPtr.Zero)
 						throw new ArgumentException("Invalid argument 'serializer'.  The object has been deleted inside Open_eVision");
 					IntPtr temporaryInternalObjectPointerOfserializer;
 					if (System.Object.Equals(serializer, null))
 					{
-						temporaryInternalObjectPointerOfserializer = (IntPtr) 0;
+						temporaryInternalObjectPointerOfserializer = IntPtr.Zero;
 					}
 					else
 					{
 						temporaryInternalObjectPointerOfserializer = serializer.internalObject_;
 					}
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -429,21 +429,21 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				// The daughters flag chooses whether child shapes are written along with this
 				// shape.
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -495,19 +495,19 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -560,21 +560,21 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				// The daughters flag chooses whether child shapes are read as well. It should
 				// match what was used when saving.
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -626,19 +626,19 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -690,19 +690,19 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -754,19 +754,19 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -818,19 +818,19 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -881,19 +881,19 @@ namespace Euresys.Open_eVision_1_2
 				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -939,7 +939,7 @@ namespace Euresys.Open_eVision_1_2
 				
 				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
-					if (internalObject_ == (IntPtr) 0)
+					if (internalObject_ == IntPtr.Zero)
 						throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					InternalString temporaryCsResult1;
 					System.String temporaryCsResult;
@@ -949,14 +949,14 @@ namespace Euresys.Open_eVision_1_2
 					rabiDeleter.AddForDeletion(temporaryCsResult1);
 					
 					EException resultForCs;
-					if (temporaryCsResult2 != (IntPtr) 0)
+					if (temporaryCsResult2 != IntPtr.Zero)
 					{
 						IntPtr dotnetObjectPtr;
 						bool mappingCreationNeeded = true;
 						resultForCs = null;
 						
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult2, out dotnetObjectPtr);
-						if (dotnetObjectPtr != (IntPtr) 0)
+						if (dotnetObjectPtr != IntPtr.Zero)
 						{
 							try
 							{
@@ -1009,19 +1009,19 @@ namespace Euresys.Open_eVision_1_2
 					// The managed string is converted to the native string form before the shape
 					// is checked, and it is passed by reference for the duration of the call only.
 					InternalString temporaryCsResult1 = new InternalString(value);
-					if (internalObject_ == (IntPtr) 0)
+					if (internalObject_ == IntPtr.Zero)
 						throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetName__StringConstRef(internalObject_, ref temporaryCsResult1);
 					
 					EException resultForCs;
-					if (temporaryCsResult != (IntPtr) 0)
+					if (temporaryCsResult != IntPtr.Zero)
 					{
 						IntPtr dotnetObjectPtr;
 						bool mappingCreationNeeded = true;
 						resultForCs = null;
 						
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-						if (dotnetObjectPtr != (IntPtr) 0)
+						if (dotnetObjectPtr != IntPtr.Zero)
 						{
 							try
 							{
