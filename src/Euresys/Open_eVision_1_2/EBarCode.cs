@@ -71,14 +71,14 @@ namespace Euresys.Open_eVision_1_2
         {
             IsOwningInternalObject = true;
 			nint objectPtr;
-			EException internalFlow = null;
+			EException constructionException = null;
 			// A non-zero result is a native error object, and objectPtr is then not used.
 			IntPtr resPtr = ExternC.Euresys_Open_eVision_EBarCode_CTor_EBarCode_.Invoke(out objectPtr);
 			if (resPtr != IntPtr.Zero)
 			{
 				IntPtr exceptionObj;
 				bool newException = true;
-				internalFlow = null;
+				constructionException = null;
 				// If the native error is already bound to a managed EException, that same instance
 				// is reused and thrown, so no second wrapper is created for it.
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(resPtr, out exceptionObj);
@@ -88,8 +88,8 @@ namespace Euresys.Open_eVision_1_2
 					{
 						GCHandle gchandle = GCHandle.FromIntPtr(exceptionObj);
 						object target = gchandle.Target;
-						internalFlow = target as EException;
-						if (internalFlow != null)
+						constructionException = target as EException;
+						if (constructionException != null)
 						{
 							newException = false;
 						}
@@ -103,22 +103,22 @@ namespace Euresys.Open_eVision_1_2
 				}
 				if (newException)
 				{
-					internalFlow = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(internalFlow, resPtr);
+					constructionException = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(constructionException, resPtr);
 				}
 			}
 			else
 			{
-				internalFlow = null;
+				constructionException = null;
 			}
-			if (internalFlow != null)
+			if (constructionException != null)
 			{
 				// The thrown exception takes ownership of the native error so it is freed with the
 				// exception. Finalization is suppressed because this wrapper was never bound, and
 				// its finalizer must not try to release anything.
-				internalFlow.IsOwningInternalObject = true;
+				constructionException.IsOwningInternalObject = true;
 				GC.SuppressFinalize(this);
-				throw internalFlow;
+				throw constructionException;
 			}
 			
 			// Binding happens only after a successful construction, so a failed constructor leaves

@@ -38,14 +38,14 @@ public partial class EOCR : IDisposable
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			// A zero return means success. Any other value is a native exception object that is
 			// converted and thrown below.
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_AddPatternFromImage__Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, tmp_sourceImage, originX, originY, width, height, code, classes);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_AddPatternFromImage__Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, tmp_sourceImage, originX, originY, width, height, code, classes);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
@@ -55,8 +55,8 @@ public partial class EOCR : IDisposable
 						// instead of a second wrapper for one native error.
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -74,18 +74,18 @@ public partial class EOCR : IDisposable
 					// A new wrapper is created only when no existing EException could be
 					// recovered. Both a zero handle and a handle whose target is some other type
 					// land here.
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
 				// The wrapper takes ownership of the native exception before it is thrown, so the
 				// native object's lifetime now follows the managed exception.
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -100,22 +100,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_NewFont__UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, patternWidth, patternHeight);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_NewFont__UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, patternWidth, patternHeight);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -127,16 +127,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -151,22 +151,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_RemovePattern__UnsignedInteger32.Invoke(this.internalObject_, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_RemovePattern__UnsignedInteger32.Invoke(this.internalObject_, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -178,16 +178,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -203,22 +203,22 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			Int32 tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternCode_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternCode_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -230,16 +230,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			// This is reached only when the native call returned a zero error pointer.
 			return tmp__r_retVal;
@@ -256,22 +256,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_SetPatternCode__SignedInteger32_SignedInteger32.Invoke(this.internalObject_, n32Index, n32Code);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_SetPatternCode__SignedInteger32_SignedInteger32.Invoke(this.internalObject_, n32Index, n32Code);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -283,16 +283,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -308,22 +308,22 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			Int32 tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternClass_UnsignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternClass_UnsignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -335,16 +335,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			return tmp__r_retVal;
 		}
@@ -360,22 +360,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_SetPatternClass__SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, n32Index, un32Class);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_SetPatternClass__SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, n32Index, un32Class);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -387,16 +387,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -412,22 +412,22 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			IntPtr tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmap_Euresys_Open_eVision_EImageBW8Ptr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmap_Euresys_Open_eVision_EImageBW8Ptr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -439,16 +439,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			EImageBW8 return_v;
 			// This uses the same reuse-or-wrap rule as for exceptions. An image that already has a
@@ -501,22 +501,22 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			IntPtr tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmapUnTyped_VoidPtr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmapUnTyped_VoidPtr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -528,16 +528,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			return tmp__r_retVal;
 		}
@@ -553,22 +553,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_EmptyChars_.Invoke(this.internalObject_);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_EmptyChars_.Invoke(this.internalObject_);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -580,16 +580,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -607,22 +607,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_AddChar__SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, originX, originY, endX, endY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_AddChar__SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, originX, originY, endX, endY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -634,16 +634,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -663,22 +663,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -690,16 +690,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -721,22 +721,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -748,16 +748,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -792,22 +792,22 @@ public partial class EOCR : IDisposable
 			}
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChar__Euresys_Open_eVision_EDrawAdapterPtr_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChar__Euresys_Open_eVision_EDrawAdapterPtr_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -819,16 +819,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -848,22 +848,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -875,16 +875,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -902,22 +902,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -929,16 +929,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -958,22 +958,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -985,16 +985,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -1026,22 +1026,22 @@ public partial class EOCR : IDisposable
 			}
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -1053,16 +1053,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -1080,22 +1080,22 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
 				Boolean mustCreateException = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
 							mustCreateException = false;
 						}
@@ -1107,16 +1107,16 @@ public partial class EOCR : IDisposable
 				}
 				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}

@@ -87,11 +87,11 @@ namespace Euresys.Open_eVision_1_2
 			// Native errors come back as a returned exception pointer rather than by unwinding,
 			// and zero means success. The new native object comes out through the out parameter.
 			System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_CTor_EROIC16_.Invoke(out _cpp_class_object);
-			EException ee_finalize;
+			EException ee_exception;
 			if (eException != System.IntPtr.Zero) {
 				System.IntPtr externalObject;
 				bool bCreateNewEException = true;
-				ee_finalize = null;
+				ee_exception = null;
 				// The native exception may already have a managed EException bound to it. Reusing
 				// that one keeps a single managed instance per native exception.
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
@@ -99,30 +99,30 @@ namespace Euresys.Open_eVision_1_2
 					try {
 						System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 						Object obj = handle.Target;
-						ee_finalize = obj as EException;
-						if (ee_finalize != null) {
+						ee_exception = obj as EException;
+						if (ee_exception != null) {
 							bCreateNewEException = false;
 						}
 					}
 					catch (System.Exception) { bCreateNewEException = true; }
 				}
 				if (bCreateNewEException) {
-					ee_finalize = new EException( InternalConstructor.Dummy );
+					ee_exception = new EException( InternalConstructor.Dummy );
 					// The new exception wrapper is bound to the native exception so its message
 					// and data come from native code.
-					ObjectBinder.BindUnbind( ee_finalize, eException );
+					ObjectBinder.BindUnbind( ee_exception, eException );
 				}
 			} else
-				ee_finalize = null;
-			if (ee_finalize != null) {
+				ee_exception = null;
+			if (ee_exception != null) {
 				// The thrown exception takes ownership of the native exception object so it is
 				// released with the managed exception.
-				ee_finalize.IsOwningInternalObject = true;
+				ee_exception.IsOwningInternalObject = true;
 				// The constructor throws before this wrapper is bound. Without this call, the
 				// finalizer would still run Dispose, and with IsOwningInternalObject set it would
 				// pass an unbound pointer to the native destructor.
 				GC.SuppressFinalize(this);
-				throw ee_finalize;
+				throw ee_exception;
 			} else
 				ObjectBinder.BindUnbind( this, _cpp_class_object );
         }
@@ -180,32 +180,32 @@ namespace Euresys.Open_eVision_1_2
 				// SetPixel goes through the native checked entry point. Any coordinate error
 				// arrives as the exception pointer and is rethrown below as EException.
 				System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_SetPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32.Invoke(internalObject_, value, x, y);
-				EException ee_finalize;
+				EException ee_exception;
 				if (eException != System.IntPtr.Zero) {
 					System.IntPtr externalObject;
 					bool bCreateNewEException = true;
-					ee_finalize = null;
+					ee_exception = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 					if (externalObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 							Object obj = handle.Target;
-							ee_finalize = obj as EException;
-							if (ee_finalize != null) {
+							ee_exception = obj as EException;
+							if (ee_exception != null) {
 								bCreateNewEException = false;
 							}
 						}
 						catch (System.Exception) { bCreateNewEException = true; }
 					}
 					if (bCreateNewEException) {
-						ee_finalize = new EException( InternalConstructor.Dummy );
-						ObjectBinder.BindUnbind( ee_finalize, eException );
+						ee_exception = new EException( InternalConstructor.Dummy );
+						ObjectBinder.BindUnbind( ee_exception, eException );
 					}
 				} else
-					ee_finalize = null;
-				if (ee_finalize != null) {
-					ee_finalize.IsOwningInternalObject = true;
-					throw ee_finalize;
+					ee_exception = null;
+				if (ee_exception != null) {
+					ee_exception.IsOwningInternalObject = true;
+					throw ee_exception;
 				}
 			}
 			finally {
@@ -225,32 +225,32 @@ namespace Euresys.Open_eVision_1_2
 				if (internalObject_ == System.IntPtr.Zero)
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_SetUncheckedPixel__Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32.Invoke(internalObject_, value, x, y);
-				EException ee_finalize;
+				EException ee_exception;
 				if (eException != System.IntPtr.Zero) {
 					System.IntPtr externalObject;
 					bool bCreateNewEException = true;
-					ee_finalize = null;
+					ee_exception = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 					if (externalObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 							Object obj = handle.Target;
-							ee_finalize = obj as EException;
-							if (ee_finalize != null) {
+							ee_exception = obj as EException;
+							if (ee_exception != null) {
 								bCreateNewEException = false;
 							}
 						}
 						catch (System.Exception) { bCreateNewEException = true; }
 					}
 					if (bCreateNewEException) {
-						ee_finalize = new EException( InternalConstructor.Dummy );
-						ObjectBinder.BindUnbind( ee_finalize, eException );
+						ee_exception = new EException( InternalConstructor.Dummy );
+						ObjectBinder.BindUnbind( ee_exception, eException );
 					}
 				} else
-					ee_finalize = null;
-				if (ee_finalize != null) {
-					ee_finalize.IsOwningInternalObject = true;
-					throw ee_finalize;
+					ee_exception = null;
+				if (ee_exception != null) {
+					ee_exception.IsOwningInternalObject = true;
+					throw ee_exception;
 				}
 			}
 			finally {
@@ -277,32 +277,32 @@ namespace Euresys.Open_eVision_1_2
 				if (internalObject_ == System.IntPtr.Zero)
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_Serialize__Euresys_Open_eVision_ESerializerPtr.Invoke(internalObject_, _cpp_argSerializer);
-				EException ee_finalize;
+				EException ee_exception;
 				if (eException != System.IntPtr.Zero) {
 					System.IntPtr externalObject;
 					bool bCreateNewEException = true;
-					ee_finalize = null;
+					ee_exception = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 					if (externalObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 							Object obj = handle.Target;
-							ee_finalize = obj as EException;
-							if (ee_finalize != null) {
+							ee_exception = obj as EException;
+							if (ee_exception != null) {
 								bCreateNewEException = false;
 							}
 						}
 						catch (System.Exception) { bCreateNewEException = true; }
 					}
 					if (bCreateNewEException) {
-						ee_finalize = new EException( InternalConstructor.Dummy );
-						ObjectBinder.BindUnbind( ee_finalize, eException );
+						ee_exception = new EException( InternalConstructor.Dummy );
+						ObjectBinder.BindUnbind( ee_exception, eException );
 					}
 				} else
-					ee_finalize = null;
-				if (ee_finalize != null) {
-					ee_finalize.IsOwningInternalObject = true;
-					throw ee_finalize;
+					ee_exception = null;
+				if (ee_exception != null) {
+					ee_exception.IsOwningInternalObject = true;
+					throw ee_exception;
 				}
 			}
 			finally {
@@ -330,32 +330,32 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				System.IntPtr _cpp_returnValue;
 				System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_GetNextROI_Euresys_Open_eVision_EROIC16Ptr_Euresys_Open_eVision_EBaseROIPtr.Invoke(internalObject_, out _cpp_returnValue, _cpp_argStartROI);
-				EException ee_finalize;
+				EException ee_exception;
 				if (eException != System.IntPtr.Zero) {
 					System.IntPtr externalObject;
 					bool bCreateNewEException = true;
-					ee_finalize = null;
+					ee_exception = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 					if (externalObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 							Object obj = handle.Target;
-							ee_finalize = obj as EException;
-							if (ee_finalize != null) {
+							ee_exception = obj as EException;
+							if (ee_exception != null) {
 								bCreateNewEException = false;
 							}
 						}
 						catch (System.Exception) { bCreateNewEException = true; }
 					}
 					if (bCreateNewEException) {
-						ee_finalize = new EException( InternalConstructor.Dummy );
-						ObjectBinder.BindUnbind( ee_finalize, eException );
+						ee_exception = new EException( InternalConstructor.Dummy );
+						ObjectBinder.BindUnbind( ee_exception, eException );
 					}
 				} else
-					ee_finalize = null;
-				if (ee_finalize != null) {
-					ee_finalize.IsOwningInternalObject = true;
-					throw ee_finalize;
+					ee_exception = null;
+				if (ee_exception != null) {
+					ee_exception.IsOwningInternalObject = true;
+					throw ee_exception;
 				}
 				// The native result is an ROI pointer that may already have a managed wrapper.
 				// That wrapper is reused so identity comparisons on returned ROIs stay consistent.
@@ -414,32 +414,32 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				EC16 _cpp_returnValue;
 				System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_GetUncheckedPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const.Invoke(internalObject_, out _cpp_returnValue, x, y);
-				EException ee_finalize;
+				EException ee_exception;
 				if (eException != System.IntPtr.Zero) {
 					System.IntPtr externalObject;
 					bool bCreateNewEException = true;
-					ee_finalize = null;
+					ee_exception = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 					if (externalObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 							Object obj = handle.Target;
-							ee_finalize = obj as EException;
-							if (ee_finalize != null) {
+							ee_exception = obj as EException;
+							if (ee_exception != null) {
 								bCreateNewEException = false;
 							}
 						}
 						catch (System.Exception) { bCreateNewEException = true; }
 					}
 					if (bCreateNewEException) {
-						ee_finalize = new EException( InternalConstructor.Dummy );
-						ObjectBinder.BindUnbind( ee_finalize, eException );
+						ee_exception = new EException( InternalConstructor.Dummy );
+						ObjectBinder.BindUnbind( ee_exception, eException );
 					}
 				} else
-					ee_finalize = null;
-				if (ee_finalize != null) {
-					ee_finalize.IsOwningInternalObject = true;
-					throw ee_finalize;
+					ee_exception = null;
+				if (ee_exception != null) {
+					ee_exception.IsOwningInternalObject = true;
+					throw ee_exception;
 				}
 				return _cpp_returnValue;
 			}
@@ -460,32 +460,32 @@ namespace Euresys.Open_eVision_1_2
 					throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				EC16 _cpp_returnValue;
 				System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_GetPixel_Euresys_Open_eVision_EC16_SignedInteger32_SignedInteger32_Const.Invoke(internalObject_, out _cpp_returnValue, x, y);
-				EException ee_finalize;
+				EException ee_exception;
 				if (eException != System.IntPtr.Zero) {
 					System.IntPtr externalObject;
 					bool bCreateNewEException = true;
-					ee_finalize = null;
+					ee_exception = null;
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 					if (externalObject != System.IntPtr.Zero) {
 						try {
 							System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 							Object obj = handle.Target;
-							ee_finalize = obj as EException;
-							if (ee_finalize != null) {
+							ee_exception = obj as EException;
+							if (ee_exception != null) {
 								bCreateNewEException = false;
 							}
 						}
 						catch (System.Exception) { bCreateNewEException = true; }
 					}
 					if (bCreateNewEException) {
-						ee_finalize = new EException( InternalConstructor.Dummy );
-						ObjectBinder.BindUnbind( ee_finalize, eException );
+						ee_exception = new EException( InternalConstructor.Dummy );
+						ObjectBinder.BindUnbind( ee_exception, eException );
 					}
 				} else
-					ee_finalize = null;
-				if (ee_finalize != null) {
-					ee_finalize.IsOwningInternalObject = true;
-					throw ee_finalize;
+					ee_exception = null;
+				if (ee_exception != null) {
+					ee_exception.IsOwningInternalObject = true;
+					throw ee_exception;
 				}
 				return _cpp_returnValue;
 			}
@@ -513,35 +513,35 @@ namespace Euresys.Open_eVision_1_2
 				_cpp_argOther = other.internalObject_;
 			System.IntPtr _cpp_class_object;
 			System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_CTor_EROIC16__Euresys_Open_eVision_EROIC16ConstRef.Invoke(out _cpp_class_object, _cpp_argOther);
-			EException ee_finalize;
+			EException ee_exception;
 			if (eException != System.IntPtr.Zero) {
 				System.IntPtr externalObject;
 				bool bCreateNewEException = true;
-				ee_finalize = null;
+				ee_exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 				if (externalObject != System.IntPtr.Zero) {
 					try {
 						System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 						Object obj = handle.Target;
-						ee_finalize = obj as EException;
-						if (ee_finalize != null) {
+						ee_exception = obj as EException;
+						if (ee_exception != null) {
 							bCreateNewEException = false;
 						}
 					}
 					catch (System.Exception) { bCreateNewEException = true; }
 				}
 				if (bCreateNewEException) {
-					ee_finalize = new EException( InternalConstructor.Dummy );
-					ObjectBinder.BindUnbind( ee_finalize, eException );
+					ee_exception = new EException( InternalConstructor.Dummy );
+					ObjectBinder.BindUnbind( ee_exception, eException );
 				}
 			} else
-				ee_finalize = null;
-			if (ee_finalize != null) {
-				ee_finalize.IsOwningInternalObject = true;
+				ee_exception = null;
+			if (ee_exception != null) {
+				ee_exception.IsOwningInternalObject = true;
 				// As in the default constructor, this keeps the finalizer from destroying a native
 				// object that was never bound.
 				GC.SuppressFinalize(this);
-				throw ee_finalize;
+				throw ee_exception;
 			} else
 				ObjectBinder.BindUnbind( this, _cpp_class_object );
         }
@@ -565,32 +565,32 @@ namespace Euresys.Open_eVision_1_2
 					if (internalObject_ == System.IntPtr.Zero)
 						throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_GetFirstSubROI_Euresys_Open_eVision_EROIC16Ptr.Invoke(internalObject_, out _cpp_returnvalue);
-					EException ee_finalize;
+					EException ee_exception;
 					if (eException != System.IntPtr.Zero) {
 						System.IntPtr externalObject;
 						bool bCreateNewEException = true;
-						ee_finalize = null;
+						ee_exception = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 						if (externalObject != System.IntPtr.Zero) {
 							try {
 								System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 								Object obj = handle.Target;
-								ee_finalize = obj as EException;
-								if (ee_finalize != null) {
+								ee_exception = obj as EException;
+								if (ee_exception != null) {
 									bCreateNewEException = false;
 								}
 							}
 							catch (System.Exception) { bCreateNewEException = true; }
 						}
 						if (bCreateNewEException) {
-							ee_finalize = new EException( InternalConstructor.Dummy );
-							ObjectBinder.BindUnbind( ee_finalize, eException );
+							ee_exception = new EException( InternalConstructor.Dummy );
+							ObjectBinder.BindUnbind( ee_exception, eException );
 						}
 					} else
-						ee_finalize = null;
-					if (ee_finalize != null) {
-						ee_finalize.IsOwningInternalObject = true;
-						throw ee_finalize;
+						ee_exception = null;
+					if (ee_exception != null) {
+						ee_exception.IsOwningInternalObject = true;
+						throw ee_exception;
 					}
 					EROIC16 _returnvalue;
 					if (_cpp_returnvalue != System.IntPtr.Zero) {
@@ -643,32 +643,32 @@ namespace Euresys.Open_eVision_1_2
 					if (internalObject_ == System.IntPtr.Zero)
 						throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_GetNextSiblingROI_Euresys_Open_eVision_EROIC16Ptr.Invoke(internalObject_, out _cpp_returnvalue);
-					EException ee_finalize;
+					EException ee_exception;
 					if (eException != System.IntPtr.Zero) {
 						System.IntPtr externalObject;
 						bool bCreateNewEException = true;
-						ee_finalize = null;
+						ee_exception = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 						if (externalObject != System.IntPtr.Zero) {
 							try {
 								System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 								Object obj = handle.Target;
-								ee_finalize = obj as EException;
-								if (ee_finalize != null) {
+								ee_exception = obj as EException;
+								if (ee_exception != null) {
 									bCreateNewEException = false;
 								}
 							}
 							catch (System.Exception) { bCreateNewEException = true; }
 						}
 						if (bCreateNewEException) {
-							ee_finalize = new EException( InternalConstructor.Dummy );
-							ObjectBinder.BindUnbind( ee_finalize, eException );
+							ee_exception = new EException( InternalConstructor.Dummy );
+							ObjectBinder.BindUnbind( ee_exception, eException );
 						}
 					} else
-						ee_finalize = null;
-					if (ee_finalize != null) {
-						ee_finalize.IsOwningInternalObject = true;
-						throw ee_finalize;
+						ee_exception = null;
+					if (ee_exception != null) {
+						ee_exception.IsOwningInternalObject = true;
+						throw ee_exception;
 					}
 					EROIC16 _returnvalue;
 					if (_cpp_returnvalue != System.IntPtr.Zero) {
@@ -721,32 +721,32 @@ namespace Euresys.Open_eVision_1_2
 					if (internalObject_ == System.IntPtr.Zero)
 						throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_GetParent_Euresys_Open_eVision_EROIC16Ptr.Invoke(internalObject_, out _cpp_returnvalue);
-					EException ee_finalize;
+					EException ee_exception;
 					if (eException != System.IntPtr.Zero) {
 						System.IntPtr externalObject;
 						bool bCreateNewEException = true;
-						ee_finalize = null;
+						ee_exception = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 						if (externalObject != System.IntPtr.Zero) {
 							try {
 								System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 								Object obj = handle.Target;
-								ee_finalize = obj as EException;
-								if (ee_finalize != null) {
+								ee_exception = obj as EException;
+								if (ee_exception != null) {
 									bCreateNewEException = false;
 								}
 							}
 							catch (System.Exception) { bCreateNewEException = true; }
 						}
 						if (bCreateNewEException) {
-							ee_finalize = new EException( InternalConstructor.Dummy );
-							ObjectBinder.BindUnbind( ee_finalize, eException );
+							ee_exception = new EException( InternalConstructor.Dummy );
+							ObjectBinder.BindUnbind( ee_exception, eException );
 						}
 					} else
-						ee_finalize = null;
-					if (ee_finalize != null) {
-						ee_finalize.IsOwningInternalObject = true;
-						throw ee_finalize;
+						ee_exception = null;
+					if (ee_exception != null) {
+						ee_exception.IsOwningInternalObject = true;
+						throw ee_exception;
 					}
 					EROIC16 _returnvalue;
 					if (_cpp_returnvalue != System.IntPtr.Zero) {
@@ -799,32 +799,32 @@ namespace Euresys.Open_eVision_1_2
 						throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					System.IntPtr _cpp_returnValue;
 					System.IntPtr eException = ExternC.Euresys_Open_eVision_EROIC16_GetTopParent_Euresys_Open_eVision_EImageC16Ptr.Invoke(internalObject_, out _cpp_returnValue);
-					EException ee_finalize;
+					EException ee_exception;
 					if (eException != System.IntPtr.Zero) {
 						System.IntPtr externalObject;
 						bool bCreateNewEException = true;
-						ee_finalize = null;
+						ee_exception = null;
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(eException, out externalObject);
 						if (externalObject != System.IntPtr.Zero) {
 							try {
 								System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr( externalObject );
 								Object obj = handle.Target;
-								ee_finalize = obj as EException;
-								if (ee_finalize != null) {
+								ee_exception = obj as EException;
+								if (ee_exception != null) {
 									bCreateNewEException = false;
 								}
 							}
 							catch (System.Exception) { bCreateNewEException = true; }
 						}
 						if (bCreateNewEException) {
-							ee_finalize = new EException( InternalConstructor.Dummy );
-							ObjectBinder.BindUnbind( ee_finalize, eException );
+							ee_exception = new EException( InternalConstructor.Dummy );
+							ObjectBinder.BindUnbind( ee_exception, eException );
 						}
 					} else
-						ee_finalize = null;
-					if (ee_finalize != null) {
-						ee_finalize.IsOwningInternalObject = true;
-						throw ee_finalize;
+						ee_exception = null;
+					if (ee_exception != null) {
+						ee_exception.IsOwningInternalObject = true;
+						throw ee_exception;
 					}
 					EImageC16 _returnValue;
 					if (_cpp_returnValue != System.IntPtr.Zero) {
