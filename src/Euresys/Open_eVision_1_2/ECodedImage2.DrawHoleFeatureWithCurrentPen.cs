@@ -16,11 +16,11 @@ namespace Euresys
         // The RabiDeleter is disposed when this scope ends, and that includes the path where a
         // converted native error is thrown below. Any new step that must run before that disposal
         // has to stay inside the using block.
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
           // A zero handle means the native object is gone, so stop here rather than pass a null
           // pointer into native code. Every member below starts with the same check.
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           // The colour goes by reference to match the native const-reference parameter. A non-zero
           // return is a native exception object; zero means success.
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeature__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, ref color, feature, layerIndex, objectIndex, holeIndex);
@@ -84,9 +84,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX, float panY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
           EException outerResult = null;
           
@@ -131,9 +131,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX);
           EException outerResult = null;
           
@@ -177,9 +177,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX, float zoomY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY);
           EException outerResult = null;
           
@@ -223,9 +223,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex, float zoomX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex, zoomX);
           EException outerResult = null;
           
@@ -269,9 +269,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int objectIndex, int holeIndex)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, feature, objectIndex, holeIndex);
           EException outerResult = null;
           
@@ -316,9 +316,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX, float panY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
           EException outerResult = null;
           
@@ -362,9 +362,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX, float zoomY, float panX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX);
           EException outerResult = null;
           
@@ -408,9 +408,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX, float zoomY)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY);
           EException outerResult = null;
           
@@ -454,9 +454,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex, float zoomX)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX);
           EException outerResult = null;
           
@@ -500,9 +500,9 @@ namespace Euresys
       /// </summary>
       public void DrawHoleFeatureWithCurrentPen(System.IntPtr graphicContext, EDrawableFeature feature, int layerIndex, int objectIndex, int holeIndex)
       {
-        using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+        using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
         {
-          if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+          if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
           IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_DrawHoleFeatureWithCurrentPen__DrawingContext_Euresys_Open_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, graphicContext, feature, layerIndex, objectIndex, holeIndex);
           EException outerResult = null;
           
@@ -550,9 +550,9 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             // The out value is trusted only when the returned error pointer is zero. On failure
             // the exception is thrown before result is returned.
@@ -606,9 +606,9 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             // As in LayerCount, result is used only after the error check passes.
             IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_GetStartY_Integer32_Const.Invoke(this.internalObject_, out result);
@@ -657,9 +657,9 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_GetWidth_UnsignedInteger32_Const.Invoke(this.internalObject_, out result);
             EException outerResult;
@@ -707,9 +707,9 @@ namespace Euresys
       {
         get
         {
-          using (CsWrapper_1_2.RabiDeleter __rabiOutMaster__ = new CsWrapper_1_2.RabiDeleter())
+          using (CsWrapper_1_2.RabiDeleter __rabiDeleter__ = new CsWrapper_1_2.RabiDeleter())
           {
-            if (this.internalObject_ == (IntPtr)0) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
+            if (this.internalObject_ == IntPtr.Zero) throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
             int result;
             IntPtr __result = CsWrapper_1_2.ExternC.Euresys_Open_eVision_ECodedImage2_GetHeight_UnsignedInteger32_Const.Invoke(this.internalObject_, out result);
             EException outerResult;

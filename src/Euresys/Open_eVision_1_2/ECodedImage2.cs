@@ -239,8 +239,7 @@ public partial class ECodedImage2 : System.IDisposable
                 throw result;
             }
 
-            int  fromManaged = unmanagedResult;
-            return fromManaged;
+            return unmanagedResult;
         }// end using
     }
 
@@ -302,8 +301,7 @@ public partial class ECodedImage2 : System.IDisposable
                 throw result;
             }
 
-            int  fromManaged = unmanagedResult;
-            return fromManaged;
+            return unmanagedResult;
         }// end using
     }
 

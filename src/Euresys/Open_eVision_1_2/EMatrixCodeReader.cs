@@ -69,7 +69,7 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
 
           EException externalException;
           if (exceptionHandle!=IntPtr.Zero) {
-            bool setOutside = true;
+            bool mustCreateWrapper = true;
             externalException = null;
             IntPtr externalObjectPtr;
             // If the native exception was raised from managed code, it carries a GCHandle to the
@@ -84,16 +84,16 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
                 externalException = target as EException;
 
                 if (externalException!=null) {
-                  setOutside = false;
+                  mustCreateWrapper = false;
                 }
               } catch(Exception) {
-                setOutside = true;
+                mustCreateWrapper = true;
               }
             }
 
             // No managed counterpart was found, so a fresh EException is bound to the native
             // exception handle.
-            if (setOutside) {
+            if (mustCreateWrapper) {
               externalException = new EException(InternalConstructor.Dummy);
               ObjectBinder.BindUnbind(externalException, exceptionHandle);
             }
@@ -139,7 +139,7 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -151,14 +151,14 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -173,7 +173,7 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
 
         Euresys.Open_eVision_1_2.EMatrixCode  wrapexpr_2;
         if (returnValue!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_2 = null;
           IntPtr externalObjectPtr;
           // If the returned code already has a managed wrapper, that same instance is returned,
@@ -187,14 +187,14 @@ exceptionHandle = ExternC.Euresys_Open_eVision_EMatrixCodeReader_CTor_EMatrixCod
               wrapexpr_2 = target as Euresys.Open_eVision_1_2.EMatrixCode;
 
               if (wrapexpr_2!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             // No wrapper exists yet, so a new one is created and takes ownership of the returned
             // native code. Disposing it frees the native result.
             wrapexpr_2 = new Euresys.Open_eVision_1_2.EMatrixCode(InternalConstructor.Dummy);
@@ -222,7 +222,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -234,14 +234,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -275,7 +275,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -287,14 +287,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -309,7 +309,7 @@ return      wrapexpr_2;
 
         Euresys.Open_eVision_1_2.EMatrixCode  wrapexpr_2;
         if (returnValue!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_2 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EMatrixCode_GetExternalObject(returnValue, out externalObjectPtr);
@@ -321,14 +321,14 @@ return      wrapexpr_2;
               wrapexpr_2 = target as Euresys.Open_eVision_1_2.EMatrixCode;
 
               if (wrapexpr_2!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_2 = new Euresys.Open_eVision_1_2.EMatrixCode(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_2, returnValue);
             wrapexpr_2.IsOwningInternalObject = true;
@@ -359,7 +359,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -371,14 +371,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -393,7 +393,7 @@ return      wrapexpr_2;
 
         Euresys.Open_eVision_1_2.EMatrixCode  wrapexpr_2;
         if (returnValue!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_2 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EMatrixCode_GetExternalObject(returnValue, out externalObjectPtr);
@@ -405,14 +405,14 @@ return      wrapexpr_2;
               wrapexpr_2 = target as Euresys.Open_eVision_1_2.EMatrixCode;
 
               if (wrapexpr_2!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_2 = new Euresys.Open_eVision_1_2.EMatrixCode(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_2, returnValue);
             wrapexpr_2.IsOwningInternalObject = true;
@@ -441,7 +441,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -453,14 +453,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -491,7 +491,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -503,14 +503,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -539,7 +539,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -551,14 +551,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -584,7 +584,7 @@ return      wrapexpr_2;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_1;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_1 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -596,14 +596,14 @@ return      wrapexpr_2;
             wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_1!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
         }
@@ -688,7 +688,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -700,14 +700,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -739,7 +739,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -751,14 +751,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -794,7 +794,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -806,14 +806,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -845,7 +845,7 @@ return      returnValue;
 
       Euresys.Open_eVision_1_2.EException  wrapexpr_2;
       if (exceptionVariable!=IntPtr.Zero) {
-        bool setOutside = true;
+        bool mustCreateWrapper = true;
         wrapexpr_2 = null;
         IntPtr externalObjectPtr;
         ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -857,14 +857,14 @@ return      returnValue;
             wrapexpr_2 = target as Euresys.Open_eVision_1_2.EException;
 
             if (wrapexpr_2!=null) {
-              setOutside = false;
+              mustCreateWrapper = false;
             }
           } catch(Exception) {
-            setOutside = true;
+            mustCreateWrapper = true;
           }
         }
 
-        if (setOutside) {
+        if (mustCreateWrapper) {
           wrapexpr_2 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
           ObjectBinder.BindUnbind(wrapexpr_2, exceptionVariable);
         }
@@ -892,7 +892,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -904,14 +904,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -926,7 +926,7 @@ return      returnValue;
 
           Euresys.Open_eVision_1_2.ESearchParamsType  wrapexpr_2;
           if (returnValue!=IntPtr.Zero) {
-            bool setOutside = true;
+            bool mustCreateWrapper = true;
             wrapexpr_2 = null;
             IntPtr externalObjectPtr;
             ExternC.Euresys_Open_eVision_ESearchParamsType_GetExternalObject(returnValue, out externalObjectPtr);
@@ -938,14 +938,14 @@ return      returnValue;
                 wrapexpr_2 = target as Euresys.Open_eVision_1_2.ESearchParamsType;
 
                 if (wrapexpr_2!=null) {
-                  setOutside = false;
+                  mustCreateWrapper = false;
                 }
               } catch(Exception) {
-                setOutside = true;
+                mustCreateWrapper = true;
               }
             }
 
-            if (setOutside) {
+            if (mustCreateWrapper) {
               // The new wrapper is not marked as owning, so disposing it never frees the
               // parameters, which belong to the reader.
               wrapexpr_2 = new Euresys.Open_eVision_1_2.ESearchParamsType(InternalConstructor.Dummy);
@@ -974,7 +974,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -986,14 +986,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1016,7 +1016,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1028,14 +1028,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1066,7 +1066,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1078,14 +1078,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1108,7 +1108,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1120,14 +1120,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1154,7 +1154,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1166,14 +1166,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1196,7 +1196,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1208,14 +1208,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1242,7 +1242,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1254,14 +1254,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1284,7 +1284,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1296,14 +1296,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1333,7 +1333,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1345,14 +1345,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1375,7 +1375,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1387,14 +1387,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1425,7 +1425,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1437,14 +1437,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }
@@ -1467,7 +1467,7 @@ return      returnValue;
 
         Euresys.Open_eVision_1_2.EException  wrapexpr_1;
         if (exceptionVariable!=IntPtr.Zero) {
-          bool setOutside = true;
+          bool mustCreateWrapper = true;
           wrapexpr_1 = null;
           IntPtr externalObjectPtr;
           ExternC.Euresys_Open_eVision_EException_GetExternalObject(exceptionVariable, out externalObjectPtr);
@@ -1479,14 +1479,14 @@ return      returnValue;
               wrapexpr_1 = target as Euresys.Open_eVision_1_2.EException;
 
               if (wrapexpr_1!=null) {
-                setOutside = false;
+                mustCreateWrapper = false;
               }
             } catch(Exception) {
-              setOutside = true;
+              mustCreateWrapper = true;
             }
           }
 
-          if (setOutside) {
+          if (mustCreateWrapper) {
             wrapexpr_1 = new Euresys.Open_eVision_1_2.EException(InternalConstructor.Dummy);
             ObjectBinder.BindUnbind(wrapexpr_1, exceptionVariable);
           }

@@ -38,14 +38,14 @@ public partial class EOCR : IDisposable
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			// A zero return means success. Any other value is a native exception object that is
 			// converted and thrown below.
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_AddPatternFromImage__Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, tmp_sourceImage, originX, originY, width, height, code, classes);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_AddPatternFromImage__Euresys_Open_eVision_EROIBW8Ptr_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, tmp_sourceImage, originX, originY, width, height, code, classes);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
@@ -55,10 +55,10 @@ public partial class EOCR : IDisposable
 						// instead of a second wrapper for one native error.
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
@@ -66,26 +66,26 @@ public partial class EOCR : IDisposable
 						// Any failure to resolve the handle (a freed or invalid handle) is treated
 						// as "no managed object", and the code falls through to build a fresh
 						// wrapper.
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					// A new wrapper is created only when no existing EException could be
 					// recovered. Both a zero handle and a handle whose target is some other type
 					// land here.
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
 				// The wrapper takes ownership of the native exception before it is thrown, so the
 				// native object's lifetime now follows the managed exception.
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -100,43 +100,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_NewFont__UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, patternWidth, patternHeight);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_NewFont__UnsignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, patternWidth, patternHeight);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -151,43 +151,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_RemovePattern__UnsignedInteger32.Invoke(this.internalObject_, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_RemovePattern__UnsignedInteger32.Invoke(this.internalObject_, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -203,43 +203,43 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			Int32 tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternCode_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternCode_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			// This is reached only when the native call returned a zero error pointer.
 			return tmp__r_retVal;
@@ -256,43 +256,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_SetPatternCode__SignedInteger32_SignedInteger32.Invoke(this.internalObject_, n32Index, n32Code);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_SetPatternCode__SignedInteger32_SignedInteger32.Invoke(this.internalObject_, n32Index, n32Code);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -308,43 +308,43 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			Int32 tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternClass_UnsignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternClass_UnsignedInteger32_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			return tmp__r_retVal;
 		}
@@ -360,43 +360,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_SetPatternClass__SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, n32Index, un32Class);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_SetPatternClass__SignedInteger32_UnsignedInteger32.Invoke(this.internalObject_, n32Index, un32Class);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -412,43 +412,43 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			IntPtr tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmap_Euresys_Open_eVision_EImageBW8Ptr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmap_Euresys_Open_eVision_EImageBW8Ptr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			EImageBW8 return_v;
 			// This uses the same reuse-or-wrap rule as for exceptions. An image that already has a
@@ -456,7 +456,7 @@ public partial class EOCR : IDisposable
 			if(tmp__r_retVal != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
+				Boolean mustCreateException = true;
 				return_v = null;
 				ExternC.Euresys_Open_eVision_EImageBW8_GetExternalObject.Invoke(tmp__r_retVal, out tmp);
 				if (tmp != IntPtr.Zero)
@@ -468,15 +468,15 @@ public partial class EOCR : IDisposable
 						return_v = ob2 as EImageBW8;
 						if (return_v != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
 					// A fresh wrapper is made only when no EImageBW8 could be recovered from the
 					// handle.
@@ -501,43 +501,43 @@ public partial class EOCR : IDisposable
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 			IntPtr tmp__r_retVal;
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmapUnTyped_VoidPtr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_GetPatternBitmapUnTyped_VoidPtr_SignedInteger32.Invoke(this.internalObject_, out tmp__r_retVal, index);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 			return tmp__r_retVal;
 		}
@@ -553,43 +553,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_EmptyChars_.Invoke(this.internalObject_);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_EmptyChars_.Invoke(this.internalObject_);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -607,43 +607,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_AddChar__SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, originX, originY, endX, endY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_AddChar__SignedInteger32_SignedInteger32_SignedInteger32_SignedInteger32.Invoke(this.internalObject_, originX, originY, endX, endY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -663,43 +663,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -721,43 +721,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChar__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -792,43 +792,43 @@ public partial class EOCR : IDisposable
 			}
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChar__Euresys_Open_eVision_EDrawAdapterPtr_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChar__Euresys_Open_eVision_EDrawAdapterPtr_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -848,43 +848,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawCharWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, charIndex, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -902,43 +902,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -958,43 +958,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, ref color, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -1026,43 +1026,43 @@ public partial class EOCR : IDisposable
 			}
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawChars__Euresys_Open_eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, tmp_graphicContext, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}
@@ -1080,43 +1080,43 @@ public partial class EOCR : IDisposable
 		{
 			if (this.internalObject_ == IntPtr.Zero)
 				throw new System.AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
-			IntPtr tmp__r_OK = ExternC.Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
-			EException r_OK;
-			if(tmp__r_OK != IntPtr.Zero)
+			IntPtr tmp__r_error = ExternC.Euresys_Open_eVision_EOCR_DrawCharsWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, graphicContext, zoomX, zoomY, panX, panY);
+			EException r_error;
+			if(tmp__r_error != IntPtr.Zero)
 			{
 				IntPtr tmp;
-				Boolean found = true;
-				r_OK = null;
-				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_OK, out tmp);
+				Boolean mustCreateException = true;
+				r_error = null;
+				ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(tmp__r_error, out tmp);
 				if (tmp != IntPtr.Zero)
 				{
 					try
 					{
 						GCHandle ob = GCHandle.FromIntPtr(tmp);
 						object ob2 = ob.Target;
-						r_OK = ob2 as EException;
-						if (r_OK != null)
+						r_error = ob2 as EException;
+						if (r_error != null)
 						{
-							found = false;
+							mustCreateException = false;
 						}
 					}
 					catch (Exception)
 					{
-						found = true;
+						mustCreateException = true;
 					}
 				}
-				if (found)
+				if (mustCreateException)
 				{
-					r_OK = new EException(InternalConstructor.Dummy);
-					ObjectBinder.BindUnbind(r_OK, tmp__r_OK);
+					r_error = new EException(InternalConstructor.Dummy);
+					ObjectBinder.BindUnbind(r_error, tmp__r_error);
 				}
 			}
 			else
-				r_OK = null;
-			if (r_OK != null)
+				r_error = null;
+			if (r_error != null)
 			{
-				r_OK.IsOwningInternalObject = true;
-				throw r_OK;
+				r_error.IsOwningInternalObject = true;
+				throw r_error;
 			}
 		}
 	}

@@ -74,14 +74,14 @@ namespace Euresys.Open_eVision_1_2
 				IntPtr exception__;
 				exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Dump_.Invoke(this.internalObject_);
 				
-				EException EXeption2Rise;
+				EException exceptionToRaise;
 				
 				if (exception__ != System.IntPtr.Zero)
 				{
 					System.IntPtr externalObject;
 					bool throwNewProxy = true;
 					
-					EXeption2Rise = null;
+					exceptionToRaise = null;
 				
 					CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 				
@@ -92,9 +92,9 @@ namespace Euresys.Open_eVision_1_2
 							System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 							System.Object target = proxyHandle.Target;
 				
-							EXeption2Rise = target as EException;
+							exceptionToRaise = target as EException;
 				
-							if (EXeption2Rise != null)
+							if (exceptionToRaise != null)
 							{
 								throwNewProxy = false;
 							}
@@ -107,18 +107,18 @@ namespace Euresys.Open_eVision_1_2
 				
 					if (throwNewProxy == true)
 					{
-						EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+						exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+						CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 					}
 				}
 				else
 				{
-					EXeption2Rise = null;
+					exceptionToRaise = null;
 				}
-				if (EXeption2Rise != null)
+				if (exceptionToRaise != null)
 				{
-					EXeption2Rise.IsOwningInternalObject = true;
-					throw EXeption2Rise;
+					exceptionToRaise.IsOwningInternalObject = true;
+					throw exceptionToRaise;
 				}
 			}
 		}
@@ -134,14 +134,14 @@ namespace Euresys.Open_eVision_1_2
 			IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_CTor_EOCV_.Invoke(out newInternalObject);
 				
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -152,9 +152,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -167,19 +167,19 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
+				exceptionToRaise.IsOwningInternalObject = true;
 				GC.SuppressFinalize(this);
-				throw EXeption2Rise;
+				throw exceptionToRaise;
 			}
 			CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(this, newInternalObject);
 		}
@@ -241,14 +241,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_ComputeDefaultTolerances__Euresys_Open_eVision_EROIBW8Ptr_UnsignedInteger32.Invoke(this.internalObject_, arg__1, arg__2);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -259,9 +259,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -274,18 +274,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		/// Save the tool through the given serializer
@@ -308,14 +308,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Save__Euresys_Open_eVision_ESerializerPtr.Invoke(this.internalObject_, arg__1);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -326,9 +326,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -341,18 +341,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -376,14 +376,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_Load__Euresys_Open_eVision_ESerializerPtr.Invoke(this.internalObject_, arg__1);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -394,9 +394,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -409,18 +409,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -435,14 +435,14 @@ namespace Euresys.Open_eVision_1_2
 			System.Boolean output;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_AreAllFreeObjectsSelected_CapitalizedBoolean.Invoke(this.internalObject_, out output);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -453,9 +453,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -468,18 +468,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 			return output;
 		}}
@@ -500,14 +500,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -518,9 +518,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -533,18 +533,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -565,14 +565,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, ref arg__2, arg__3, arg__4, arg__5, arg__6, arg__7);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -583,9 +583,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -598,18 +598,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -638,14 +638,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjects__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -656,9 +656,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -671,18 +671,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -702,14 +702,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateObjectsWithCurrentPen__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -720,9 +720,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -735,18 +735,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -762,14 +762,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_GetFreeChar_Euresys_Open_eVision_EOCVCharRef_SignedInteger32.Invoke(this.internalObject_, out output, index);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -780,9 +780,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -795,18 +795,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 			if (output != System.IntPtr.Zero)
 			{
@@ -877,14 +877,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_SetFreeChar__SignedInteger32_Euresys_Open_eVision_EOCVCharRef.Invoke(this.internalObject_, arg__2, arg__1);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -895,9 +895,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -910,18 +910,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -941,14 +941,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateChars__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -959,9 +959,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -974,18 +974,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -1006,14 +1006,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateChars__DrawingContext_Euresys_Open_eVision_ERGBColorConstRef_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, ref arg__2, arg__3, arg__4, arg__5, arg__6, arg__7);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -1024,9 +1024,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -1039,18 +1039,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -1079,14 +1079,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateChars__Euresys_Open_eVision_EDrawAdapterPtr_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -1097,9 +1097,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -1112,18 +1112,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		
@@ -1143,14 +1143,14 @@ namespace Euresys.Open_eVision_1_2
 			System.IntPtr exception__;
 			exception__ = CsWrapper_1_2.ExternC.Euresys_Open_eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_Euresys_Open_eVision_ESelectionFlag_Float32_Float32_Float32_Float32.Invoke(this.internalObject_, arg__1, arg__2, arg__3, arg__4, arg__5, arg__6);
 			
-			EException EXeption2Rise;
+			EException exceptionToRaise;
 			
 			if (exception__ != System.IntPtr.Zero)
 			{
 				System.IntPtr externalObject;
 				bool throwNewProxy = true;
 				
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			
 				CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(exception__, out externalObject);
 			
@@ -1161,9 +1161,9 @@ namespace Euresys.Open_eVision_1_2
 						System.Runtime.InteropServices.GCHandle proxyHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(externalObject);
 						System.Object target = proxyHandle.Target;
 			
-						EXeption2Rise = target as EException;
+						exceptionToRaise = target as EException;
 			
-						if (EXeption2Rise != null)
+						if (exceptionToRaise != null)
 						{
 							throwNewProxy = false;
 						}
@@ -1176,18 +1176,18 @@ namespace Euresys.Open_eVision_1_2
 			
 				if (throwNewProxy == true)
 				{
-					EXeption2Rise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
-					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(EXeption2Rise, exception__);
+					exceptionToRaise = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
+					CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(exceptionToRaise, exception__);
 				}
 			}
 			else
 			{
-				EXeption2Rise = null;
+				exceptionToRaise = null;
 			}
-			if (EXeption2Rise != null)
+			if (exceptionToRaise != null)
 			{
-				EXeption2Rise.IsOwningInternalObject = true;
-				throw EXeption2Rise;
+				exceptionToRaise.IsOwningInternalObject = true;
+				throw exceptionToRaise;
 			}
 		}}
 		#endregion MethodElement

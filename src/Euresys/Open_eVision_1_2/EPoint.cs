@@ -99,7 +99,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CTor_EPoint_(out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				// If a managed EException is already bound to this native exception, that same
 				// instance is thrown rather than a second wrapper.
@@ -113,14 +113,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					// A fresh wrapper is bound to the native exception pointer itself.
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
@@ -155,7 +155,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CTor_EPoint__Float32_Float32(out outProduct, centerX, centerY);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -165,14 +165,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -227,7 +227,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CTor_EPoint__Euresys_Open_eVision_EPointConstRef(out outProduct, otherIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -237,14 +237,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -299,7 +299,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_CopyTo_Euresys_Open_eVision_EPointPtr_Euresys_Open_eVision_EPointPtr_Const(internalObject_, out outParam, otherIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -309,14 +309,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -332,7 +332,7 @@ namespace Euresys.Open_eVision_1_2
 			{
 				// The wrapper already bound to the returned native object is reused when there is
 				// one, so the caller gets the same managed instance as before.
-				bool outParam_refault = true;
+				bool outParam_mustCreate = true;
 				EPoint outParam_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outParam, out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -345,14 +345,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						outParam_value = target as EPoint;
-						if (outParam_value != null) outParam_refault = false;
+						if (outParam_value != null) outParam_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outParam_refault = true;
+						outParam_mustCreate = true;
 					}
 				}
-				if (outParam_refault) {
+				if (outParam_mustCreate) {
 					// No managed wrapper is bound yet, so the wrapper type is chosen from the
 					// native concrete type name. A result that is natively an EFrame, ECircle,
 					// ELine, ERectangle or EWedge comes back as that managed type behind the
@@ -416,7 +416,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_SetCenterXY__Float32_Float32(internalObject_, centerX, centerY);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -426,14 +426,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -500,7 +500,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_AdditionOperator(aIntPtr, out outProduct, pointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -510,14 +510,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -533,7 +533,7 @@ namespace Euresys.Open_eVision_1_2
 			{
 				// Same reuse-then-create steps as in CopyTo, but the created wrapper is made owner
 				// below.
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -543,14 +543,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -640,7 +640,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_SubtractionOperator(aIntPtr, out outProduct, pointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -650,14 +650,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -671,7 +671,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -681,14 +681,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -756,7 +756,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_MultiplicationOperator(aIntPtr, out outProduct, scalar);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -766,14 +766,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -787,7 +787,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -797,14 +797,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -872,7 +872,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_DivisionOperator(aIntPtr, out outProduct, scalar);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -882,14 +882,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -903,7 +903,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -913,14 +913,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -996,7 +996,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_MidPoint_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out outProduct, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1006,14 +1006,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1027,7 +1027,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1037,14 +1037,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1100,7 +1100,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Rotate_Euresys_Open_eVision_EPoint_Float32_Const(internalObject_, out outProduct, angle);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1110,14 +1110,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1131,7 +1131,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1141,14 +1141,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1203,7 +1203,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Square_Float32_Const(internalObject_, out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -1213,14 +1213,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1254,7 +1254,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Modulus_Float32_Const(internalObject_, out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -1264,14 +1264,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1305,7 +1305,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Argument_Float32_Const(internalObject_, out outProduct);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -1315,14 +1315,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1376,7 +1376,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Dot_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1386,14 +1386,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1446,7 +1446,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Area_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1456,14 +1456,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1517,7 +1517,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Project_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_ELineConstRef_Const(internalObject_, out outProduct, shapeIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1527,14 +1527,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1548,7 +1548,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1558,14 +1558,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1639,7 +1639,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Project_Euresys_Open_eVision_EPoint_Euresys_Open_eVision_ECircleConstRef_Const(internalObject_, out outProduct, shapeIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1649,14 +1649,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1670,7 +1670,7 @@ namespace Euresys.Open_eVision_1_2
 			// return (argument added, name=outProduct)
 			if (outProduct != IntPtr.Zero)
 			{
-				bool outProduct_refault = true;
+				bool outProduct_mustCreate = true;
 				EPoint outProduct_value = null;
 				ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(outProduct, out IntPtr outProduct_retSource);
 				if (outProduct_retSource != IntPtr.Zero) {
@@ -1680,14 +1680,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outProduct_retSource);
 						object			target		= handle.Target;
 						outProduct_value = target as EPoint;
-						if (outProduct_value != null) outProduct_refault = false;
+						if (outProduct_value != null) outProduct_mustCreate = false;
 					}
 					catch (Exception)
 					{
-						outProduct_refault = true;
+						outProduct_mustCreate = true;
 					}
 				}
-				if (outProduct_refault) {
+				if (outProduct_mustCreate) {
 					switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(outProduct))
 					{
 						case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -1761,7 +1761,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_SquaredDistance_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, PointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1771,14 +1771,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1831,7 +1831,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_EPointConstRef_Const(internalObject_, out _return, pointIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1841,14 +1841,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1902,7 +1902,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ELineConstRef_CapitalizedBoolean_Const(internalObject_, out _return, lineIntPtr, segmentOnly);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1912,14 +1912,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -1973,7 +1973,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ECircleConstRef_CapitalizedBoolean_Const(internalObject_, out _return, circleIntPtr, arcOnly);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -1983,14 +1983,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2085,7 +2085,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ELineConstRef_Const(internalObject_, out _return, lineIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -2095,14 +2095,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2155,7 +2155,7 @@ namespace Euresys.Open_eVision_1_2
 			outException = ExternC.Euresys_Open_eVision_EPoint_Distance_Float32_Euresys_Open_eVision_ECircleConstRef_Const(internalObject_, out _return, circleIntPtr);
 			EException exception;
 			if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -2165,14 +2165,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2210,7 +2210,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_GetCenter_Euresys_Open_eVision_EPoint_Const(internalObject_, out _return);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr return_retSource);
 				if (return_retSource != IntPtr.Zero) {
@@ -2220,14 +2220,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(return_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2241,7 +2241,7 @@ namespace Euresys.Open_eVision_1_2
 				// return (argument added, name=_return)
 				if (_return != IntPtr.Zero)
 				{
-					bool _return_refault = true;
+					bool _return_mustCreate = true;
 					EPoint _return_value = null;
 					ExternC.Euresys_Open_eVision_EPoint_GetExternalObject(_return, out IntPtr _return_retSource);
 					if (_return_retSource != IntPtr.Zero) {
@@ -2251,14 +2251,14 @@ namespace Euresys.Open_eVision_1_2
 							GCHandle		handle		= GCHandle.FromIntPtr(_return_retSource);
 							object			target		= handle.Target;
 							_return_value = target as EPoint;
-							if (_return_value != null) _return_refault = false;
+							if (_return_value != null) _return_mustCreate = false;
 						}
 						catch (Exception)
 						{
-							_return_refault = true;
+							_return_mustCreate = true;
 						}
 					}
-					if (_return_refault) {
+					if (_return_mustCreate) {
 						switch(ExternC.Euresys_Open_eVision_EPoint_GetConcreteTypeName(_return))
 						{
 							case AllClassesOrInterfaces.Euresys_Open_eVision_EPoint:
@@ -2332,7 +2332,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_SetCenter__Euresys_Open_eVision_EPointConstRef(internalObject_, valueIntPtr);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -2342,14 +2342,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2385,7 +2385,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_GetX_Float32_Const(internalObject_, out outParam);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -2395,14 +2395,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}
@@ -2439,7 +2439,7 @@ namespace Euresys.Open_eVision_1_2
 				outException = ExternC.Euresys_Open_eVision_EPoint_GetY_Float32_Const(internalObject_, out outParam);
 				EException exception;
 				if (outException != IntPtr.Zero) {
-				bool redoReceipt = true;
+				bool mustCreateException = true;
 				exception = null;
 				ExternC.Euresys_Open_eVision_EException_GetExternalObject(outException,out IntPtr outParam_retSource);
 				if (outParam_retSource != IntPtr.Zero) {
@@ -2449,14 +2449,14 @@ namespace Euresys.Open_eVision_1_2
 						GCHandle		handle		= GCHandle.FromIntPtr(outParam_retSource);
 						object			target		= handle.Target;
 						exception = target as EException;
-						if (exception != null) redoReceipt = false;
+						if (exception != null) mustCreateException = false;
 					}
 					catch (Exception)
 					{
-						redoReceipt = true;
+						mustCreateException = true;
 					}
 				}
-				if (redoReceipt) {
+				if (mustCreateException) {
 					exception = new EException(InternalConstructor.Dummy);
 					ObjectBinder.BindUnbind(exception,outException);
 				}

@@ -17,18 +17,18 @@ namespace Euresys.Open_eVision_1_2
 			
 			// Every temporary registered with RabiDeleter inside this block is released when the
 			// block exits, whether it returns normally or throws.
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				// A zero internalObject_ means the native shape is already gone. The check comes
 				// before the native call so a dangling pointer is never passed across.
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetPan__Float32(internalObject_, f32PanX);
 				
 				EException resultForCs;
 				// A zero result means the native call succeeded and nothing is thrown.
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
@@ -38,7 +38,7 @@ namespace Euresys.Open_eVision_1_2
 					// through a GCHandle. If it does, that same object is rethrown so callers keep
 					// one identity per native exception.
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -91,22 +91,22 @@ namespace Euresys.Open_eVision_1_2
 		public virtual void  SetPan()
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetPan_(internalObject_);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -147,22 +147,22 @@ namespace Euresys.Open_eVision_1_2
 		public void  SetDraggingMode(EDraggingMode eDraggingMode)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetDraggingMode__Euresys_Open_eVision_EDraggingMode(internalObject_, eDraggingMode);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -206,16 +206,16 @@ namespace Euresys.Open_eVision_1_2
 		public virtual void  Process(EROIBW8 pSrc)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				// Only a wrapper that is non-null but whose native object was deleted is rejected.
 				// Null itself is passed through and left to the native side.
-				if (!System.Object.Equals(pSrc, null) && pSrc.internalObject_ == (IntPtr) 0)
+				if (!System.Object.Equals(pSrc, null) && pSrc.internalObject_ == IntPtr.Zero)
 					throw new ArgumentException("Invalid argument 'pSrc'.  The object has been deleted inside Open_eVision");
 				IntPtr temporaryInternalObjectPointerOfpSrc;
 				if (System.Object.Equals(pSrc, null))
 				{
-					temporaryInternalObjectPointerOfpSrc = (IntPtr) 0;
+					temporaryInternalObjectPointerOfpSrc = IntPtr.Zero;
 				}
 				else
 				{
@@ -224,19 +224,19 @@ namespace Euresys.Open_eVision_1_2
 				
 				// The argument is validated before this object, so an invalid pSrc is reported
 				// first even when the shape is also deleted.
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Process__Euresys_Open_eVision_EROIBW8Ptr(internalObject_, temporaryInternalObjectPointerOfpSrc);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -276,35 +276,35 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Save the content. </summary>
 		public void  Save(ESerializer serializer)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 					// A serializer whose native object was deleted is rejected. A null serializer
 					// reaches the native side as a zero pointer.
-					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == (IntPtr) 0)
+					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == IntPtr.Zero)
 						throw new ArgumentException("Invalid argument 'serializer'.  The object has been deleted inside Open_eVision");
 					IntPtr temporaryInternalObjectPointerOfserializer;
 					if (System.Object.Equals(serializer, null))
 					{
-						temporaryInternalObjectPointerOfserializer = (IntPtr) 0;
+						temporaryInternalObjectPointerOfserializer = IntPtr.Zero;
 					}
 					else
 					{
 						temporaryInternalObjectPointerOfserializer = serializer.internalObject_;
 					}
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -344,33 +344,33 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Load the content. </summary>
 		public void  Load(ESerializer serializer)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
-					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == (IntPtr) 0)
+					if (!System.Object.Equals(serializer, null) && serializer.internalObject_ == IntPtr.Zero)
 						throw new ArgumentException("Invalid argument 'serializer'.  The object has been deleted inside Open_eVision");
 					IntPtr temporaryInternalObjectPointerOfserializer;
 					if (System.Object.Equals(serializer, null))
 					{
-						temporaryInternalObjectPointerOfserializer = (IntPtr) 0;
+						temporaryInternalObjectPointerOfserializer = IntPtr.Zero;
 					}
 					else
 					{
 						temporaryInternalObjectPointerOfserializer = serializer.internalObject_;
 					}
 				
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -410,14 +410,14 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Save the content to a stream. </summary>
 		public void  Save(System.IO.Stream stream, bool daughters)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				// The GCHandle wrapped by HandleHolder keeps the stream reachable while native
 				// code holds only an IntPtr to it. It is registered before the serializer is
 				// created, so it is still released if creation throws.
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				// The callbacks are static members of CallbackSerializerHolder, which keeps their
 				// delegates alive for as long as the function pointers may be called. The GCHandle
 				// passed as the last argument lets each callback find this stream again.
@@ -426,24 +426,24 @@ namespace Euresys.Open_eVision_1_2
 				// the block frees that object. The caller's stream itself is only used here, not
 				// owned.
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				// The daughters flag chooses whether child shapes are written along with this
 				// shape.
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -484,7 +484,7 @@ namespace Euresys.Open_eVision_1_2
 		public void  Save(System.String stream, bool daughters)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
@@ -492,22 +492,22 @@ namespace Euresys.Open_eVision_1_2
 				// it.
 				ESerializer temporarystream = ESerializer.CreateFileWriter(stream, ESerializerFileWriterMode.Overwrite);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -547,34 +547,34 @@ namespace Euresys.Open_eVision_1_2
 		/// <summary> Load the content from a stream. </summary>
 		public void  Load(System.IO.Stream stream, bool daughters)
 		{
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				// Same callback setup as the stream Save, but builds a reader. The stream must
 				// support the position calls that the SetCurrentPos and GetCurrentPos callbacks
 				// make.
 				ESerializer temporarystream = ESerializer.CreateCallbackReader(Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.IsEOS), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.GetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SerializeMemory), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.Close), GCHandle.ToIntPtr(handleHolder3.Handle));
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				// The daughters flag chooses whether child shapes are read as well. It should
 				// match what was used when saving.
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -615,7 +615,7 @@ namespace Euresys.Open_eVision_1_2
 		public void  Load(System.String stream, bool daughters)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
@@ -623,22 +623,22 @@ namespace Euresys.Open_eVision_1_2
 				// before the shape's validity is tested.
 				ESerializer temporarystream = ESerializer.CreateFileReader(stream);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr_CapitalizedBoolean(internalObject_, temporaryInternalObjectPointerOfserializer, daughters);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -680,29 +680,29 @@ namespace Euresys.Open_eVision_1_2
 		{
 				// Stream overload without daughters. It calls the single-argument native Save, the
 				// same one used by Save(ESerializer).
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				ESerializer temporarystream = ESerializer.CreateCallbackWriter(Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.IsEOS), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.GetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SerializeMemory), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.Close), GCHandle.ToIntPtr(handleHolder3.Handle));
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -744,29 +744,29 @@ namespace Euresys.Open_eVision_1_2
 		public void  Save(System.String stream)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				// File overload without daughters. It also overwrites any existing file.
 				ESerializer temporarystream = ESerializer.CreateFileWriter(stream, ESerializerFileWriterMode.Overwrite);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Save__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -808,29 +808,29 @@ namespace Euresys.Open_eVision_1_2
 		{
 				// Stream overload without daughters, reading through the same callbacks as the
 				// other stream Load.
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				HandleHolder handleHolder3 = new HandleHolder(stream);
-				RaBitli6_Deleter.AddForDeletion(handleHolder3);
+				rabiDeleter.AddForDeletion(handleHolder3);
 				ESerializer temporarystream = ESerializer.CreateCallbackReader(Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.IsEOS), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.GetCurrentPos), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.SerializeMemory), Marshal.GetFunctionPointerForDelegate(CallbackSerializerHolder.Close), GCHandle.ToIntPtr(handleHolder3.Handle));
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -871,29 +871,29 @@ namespace Euresys.Open_eVision_1_2
 		public void  Load(System.String stream)
 		{
 			
-			using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+			using (RabiDeleter rabiDeleter = new RabiDeleter())
 			{
 				
 				IntPtr temporaryInternalObjectPointerOfserializer;
 				// File overload without daughters; it uses the single-argument native Load.
 				ESerializer temporarystream = ESerializer.CreateFileReader(stream);
 				temporarystream.IsOwningInternalObject = true;
-				RaBitli6_Deleter.AddForDeletion(temporarystream);
+				rabiDeleter.AddForDeletion(temporarystream);
 				
 				temporaryInternalObjectPointerOfserializer = temporarystream.internalObject_;
-				if (internalObject_ == (IntPtr) 0)
+				if (internalObject_ == IntPtr.Zero)
 					throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 				IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_Load__Euresys_Open_eVision_ESerializerPtr(internalObject_, temporaryInternalObjectPointerOfserializer);
 				
 				EException resultForCs;
-				if (temporaryCsResult != (IntPtr) 0)
+				if (temporaryCsResult != IntPtr.Zero)
 				{
 					IntPtr dotnetObjectPtr;
 					bool mappingCreationNeeded = true;
 					resultForCs = null;
 					
 					ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-					if (dotnetObjectPtr != (IntPtr) 0)
+					if (dotnetObjectPtr != IntPtr.Zero)
 					{
 						try
 						{
@@ -937,26 +937,26 @@ namespace Euresys.Open_eVision_1_2
 			get
 			{
 				
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
-					if (internalObject_ == (IntPtr) 0)
+					if (internalObject_ == IntPtr.Zero)
 						throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					InternalString temporaryCsResult1;
 					System.String temporaryCsResult;
 					IntPtr temporaryCsResult2 = ExternC.Euresys_Open_eVision_EShape_GetName_String(internalObject_, out temporaryCsResult1);
 					// The native string is registered for release before the error check, so it is
 					// freed even when the call throws.
-					RaBitli6_Deleter.AddForDeletion(temporaryCsResult1);
+					rabiDeleter.AddForDeletion(temporaryCsResult1);
 					
 					EException resultForCs;
-					if (temporaryCsResult2 != (IntPtr) 0)
+					if (temporaryCsResult2 != IntPtr.Zero)
 					{
 						IntPtr dotnetObjectPtr;
 						bool mappingCreationNeeded = true;
 						resultForCs = null;
 						
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult2, out dotnetObjectPtr);
-						if (dotnetObjectPtr != (IntPtr) 0)
+						if (dotnetObjectPtr != IntPtr.Zero)
 						{
 							try
 							{
@@ -1002,26 +1002,26 @@ namespace Euresys.Open_eVision_1_2
 			set
 			{
 				
-				using (RabiDeleter RaBitli6_Deleter = new RabiDeleter())
+				using (RabiDeleter rabiDeleter = new RabiDeleter())
 				{
 					if (System.Object.Equals(value, null))
 						throw new ArgumentException("Invalid argument 'value'.  The object must be initialized");
 					// The managed string is converted to the native string form before the shape
 					// is checked, and it is passed by reference for the duration of the call only.
 					InternalString temporaryCsResult1 = new InternalString(value);
-					if (internalObject_ == (IntPtr) 0)
+					if (internalObject_ == IntPtr.Zero)
 						throw new AccessViolationException("Object is Invalid.  It has been deleted inside Open_eVision");
 					IntPtr temporaryCsResult = ExternC.Euresys_Open_eVision_EShape_SetName__StringConstRef(internalObject_, ref temporaryCsResult1);
 					
 					EException resultForCs;
-					if (temporaryCsResult != (IntPtr) 0)
+					if (temporaryCsResult != IntPtr.Zero)
 					{
 						IntPtr dotnetObjectPtr;
 						bool mappingCreationNeeded = true;
 						resultForCs = null;
 						
 						ExternC.Euresys_Open_eVision_EException_GetExternalObject(temporaryCsResult, out dotnetObjectPtr);
-						if (dotnetObjectPtr != (IntPtr) 0)
+						if (dotnetObjectPtr != IntPtr.Zero)
 						{
 							try
 							{

@@ -156,7 +156,7 @@ public abstract partial class EShape : System.IDisposable
                 // A zero return means the native call succeeded and there is nothing to throw.
                 if(__retVal != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     // Asks the native exception whether a managed EException is already bound to
@@ -175,15 +175,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         // No usable existing wrapper was found, so a new EException is created
                         // through the non-owning constructor and bound to the native exception
@@ -378,7 +378,7 @@ public abstract partial class EShape : System.IDisposable
                 // there is one, otherwise wrap the native one, then throw it as owner.
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -391,15 +391,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -446,7 +446,7 @@ public abstract partial class EShape : System.IDisposable
                 // Zero means success. Any other value is a native exception and is thrown below.
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -459,15 +459,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -506,7 +506,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -519,15 +519,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -571,7 +571,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -584,15 +584,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -631,7 +631,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -644,15 +644,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -696,7 +696,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -709,15 +709,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -756,7 +756,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -769,15 +769,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -820,7 +820,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -833,15 +833,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -879,7 +879,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -892,15 +892,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -943,7 +943,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -956,15 +956,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1002,7 +1002,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1015,15 +1015,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1066,7 +1066,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1079,15 +1079,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1126,7 +1126,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1139,15 +1139,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);
@@ -1190,7 +1190,7 @@ public abstract partial class EShape : System.IDisposable
                 EException __retVal_csObj;
                 if(ExResult != System.IntPtr.Zero)
                 {
-                    bool exceptionReturnedIsRealException = true;
+                    bool mustCreateException = true;
                     __retVal_csObj = null;
                     System.IntPtr __retVal_externalObject;
                     CsWrapper_1_2.ExternC.Euresys_Open_eVision_EException_GetExternalObject.Invoke(ExResult, out __retVal_externalObject);
@@ -1203,15 +1203,15 @@ public abstract partial class EShape : System.IDisposable
                             __retVal_csObj = obj as EException;
                             if(__retVal_csObj != null)
                             {
-                                exceptionReturnedIsRealException = false;
+                                mustCreateException = false;
                             }
                         }
                         catch (Exception)
                         {
-                            exceptionReturnedIsRealException = true;
+                            mustCreateException = true;
                         }
                     }
-                    if(exceptionReturnedIsRealException == true)
+                    if(mustCreateException == true)
                     {
                         __retVal_csObj = new EException(CsWrapper_1_2.Internals.InternalConstructor.Dummy);
                         CsWrapper_1_2.Internals.ObjectBinder.BindUnbind(__retVal_csObj, ExResult);

@@ -165,7 +165,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                 try
                 {
                     System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                    System.Object tempObj = (System.Object)gh.Target;
+                    System.Object tempObj = gh.Target;
                     // target is alive - does it match expected type?
                     exceptObj = tempObj as EException;
                     if (exceptObj != null)
@@ -231,7 +231,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                 try
                 {
                     System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                    System.Object tempObj = (System.Object)gh.Target;
+                    System.Object tempObj = gh.Target;
                     // target is alive - does it match expected type?
                     exceptObj = tempObj as EException;
                     if (exceptObj != null)
@@ -308,7 +308,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                 try
                 {
                     System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                    System.Object tempObj = (System.Object)gh.Target;
+                    System.Object tempObj = gh.Target;
                     // target is alive - does it match expected type?
                     exceptObj = tempObj as EException;
                     if (exceptObj != null)
@@ -373,7 +373,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                     try
                     {
                         System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                        System.Object tempObj = (System.Object)gh.Target;
+                        System.Object tempObj = gh.Target;
                         // target is alive - does it match expected type?
                         exceptObj = tempObj as EException;
                         if (exceptObj != null)
@@ -432,7 +432,7 @@ using (new CsWrapper_1_2.RabiDeleter ())
                     try
                     {
                         System.Runtime.InteropServices.GCHandle gh = System.Runtime.InteropServices.GCHandle.FromIntPtr (exceptExternalObjectPtr);
-                        System.Object tempObj = (System.Object)gh.Target;
+                        System.Object tempObj = gh.Target;
                         // target is alive - does it match expected type?
                         exceptObj = tempObj as EException;
                         if (exceptObj != null)

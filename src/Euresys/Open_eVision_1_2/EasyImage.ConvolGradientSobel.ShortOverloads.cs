@@ -44,19 +44,19 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
+IntPtr Oeasyimage_externalObject;
 // A non-zero return is a native exception object. Its external-object slot may hold a GCHandle to
 // a managed EException that already wraps it. If so, that instance is reused, so one native
 // pointer never ends up with two managed wrappers.
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
 // If FromIntPtr or Target throws, or the target is not an EException, Oeasyimage_copy stays true
 // and a fresh wrapper is built below.
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -137,14 +137,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -212,14 +212,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -287,14 +287,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -362,14 +362,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -437,14 +437,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -512,14 +512,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -587,14 +587,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -661,14 +661,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -735,14 +735,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -810,14 +810,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -884,14 +884,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -959,14 +959,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1035,14 +1035,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1110,14 +1110,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1185,14 +1185,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1261,14 +1261,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
@@ -1337,14 +1337,14 @@ if(Oeasyimage_Ptr != System.IntPtr.Zero)
 bool Oeasyimage_copy;
 Oeasyimage_copy = true;
 Oeasyimage = null;
-IntPtr Oeasyimage_Owhass;
-ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_Owhass);
-if(Oeasyimage_Owhass != System.IntPtr.Zero)
+IntPtr Oeasyimage_externalObject;
+ExternC.Euresys_Open_eVision_EException_GetExternalObject(Oeasyimage_Ptr, out Oeasyimage_externalObject);
+if(Oeasyimage_externalObject != System.IntPtr.Zero)
 {
 try
 {
-GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_Owhass);
-object Oeasyimage_Otmp = (System.Object)Oeasyimage_gCHandle.Target;
+GCHandle Oeasyimage_gCHandle = GCHandle.FromIntPtr(Oeasyimage_externalObject);
+object Oeasyimage_Otmp = Oeasyimage_gCHandle.Target;
 
 Oeasyimage = Oeasyimage_Otmp as EException;
 if(Oeasyimage != null)
