@@ -7,7 +7,7 @@ namespace Euresys.Open_eVision_1_2
 
    
    /// <summary>
-   ///  Encapsulates a Eugenia+/GDI Device context to perform drawing operations with OpenEvision
+   ///  Encapsulates a GDI+/GDI Device context to perform drawing operations with OpenEvision
    /// </summary>
    public class EGDIDrawAdapter : EDrawAdapter, IDisposable
    {
