@@ -63,27 +63,21 @@ intptr_t rt_new(const char *cls)
     return (intptr_t)r;
 }
 
-intptr_t rt_copy(intptr_t other, const char *cls)
+/* CopyTo: the values go into dest, or into a new record when there is no dest. */
+intptr_t rt_copy_to(intptr_t self, intptr_t dest, const char *cls)
 {
     pthread_mutex_lock(&mu);
-    rec *o = find(other);
-    rec *r = make(o ? o->cls : cls);
-    for (val *v = o ? o->vals : 0; v; v = v->next)
+    rec *o = find(self);
+    rec *r = dest ? find(dest) : make(o ? o->cls : cls);
+    for (val *v = o && r ? o->vals : 0; v; v = v->next)
         put(r, v->key, v->data, v->size);
     pthread_mutex_unlock(&mu);
     return (intptr_t)r;
 }
 
-/* CopyTo: the values go into dest, or into a new record when there is no dest. */
-intptr_t rt_copy_to(intptr_t self, intptr_t dest, const char *cls)
+intptr_t rt_copy(intptr_t other, const char *cls)
 {
-    if (!dest) return rt_copy(self, cls);
-    pthread_mutex_lock(&mu);
-    rec *o = find(self), *r = find(dest);
-    for (val *v = o && r ? o->vals : 0; v; v = v->next)
-        put(r, v->key, v->data, v->size);
-    pthread_mutex_unlock(&mu);
-    return dest;
+    return rt_copy_to(other, 0, cls);
 }
 
 void rt_delete(intptr_t self)
